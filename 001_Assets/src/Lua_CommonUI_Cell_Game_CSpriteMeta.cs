@@ -1,0 +1,747 @@
+using CommonUI.Cell;
+using CommonUI.Cell.Game;
+using CommonUI.Display;
+using LuaInterface;
+using SLua;
+using System;
+
+/// <summary>
+/// Lua binding for CSpriteMeta. Each entry point reads self from stack slot 1 and its arguments
+/// from slot 2 on. It returns how many values it left on the Lua stack, and any C# exception
+/// becomes a Lua error carrying the exception text.
+/// </summary>
+public class Lua_CommonUI_Cell_Game_CSpriteMeta : LuaObject
+{
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(IntPtr l)
+    {
+        int num;
+        try
+        {
+            CSpriteMeta objHandle;
+            SpriteSet set;
+            CPJAtlas atlas;
+            // Only slots 2 and 3 are read, as the SpriteSet and the CPJAtlas; slot 1 is left
+            // unread. A wrong type makes checkType throw, which lands in the catch below.
+            checkType<SpriteSet>(l, 2, out set);
+            checkType<CPJAtlas>(l, 3, out atlas);
+            objHandle = new CSpriteMeta(set, atlas);
+            pushValue(l, objHandle);
+            num = 1;
+        }
+        catch (Exception exception)
+        {
+            // The exception text is raised as an error in the calling Lua script, so Lua sees an
+            // error instead of a return value.
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int get_Animates(IntPtr l)
+    {
+        int num;
+        try
+        {
+            CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+            pushValue(l, self.Animates);
+            num = 1;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int get_Atlas(IntPtr l)
+    {
+        int num;
+        try
+        {
+            CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+            pushValue(l, self.Atlas);
+            num = 1;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    /// <summary>
+    /// The CD_TYPE_* getters push fixed literals (MAP 0, ATK 1, DEF 2, EXT 3), so a change to the
+    /// collision-type numbers must also be made here by hand.
+    /// </summary>
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int get_CD_TYPE_ATK(IntPtr l)
+    {
+        int num;
+        try
+        {
+            // Pushed as a byte to match the byte type argument of getCDAnimates, getFrameCDCount
+            // and getFrameCD.
+            pushValue(l, (byte) 1);
+            num = 1;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int get_CD_TYPE_DEF(IntPtr l)
+    {
+        int num;
+        try
+        {
+            pushValue(l, (byte) 2);
+            num = 1;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int get_CD_TYPE_EXT(IntPtr l)
+    {
+        int num;
+        try
+        {
+            pushValue(l, (byte) 3);
+            num = 1;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int get_CD_TYPE_MAP(IntPtr l)
+    {
+        int num;
+        try
+        {
+            pushValue(l, (byte) 0);
+            num = 1;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int get_Collides(IntPtr l)
+    {
+        int num;
+        try
+        {
+            CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+            pushValue(l, self.Collides);
+            num = 1;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int get_Data(IntPtr l)
+    {
+        int num;
+        try
+        {
+            CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+            pushValue(l, self.Data);
+            num = 1;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    /// <summary>
+    /// Slots 2 and 3 are passed straight through in order. Nothing is range-checked here, so a bad
+    /// index can only fail inside CSpriteMeta and comes back as a Lua error.
+    /// </summary>
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int getFrameImageCount(IntPtr l)
+    {
+        int num;
+        try
+        {
+            CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+            int num2;
+            checkType(l, 2, out num2);
+            int num3;
+            checkType(l, 3, out num3);
+            int num4 = self.getFrameImageCount(num2, num3);
+            pushValue(l, num4);
+            num = 1;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    /// <summary>
+    /// This and the getFrameImage* wrappers take three ints from slots 2 to 4 and pass them
+    /// unchanged, in that order.
+    /// </summary>
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int getFrameTileID(IntPtr l)
+    {
+        int num;
+        try
+        {
+            CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+            int num2;
+            checkType(l, 2, out num2);
+            int num3;
+            checkType(l, 3, out num3);
+            int num4;
+            checkType(l, 4, out num4);
+            int num5 = self.getFrameTileID(num2, num3, num4);
+            pushValue(l, num5);
+            num = 1;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int getFrameImageX(IntPtr l)
+    {
+        int num;
+        try
+        {
+            CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+            int num2;
+            checkType(l, 2, out num2);
+            int num3;
+            checkType(l, 3, out num3);
+            int num4;
+            checkType(l, 4, out num4);
+            // The result is a float, so Lua may get a fractional number here, unlike the
+            // int-valued getters.
+            float num5 = self.getFrameImageX(num2, num3, num4);
+            pushValue(l, num5);
+            num = 1;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int getFrameImageY(IntPtr l)
+    {
+        int num;
+        try
+        {
+            CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+            int num2;
+            checkType(l, 2, out num2);
+            int num3;
+            checkType(l, 3, out num3);
+            int num4;
+            checkType(l, 4, out num4);
+            float num5 = self.getFrameImageY(num2, num3, num4);
+            pushValue(l, num5);
+            num = 1;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int getFrameImageWidth(IntPtr l)
+    {
+        int num;
+        try
+        {
+            CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+            int num2;
+            checkType(l, 2, out num2);
+            int num3;
+            checkType(l, 3, out num3);
+            int num4;
+            checkType(l, 4, out num4);
+            float num5 = self.getFrameImageWidth(num2, num3, num4);
+            pushValue(l, num5);
+            num = 1;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int getFrameImageHeight(IntPtr l)
+    {
+        int num;
+        try
+        {
+            CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+            int num2;
+            checkType(l, 2, out num2);
+            int num3;
+            checkType(l, 3, out num3);
+            int num4;
+            checkType(l, 4, out num4);
+            float num5 = self.getFrameImageHeight(num2, num3, num4);
+            pushValue(l, num5);
+            num = 1;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int getCDAnimates(IntPtr l)
+    {
+        int num;
+        try
+        {
+            CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+            byte num2;
+            // The collision type is read as a byte, the same form the CD_TYPE_* getters push.
+            checkType(l, 2, out num2);
+            int[][] objHandle = self.getCDAnimates(num2);
+            // The explicit cast picks pushValue's object[] overload. The elements pushed are the
+            // inner int[] arrays.
+            pushValue(l, (object[]) objHandle);
+            num = 1;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int getFrameCDCount(IntPtr l)
+    {
+        int num;
+        try
+        {
+            CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+            int num2;
+            checkType(l, 2, out num2);
+            int num3;
+            checkType(l, 3, out num3);
+            byte num4;
+            // As in getCDAnimates, slot 4 is the byte collision type. In getFrameCD an int index
+            // in slot 5 follows it.
+            checkType(l, 4, out num4);
+            int num5 = self.getFrameCDCount(num2, num3, num4);
+            pushValue(l, num5);
+            num = 1;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int getFrameCD(IntPtr l)
+    {
+        int num;
+        try
+        {
+            CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+            int num2;
+            checkType(l, 2, out num2);
+            int num3;
+            checkType(l, 3, out num3);
+            byte num4;
+            checkType(l, 4, out num4);
+            int num6;
+            checkType(l, 5, out num6);
+            CCD objHandle = self.getFrameCD(num2, num3, num4, num6);
+            pushValue(l, objHandle);
+            num = 1;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int getVisibleBounds(IntPtr l)
+    {
+        int num;
+        try
+        {
+            // lua_gettop counts self too: 1 means no arguments, 2 means one int and 3 means two
+            // ints, each mapped to the matching getVisibleBounds overload.
+            int argCount = LuaDLL.lua_gettop(l);
+            if (argCount == 1)
+            {
+                CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+                CCD objHandle = self.getVisibleBounds();
+                pushValue(l, objHandle);
+                return 1;
+            }
+            if (argCount == 2)
+            {
+                CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+                int num2;
+                checkType(l, 2, out num2);
+                CCD objHandle = self.getVisibleBounds(num2);
+                pushValue(l, objHandle);
+                return 1;
+            }
+            if (argCount == 3)
+            {
+                CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+                int num2;
+                checkType(l, 2, out num2);
+                int num3;
+                checkType(l, 3, out num3);
+                CCD objHandle = self.getVisibleBounds(num2, num3);
+                pushValue(l, objHandle);
+                return 1;
+            }
+            // Any other count reaches this point, including 0 or more than 3, and fails with this
+            // message.
+            LuaDLL.luaL_error(l, "No matched override function to call");
+            num = 0;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int getCDBounds(IntPtr l)
+    {
+        int num;
+        try
+        {
+            // Only self is read; extra Lua arguments are ignored.
+            CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+            CCD objHandle = self.getCDBounds();
+            pushValue(l, objHandle);
+            num = 1;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int getAnimateIndex(IntPtr l)
+    {
+        int num;
+        try
+        {
+            CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+            string str;
+            // What comes back for a name that is not present is decided by
+            // CSpriteMeta.getAnimateIndex.
+            checkType(l, 2, out str);
+            int num2 = self.getAnimateIndex(str);
+            pushValue(l, num2);
+            num = 1;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int getAnimateName(IntPtr l)
+    {
+        int num;
+        try
+        {
+            CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+            int num2;
+            checkType(l, 2, out num2);
+            string str = self.getAnimateName(num2);
+            pushValue(l, str);
+            num = 1;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int getAnimateCount(IntPtr l)
+    {
+        int num;
+        try
+        {
+            CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+            int num2 = self.getAnimateCount();
+            pushValue(l, num2);
+            num = 1;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int getFrameCount(IntPtr l)
+    {
+        int num;
+        try
+        {
+            CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+            int num2;
+            checkType(l, 2, out num2);
+            int num3 = self.getFrameCount(num2);
+            pushValue(l, num3);
+            num = 1;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int render(IntPtr l)
+    {
+        int num;
+        try
+        {
+            CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+            Graphics graphics;
+            // Slot 2 must be a Graphics, followed by two ints (slots 3 and 4) and two floats
+            // (slots 5 and 6), passed in order.
+            checkType<Graphics>(l, 2, out graphics);
+            int num2;
+            checkType(l, 3, out num2);
+            int num3;
+            checkType(l, 4, out num3);
+            float num4;
+            checkType(l, 5, out num4);
+            float num5;
+            checkType(l, 6, out num5);
+            self.render(graphics, num2, num3, num4, num5);
+            // render returns nothing to Lua, so zero results are reported; addVertex and
+            // beginImage do the same.
+            num = 0;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int addVertex(IntPtr l)
+    {
+        int num;
+        try
+        {
+            CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+            VertexBuffer buffer;
+            // Same argument layout as render, with a VertexBuffer in slot 2 instead of a Graphics.
+            checkType<VertexBuffer>(l, 2, out buffer);
+            int num2;
+            checkType(l, 3, out num2);
+            int num3;
+            checkType(l, 4, out num3);
+            float num4;
+            checkType(l, 5, out num4);
+            float num5;
+            checkType(l, 6, out num5);
+            self.addVertex(buffer, num2, num3, num4, num5);
+            num = 0;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int beginImage(IntPtr l)
+    {
+        int num;
+        try
+        {
+            CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+            Graphics graphics;
+            checkType<Graphics>(l, 2, out graphics);
+            self.beginImage(graphics);
+            num = 0;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int getFrameImageTransform(IntPtr l)
+    {
+        int num;
+        try
+        {
+            CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+            int num2;
+            checkType(l, 2, out num2);
+            int num3;
+            checkType(l, 3, out num3);
+            int num4;
+            checkType(l, 4, out num4);
+            Trans objHandle = self.getFrameImageTransform(num2, num3, num4);
+            // Trans reaches Lua as its integer value through pushEnum, so scripts compare it
+            // against numbers.
+            pushEnum(l, (int) objHandle);
+            num = 1;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int getAvaliableTileID(IntPtr l)
+    {
+        int num;
+        try
+        {
+            CSpriteMeta self = (CSpriteMeta) checkSelf(l);
+            int num2 = self.getAvaliableTileID();
+            pushValue(l, num2);
+            num = 1;
+        }
+        catch (Exception exception)
+        {
+            LuaDLL.luaL_error(l, exception.ToString());
+            num = 0;
+        }
+        return num;
+    }
+
+    /// <summary>
+    /// Adds all members to the CSpriteMeta type table. createTypeMetatable must run last, after
+    /// every member is added, and it attaches constructor to the type.
+    /// </summary>
+    public static void reg(IntPtr l)
+    {
+        getTypeTable(l, "CSpriteMeta");
+        // These methods are registered without an explicit name, so the Lua-visible name follows
+        // the wrapper method's name. Renaming a wrapper renames it for scripts.
+        addMember(l, new LuaCSFunction(getFrameImageCount));
+        addMember(l, new LuaCSFunction(getFrameTileID));
+        addMember(l, new LuaCSFunction(getFrameImageX));
+        addMember(l, new LuaCSFunction(getFrameImageY));
+        addMember(l, new LuaCSFunction(getFrameImageWidth));
+        addMember(l, new LuaCSFunction(getFrameImageHeight));
+        addMember(l, new LuaCSFunction(getFrameImageTransform));
+        addMember(l, new LuaCSFunction(getAvaliableTileID));
+        addMember(l, new LuaCSFunction(getCDAnimates));
+        addMember(l, new LuaCSFunction(getFrameCDCount));
+        addMember(l, new LuaCSFunction(getFrameCD));
+        addMember(l, new LuaCSFunction(getVisibleBounds));
+        addMember(l, new LuaCSFunction(getCDBounds));
+        addMember(l, new LuaCSFunction(getAnimateIndex));
+        addMember(l, new LuaCSFunction(getAnimateName));
+        addMember(l, new LuaCSFunction(getAnimateCount));
+        addMember(l, new LuaCSFunction(getFrameCount));
+        addMember(l, new LuaCSFunction(render));
+        addMember(l, new LuaCSFunction(addVertex));
+        addMember(l, new LuaCSFunction(beginImage));
+        // false registers these on the type itself, read as CSpriteMeta.CD_TYPE_*. The null setter
+        // makes them read-only from Lua.
+        addMember(l, "CD_TYPE_MAP", new LuaCSFunction(get_CD_TYPE_MAP), null, false);
+        addMember(l, "CD_TYPE_ATK", new LuaCSFunction(get_CD_TYPE_ATK), null, false);
+        addMember(l, "CD_TYPE_DEF", new LuaCSFunction(get_CD_TYPE_DEF), null, false);
+        addMember(l, "CD_TYPE_EXT", new LuaCSFunction(get_CD_TYPE_EXT), null, false);
+        // true registers these as instance properties. With no setter, Lua can read them but
+        // cannot assign them.
+        addMember(l, "Animates", new LuaCSFunction(get_Animates), null, true);
+        addMember(l, "Collides", new LuaCSFunction(get_Collides), null, true);
+        addMember(l, "Data", new LuaCSFunction(get_Data), null, true);
+        addMember(l, "Atlas", new LuaCSFunction(get_Atlas), null, true);
+        createTypeMetatable(l, new LuaCSFunction(constructor), typeof(CSpriteMeta));
+    }
+}

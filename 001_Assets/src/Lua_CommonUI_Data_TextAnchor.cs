@@ -1,0 +1,22 @@
+using LuaInterface;
+using SLua;
+using System;
+
+public class Lua_CommonUI_Data_TextAnchor : LuaObject
+{
+    public static void reg(IntPtr l)
+    {
+        // Same nine values as ImageAnchor, but scripts see this as UELabelTextAnchor.
+        getEnumTable(l, "UELabelTextAnchor");
+        addMember(l, 0, "L_T");
+        addMember(l, 1, "C_T");
+        addMember(l, 2, "R_T");
+        addMember(l, 3, "L_C");
+        addMember(l, 4, "C_C");
+        addMember(l, 5, "R_C");
+        addMember(l, 6, "L_B");
+        addMember(l, 7, "C_B");
+        addMember(l, 8, "R_B");
+        LuaDLL.lua_pop(l, 1);
+    }
+}

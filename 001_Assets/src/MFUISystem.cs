@@ -1,0 +1,37 @@
+using CommonUI_Unity3D.Impl;
+using UnityEngine;
+using CommonUnity3D.UGUIEditor;
+using CommonUnity3D.UGUI;
+using AS.DI;
+
+using IServiceContainer = AS.DI.IServiceContainer;
+using CommonUI.Display.Text;
+using Assets.Scripts.Setting;
+using CommonUI.Sound;
+
+public class MFUISystem : MFMonoBehaviour
+{
+
+    private UnityDriver driver;
+    public static bool InitFinish = false;
+    protected override void MFStart()
+    {
+        base.MFStart();
+    }
+
+    public void InitDriver()
+    {
+        // Driver setup runs only once. Later calls only set InitFinish again.
+        if (driver == null)
+        {
+            driver = UnityDriver.UnityInstance;
+            driver.RedirectImage = ProjectSetting.RedirectImage;
+            UnityDriver.SetTestDataPath(ProjectSetting.GetUIResPath());
+            CommonUI.Display.Text.RichTextLayer.DefaultImageRoot = ProjectSetting.GetRootPath();
+            TianyuSoundManager.Init();
+        }
+        // InitFinish is static, so it stays true after this component is destroyed.
+        InitFinish = true;
+
+    }
+}
