@@ -16,7 +16,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         code = obj.s2c_code;
         // The result code is written unconditionally, even when it is 0, so a reader always sees
         // field 1. Its tag byte is (1 << 3) | 0 = 0x08.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // WriteInt32 uses a plain varint. 300 takes two bytes, but any negative code such as -1 is
         // sign-extended and takes ten bytes.
         ProtoBuf.ProtoWriter.WriteInt32(code, writer);
@@ -35,7 +35,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // Zero counts as "not set" and is skipped. A reader that gets no field 3 keeps its own
         // cd_sec, which is 0 for a newly created object.
         if (cdSec != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(cdSec, writer);
         }
 
@@ -50,14 +50,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         int action;
         action = obj.action;
         if (action != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(action, writer);
         }
 
         int needItem;
         needItem = obj.need_item;
         if (needItem != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(needItem, writer);
         }
 
@@ -79,7 +79,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         int needPop;
         needPop = obj.need_pop;
         if (needPop != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(needPop, writer);
         }
 
@@ -222,7 +222,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         id = obj.id;
         // The id is always written, including 0, so the server can tell a request for id 0 from a
         // field that was left out.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(id, writer);
 
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -267,7 +267,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 
         int code;
         code = obj.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(code, writer);
         string message = obj.s2c_msg;
         if (message == null) {
@@ -362,7 +362,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 
         int code;
         code = obj.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(code, writer);
         string message = obj.s2c_msg;
         if (message == null) {
@@ -426,7 +426,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         int gird;
         gird = obj.gird;
         // The grid value is always written, even when it is 0.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(gird, writer);
         IEnumerable<pomelo.area.GirdInfo> stage = obj.stage;
         if (stage == null) {
@@ -447,21 +447,21 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // dice_count, reset_count, fix_count and remain_buy_reset are all omitted when 0. A reader
         // then relies on its defaults for them.
         if (diceCount != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(diceCount, writer);
         }
 
         int resetCount;
         resetCount = obj.reset_count;
         if (resetCount != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(resetCount, writer);
         }
 
         int fixCount;
         fixCount = obj.fix_count;
         if (fixCount != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(fixCount, writer);
         }
 
@@ -488,7 +488,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         int remainBuyReset;
         remainBuyReset = obj.remain_buy_reset;
         if (remainBuyReset != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(remainBuyReset, writer);
         }
 
@@ -635,7 +635,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         taskId = obj.taskId;
         // taskId, working, num and costSeconds are always written, even at 0. Only remainSeconds
         // is dropped when 0.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(taskId, writer);
         string name = obj.name;
         // Unlike the response messages, only null is skipped here. An empty name is still written
@@ -648,11 +648,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 
         int working;
         working = obj.working;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(working, writer);
         int num;
         num = obj.num;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         string conditionDesc = obj.conditionDesc;
         if (conditionDesc == null) {
@@ -681,7 +681,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 
         int costSeconds;
         costSeconds = obj.costSeconds;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(costSeconds, writer);
         IEnumerable<int> pets = obj.pets;
         if (pets == null) {
@@ -689,7 +689,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             // Pets are written unpacked, one tag per value, so three pets produce three field 9
             // headers.
             foreach (int pet in pets) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(pet, writer);
             }
         }
@@ -697,7 +697,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         int remainSeconds;
         remainSeconds = obj.remainSeconds;
         if (remainSeconds != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(remainSeconds, writer);
         }
 
@@ -824,7 +824,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.SubItemToken packedToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Varints are read until the packed block's length is used up. An empty
                         // block adds nothing.
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) {
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                             pets.Add(reader.ReadInt32());
                         }
 
@@ -872,7 +872,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // A type of 0 is omitted, so a zero-type request and an empty request are identical on the
         // wire.
         if (type != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(type, writer);
         }
 

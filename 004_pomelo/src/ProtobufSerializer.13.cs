@@ -64,7 +64,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		int num = (int)instance.s2c_code;
 		// The header byte is (field << 3) | wire type, so field 1 as a varint is 0x08.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		// A negative code is written as a 10-byte varint, because int32 is sign-extended to 64
 		// bits on the wire.
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
@@ -215,7 +215,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FindPlayerResponse), instance.GetType());
 		}
 		int num = (int)instance.s2c_code;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		string text = instance.s2c_msg;
 		if (text == null)
@@ -364,7 +364,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FinishMapResponse), instance.GetType());
 		}
 		int num = (int)instance.s2c_code;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		string text = instance.s2c_msg;
 		if (text == null)
@@ -440,7 +440,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FinishTaskRequest), instance.GetType());
 		}
 		int num = (int)instance.c2s_taskId;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
@@ -492,7 +492,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FinishTaskResponse), instance.GetType());
 		}
 		int num = (int)instance.s2c_code;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		string text = instance.s2c_msg;
 		if (text == null)
@@ -568,7 +568,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.firstPassAwardListRequest), instance.GetType());
 		}
 		int num = (int)instance.type;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
@@ -621,7 +621,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.firstPassAwardListResponse), instance.GetType());
 		}
 		int num = (int)instance.s2c_code;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		string text = instance.s2c_msg;
 		if (text == null)
@@ -750,7 +750,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		int num = (int)instance.number;
 		// Field 3 as a varint gives the header byte (3 << 3) | 0 = 0x18.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
@@ -803,7 +803,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FixedPointResponse), instance.GetType());
 		}
 		int num = (int)instance.s2c_code;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		string text = instance.s2c_msg;
 		if (text == null)
@@ -819,13 +819,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		// information.
 		if (((int)0 != num2))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 		}
 		int num3 = (int)instance.fix_count;
 		if (((int)0 != num3))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -932,7 +932,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		int num = (int)instance.ext;
 		if (((int)0 != num))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoBuf.Serializers;
 using pomelo.area;
 
 public sealed partial class ProtobufSerializer : TypeModel
@@ -24,7 +23,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// s2c_code is written every time, even when it is 0. A reader therefore always sees field
 		// 1, while the optional fields below are left out at their defaults.
 		int num = message.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		string @string = message.s2c_msg;
 		if (@string == null)
@@ -87,7 +86,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// for a newly created object.
 		if (little_time != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(little_time, writer);
 		}
 		// Unknown fields saved during an earlier read are written back last. This lets a message
@@ -294,7 +293,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		}
 		// s2c_code is always written, like the other response codes. A 0 still produces field 1.
 		int num = message.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		string @string = message.s2c_msg;
 		if (@string == null)
@@ -418,10 +417,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// item_id and item_num are both written even when they are 0. Unlike the optional ints
 		// elsewhere in this file, a reader always receives them.
 		int item_id = message.item_id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(item_id, writer);
 		int item_num = message.item_num;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(item_num, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
@@ -504,7 +503,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// ext is left out when it is 0.
 		if (ext != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(ext, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
@@ -588,13 +587,13 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int rid = message.rid;
 		if (rid != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(rid, writer);
 		}
 		int locate = message.locate;
 		if (locate != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(locate, writer);
 		}
 		string id = message.id;
@@ -611,19 +610,19 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int serverId = message.serverId;
 		if (serverId != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(serverId, writer);
 		}
 		int templateId = message.templateId;
 		if (templateId != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(templateId, writer);
 		}
 		int reserveId = message.reserveId;
 		if (reserveId != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(reserveId, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
@@ -740,7 +739,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetItemDetailResponse), message.GetType());
 		}
 		int num = message.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		string @string = message.s2c_msg;
 		if (@string == null)
@@ -954,7 +953,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// c2s_taskId is always written, even when it is 0, so field 1 is always present in this
 		// request.
 		int c2s_taskId = message.c2s_taskId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(c2s_taskId, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}

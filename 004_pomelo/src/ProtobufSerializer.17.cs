@@ -15,7 +15,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		// Field 1 is written even when it is zero, unlike fields 3 and up, so a reader always
 		// receives a code.
 		int selectedValue = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(selectedValue, dest);
 		string msg = obj.s2c_msg;
 		// The do/while(false) only gives "break" a target; a null or empty message writes nothing,
@@ -111,7 +111,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	private static void WriteGetMainTaskStateRequest(pomelo.area.GetMainTaskStateRequest obj, ProtoWriter dest) {
 		if (obj.GetType() != typeof (pomelo.area.GetMainTaskStateRequest)) ThrowUnexpectedSubtype(typeof (pomelo.area.GetMainTaskStateRequest), obj.GetType());
 		int taskId = obj.c2s_taskId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(taskId, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -143,7 +143,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	private static void WriteGetMainTaskStateResponse(pomelo.area.GetMainTaskStateResponse obj, ProtoWriter dest) {
 		if (obj.GetType() != typeof (pomelo.area.GetMainTaskStateResponse)) ThrowUnexpectedSubtype(typeof (pomelo.area.GetMainTaskStateResponse), obj.GetType());
 		int selectedValue = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(selectedValue, dest);
 		string msg = obj.s2c_msg;
 		do if (msg == null) { }
@@ -157,12 +157,12 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		// Zero is the default, so a zero task id is left out; a reader that finds no field 3 gets
 		// 0 anyway.
 		if (taskId != default(int)) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(taskId, dest);
 		}
 		int taskState = obj.taskState;
 		if (taskState != default(int)) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(taskState, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -231,7 +231,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	private static void WriteGetMobaInfoResponse(pomelo.area.GetMobaInfoResponse obj, ProtoWriter dest) {
 		if (obj.GetType() != typeof (pomelo.area.GetMobaInfoResponse)) ThrowUnexpectedSubtype(typeof (pomelo.area.GetMobaInfoResponse), obj.GetType());
 		int selectedValue = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(selectedValue, dest);
 		string msg = obj.s2c_msg;
 		do if (msg == null) { }
@@ -244,17 +244,17 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		// Counts and the open flag are left out when zero; the reader then keeps its default of 0.
 		int finishCount = obj.finish_count;
 		if (finishCount != default(int)) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(finishCount, dest);
 		}
 		int totalCount = obj.total_count;
 		if (totalCount != default(int)) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(totalCount, dest);
 		}
 		int isOpen = obj.is_open;
 		if (isOpen != default(int)) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(isOpen, dest);
 		}
 		string openDesc = obj.open_desc;
@@ -366,7 +366,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	private static void WriteGetPetEggListResponse(pomelo.area.GetPetEggListResponse obj, ProtoWriter dest) {
 		if (obj.GetType() != typeof (pomelo.area.GetPetEggListResponse)) ThrowUnexpectedSubtype(typeof (pomelo.area.GetPetEggListResponse), obj.GetType());
 		int selectedValue = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(selectedValue, dest);
 		string msg = obj.s2c_msg;
 		do if (msg == null) { }
@@ -454,7 +454,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	private static void WriteGetPetExpItemListResponse(pomelo.area.GetPetExpItemListResponse obj, ProtoWriter dest) {
 		if (obj.GetType() != typeof (pomelo.area.GetPetExpItemListResponse)) ThrowUnexpectedSubtype(typeof (pomelo.area.GetPetExpItemListResponse), obj.GetType());
 		int selectedValue = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(selectedValue, dest);
 		string msg = obj.s2c_msg;
 		do if (msg == null) { }
@@ -542,7 +542,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	private static void WriteGetPetInfoListResponse(pomelo.area.GetPetInfoListResponse obj, ProtoWriter dest) {
 		if (obj.GetType() != typeof (pomelo.area.GetPetInfoListResponse)) ThrowUnexpectedSubtype(typeof (pomelo.area.GetPetInfoListResponse), obj.GetType());
 		int selectedValue = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(selectedValue, dest);
 		string msg = obj.s2c_msg;
 		do if (msg == null) { }

@@ -12,7 +12,7 @@ using pomelo.area;
             // Only the exact type is accepted. A subclass could carry members this method never
             // writes, so it is rejected instead of being written in part.
             if (((object)(obj.GetType()) != (object)(typeof(pomelo.area.ApplyCloseFriendPush)))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyCloseFriendPush), ((object)(obj.GetType())));
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyCloseFriendPush), obj.GetType());
             }
             // rid is written even when it is zero, so field 1 is always on the wire. The header
             // byte for field 1 with varint type is (1 << 3) | 0 = 0x08, so rid = 300 encodes as 08
@@ -99,7 +99,7 @@ using pomelo.area;
         /// </summary>
         private static void WriteApplyCloseFriendRequest(pomelo.area.ApplyCloseFriendRequest obj, ProtoBuf.ProtoWriter writer) {
             if (((object)(obj.GetType()) != (object)(typeof(pomelo.area.ApplyCloseFriendRequest)))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyCloseFriendRequest), ((object)(obj.GetType())));
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyCloseFriendRequest), obj.GetType());
             }
             int rid = obj.rid;
             // When rid is 0 the body holds no known fields, only extension data. The reader then
@@ -149,7 +149,7 @@ using pomelo.area;
         /// </summary>
         private static void WriteApplyCloseFriendResponse(pomelo.area.ApplyCloseFriendResponse obj, ProtoBuf.ProtoWriter writer) {
             if (((object)(obj.GetType()) != (object)(typeof(pomelo.area.ApplyCloseFriendResponse)))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyCloseFriendResponse), ((object)(obj.GetType())));
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyCloseFriendResponse), obj.GetType());
             }
             int code = obj.s2c_code;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -216,7 +216,7 @@ using pomelo.area;
         /// </summary>
         private static void WriteApplyFriendPush(pomelo.area.ApplyFriendPush obj, ProtoBuf.ProtoWriter writer) {
             if (((object)(obj.GetType()) != (object)(typeof(pomelo.area.ApplyFriendPush)))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyFriendPush), ((object)(obj.GetType())));
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyFriendPush), obj.GetType());
             }
             int rid = obj.rid;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -284,7 +284,7 @@ using pomelo.area;
         /// </summary>
         private static void WriteAutoMatchRequest(pomelo.area.AutoMatchRequest obj, ProtoBuf.ProtoWriter writer) {
             if (((object)(obj.GetType()) != (object)(typeof(pomelo.area.AutoMatchRequest)))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AutoMatchRequest), ((object)(obj.GetType())));
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AutoMatchRequest), obj.GetType());
             }
             int id = obj.id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -340,7 +340,7 @@ using pomelo.area;
         /// </summary>
         private static void WriteAutoMatchResponse(pomelo.area.AutoMatchResponse obj, ProtoBuf.ProtoWriter writer) {
             if (((object)(obj.GetType()) != (object)(typeof(pomelo.area.AutoMatchResponse)))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AutoMatchResponse), ((object)(obj.GetType())));
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AutoMatchResponse), obj.GetType());
             }
             int code = obj.s2c_code;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -403,7 +403,7 @@ using pomelo.area;
         /// </summary>
         private static void WriteBarragePush(pomelo.area.BarragePush obj, ProtoBuf.ProtoWriter writer) {
             if (((object)(obj.GetType()) != (object)(typeof(pomelo.area.BarragePush)))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BarragePush), ((object)(obj.GetType())));
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BarragePush), obj.GetType());
             }
             string str = obj.barrage;
             if ((str == null)) {
@@ -456,7 +456,7 @@ using pomelo.area;
         /// </summary>
         private static void WriteBarrageRequest(pomelo.area.BarrageRequest obj, ProtoBuf.ProtoWriter writer) {
             if (((object)(obj.GetType()) != (object)(typeof(pomelo.area.BarrageRequest)))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BarrageRequest), ((object)(obj.GetType())));
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BarrageRequest), obj.GetType());
             }
             string str = obj.barrage;
             if ((str == null)) {
@@ -510,7 +510,7 @@ using pomelo.area;
         /// </summary>
         private static void WriteBarrageResponse(pomelo.area.BarrageResponse obj, ProtoBuf.ProtoWriter writer) {
             if (((object)(obj.GetType()) != (object)(typeof(pomelo.area.BarrageResponse)))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BarrageResponse), ((object)(obj.GetType())));
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BarrageResponse), obj.GetType());
             }
             int code = obj.s2c_code;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -573,7 +573,7 @@ using pomelo.area;
         /// </summary>
         private static void WriteBastWishesRequest(pomelo.area.BastWishesRequest obj, ProtoBuf.ProtoWriter writer) {
             if (((object)(obj.GetType()) != (object)(typeof(pomelo.area.BastWishesRequest)))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BastWishesRequest), ((object)(obj.GetType())));
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BastWishesRequest), obj.GetType());
             }
             int rid = obj.rid;
             if ((0 != rid)) {
@@ -617,7 +617,7 @@ using pomelo.area;
         /// </summary>
         private static void WriteBastWishesResponse(pomelo.area.BastWishesResponse obj, ProtoBuf.ProtoWriter writer) {
             if (((object)(obj.GetType()) != (object)(typeof(pomelo.area.BastWishesResponse)))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BastWishesResponse), ((object)(obj.GetType())));
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BastWishesResponse), obj.GetType());
             }
             int code = obj.s2c_code;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -734,7 +734,7 @@ using pomelo.area;
         /// </summary>
         private static void WriteBattleClearPush(pomelo.area.BattleClearPush obj, ProtoBuf.ProtoWriter writer) {
             if (((object)(obj.GetType()) != (object)(typeof(pomelo.area.BattleClearPush)))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BattleClearPush), ((object)(obj.GetType())));
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BattleClearPush), obj.GetType());
             }
             string str = obj.s2c_name;
             if ((str == null)) {
@@ -784,7 +784,7 @@ using pomelo.area;
         /// </summary>
         private static void WriteBattleDataPush(pomelo.area.BattleDataPush obj, ProtoBuf.ProtoWriter writer) {
             if (((object)(obj.GetType()) != (object)(typeof(pomelo.area.BattleDataPush)))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BattleDataPush), ((object)(obj.GetType())));
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BattleDataPush), obj.GetType());
             }
             int actionPoint = obj.actionPoint;
             if ((0 != actionPoint)) {

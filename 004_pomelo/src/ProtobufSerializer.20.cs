@@ -70,7 +70,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		    TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.initNewMokuRequest), instance.GetType());
 		}
         int num1 = instance.type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num1, writer);
         ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -121,7 +121,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		    TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.initNewMokuResponse), instance.GetType());
 		}
         int num1 = instance.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num1, writer);
         string str1 = instance.s2c_msg;
         if (str1 != null && str1 != "")
@@ -130,24 +130,24 @@ public sealed partial class ProtobufSerializer : TypeModel {
             ProtoWriter.WriteString(str1, writer);
         }
         int num2 = instance.pass_step;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         int num3 = instance.left_times;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num3, writer);
         int num4 = instance.moku_id;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num4, writer);
         int num5 = instance.can_get_award;
         if (num5 != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num5, writer);
         }
         int num6 = instance.max_step;
         if (num6 != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num6, writer);
         }
         ProtoWriter.AppendExtensionData(instance, writer);
@@ -304,7 +304,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		    TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.initTryTipsResponse), instance.GetType());
 		}
         int num1 = instance.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num1, writer);
         string str1 = instance.s2c_msg;
         if (str1 != null && str1 != "")
@@ -315,25 +315,25 @@ public sealed partial class ProtobufSerializer : TypeModel {
         int num2 = instance.gold_num;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         int num3 = instance.diamond_num;
         if (num3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
         }
         int num4 = instance.award_item_1;
         if (num4 != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num4, writer);
         }
         int num5 = instance.award_item_2;
         if (num5 != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num5, writer);
         }
         ProtoWriter.AppendExtensionData(instance, writer);
@@ -438,10 +438,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		    TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.inviteMokuAgreeRequest), instance.GetType());
 		}
         int num1 = instance.is_agree;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num1, writer);
         int num2 = instance.leader_id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -503,7 +503,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		    TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.inviteMokuAgreeResponse), instance.GetType());
 		}
         int num1 = instance.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num1, writer);
         string str1 = instance.s2c_msg;
         if (str1 != null && str1 != "")
@@ -512,7 +512,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
             ProtoWriter.WriteString(str1, writer);
         }
         int num2 = instance.index;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         // Members are written as-is. No null check is made on individual elements before
         // WritemokuMemInfo is called.
@@ -674,7 +674,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		    TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.inviteMokuInitResponse), instance.GetType());
 		}
         int num1 = instance.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num1, writer);
         string str1 = instance.s2c_msg;
         if (str1 != null && str1 != "")
@@ -771,7 +771,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		    TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.inviteMokuJoinPush), instance.GetType());
 		}
         int num1 = instance.leader_id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num1, writer);
         string str1 = instance.invote_tip;
         if (str1 != null)
@@ -838,7 +838,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		    TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.inviteMokuJoinRequest), instance.GetType());
 		}
         int num1 = instance.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num1, writer);
         ProtoWriter.AppendExtensionData(instance, writer);
     }

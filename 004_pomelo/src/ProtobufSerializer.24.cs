@@ -103,7 +103,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             // reads back as 0 either way.
             if (IdValue != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(IdValue, dest);
             }
 
@@ -119,21 +119,21 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             int GenderValue = value.gender;
             if (GenderValue != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(GenderValue, dest);
             }
 
             int WeaponTypeValue = value.weapon_type;
             if (WeaponTypeValue != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(WeaponTypeValue, dest);
             }
 
             int HeadValue = value.head;
             if (HeadValue != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(HeadValue, dest);
             }
 
@@ -142,21 +142,21 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             int KillCountValue = value.kill_count;
             if (KillCountValue != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(KillCountValue, dest);
             }
 
             int AssistCountValue = value.assist_count;
             if (AssistCountValue != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(AssistCountValue, dest);
             }
 
             int DieCountValue = value.die_count;
             if (DieCountValue != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(DieCountValue, dest);
             }
 
@@ -290,14 +290,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             int CampValue = value.camp;
             if (CampValue != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(CampValue, dest);
             }
 
             int WinCampValue = value.win_camp;
             if (WinCampValue != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(WinCampValue, dest);
             }
 
@@ -442,7 +442,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             // this file. A reader therefore always receives an explicit code field, and zero is
             // sent as two bytes: a header byte of 8 and a value byte of 0.
             int S2cCodeValue = value.s2c_code;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(S2cCodeValue, dest);
 
             // Unlike the code, the message text is omitted when null or empty.
@@ -516,7 +516,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             int ResultValue = value.result;
             if (ResultValue != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(ResultValue, dest);
             }
 
@@ -587,7 +587,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             int RidValue = value.rid;
             if (RidValue != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(RidValue, dest);
             }
 
@@ -671,7 +671,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             // As in the match reply, s2c_code is written unconditionally, so a zero code still
             // appears on the wire.
             int S2cCodeValue = value.s2c_code;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(S2cCodeValue, dest);
 
             string S2cMsgValue = value.s2c_msg;
@@ -774,7 +774,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             int RidValue = value.rid;
             if (RidValue != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(RidValue, dest);
             }
 
@@ -846,14 +846,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             int IconValue = value.icon;
             if (IconValue != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(IconValue, dest);
             }
 
             int StateValue = value.state;
             if (StateValue != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(StateValue, dest);
             }
 
@@ -868,7 +868,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             int DestroyEffectValue = value.destroy_effect;
             if (DestroyEffectValue != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(DestroyEffectValue, dest);
             }
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using nb;
 
   public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel {
 

@@ -1,5 +1,4 @@
 using pomelo.area;
-using pomelo.mail;
 using pomelo.item;
 using ProtoBuf;
 using ProtoBuf.Meta;
@@ -97,7 +96,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 // s2c_code at whatever the target already held, which is 0 for a fresh object.
                 if (val2 != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(val2, writer);
                 }
                 else
@@ -240,7 +239,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 int val2 = obj.s2c_code;
                 if (val2 != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(val2, writer);
                 }
                 else
@@ -378,7 +377,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 int val2 = obj.s2c_code;
                 if (val2 != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(val2, writer);
                 }
                 else
@@ -402,7 +401,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 int val4 = obj.s2c_bagGridCount;
                 if (val4 != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(val4, writer);
                 }
                 else
@@ -426,7 +425,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 int val6 = obj.leftSortTime;
                 if (val6 != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(val6, writer);
                 }
                 else
@@ -455,7 +454,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 int val9 = obj.s2c_maxBagCount;
                 if (val9 != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(val9, writer);
                 }
                 else
@@ -511,7 +510,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 int val15 = obj.s2c_vipLevel;
                 if (val15 != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(val15, writer);
                 }
                 else
@@ -842,7 +841,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 int val2 = obj.s2c_code;
                 if (val2 != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(val2, writer);
                 }
                 else
@@ -866,7 +865,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 int val4 = obj.s2c_bagGridCount;
                 if (val4 != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(val4, writer);
                 }
                 else
@@ -890,7 +889,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 int val6 = obj.leftSortTime;
                 if (val6 != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(val6, writer);
                 }
                 else
@@ -916,7 +915,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 int val9 = obj.s2c_maxBagCount;
                 if (val9 != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(val9, writer);
                 }
                 else

@@ -2,7 +2,6 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
-using ProtoBuf.Serializers;
 using System.Xml.Serialization;
 
 public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel

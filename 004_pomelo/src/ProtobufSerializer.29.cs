@@ -119,7 +119,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             // code at zero, so zero and absent mean the same thing.
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -219,7 +219,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             // A platform value of zero is treated as unset and is not sent.
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -255,7 +255,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             var val = instance.s2c_code;
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -368,7 +368,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             // of zero, such as a money amount of 0, reaches the reader only as an absent field.
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -376,7 +376,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             var val = instance.c2s_appid;
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -384,7 +384,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             var val = instance.c2s_money;
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -410,7 +410,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             var val = instance.c2s_channel;
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -418,7 +418,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             var val = instance.c2s_serverid;
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -442,7 +442,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             var val = instance.c2s_os_type;
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -474,7 +474,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             var val = instance.c2s_vip_level;
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -482,7 +482,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             var val = instance.c2s_child_channel;
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -621,7 +621,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             var val = instance.s2c_code;
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -646,7 +646,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             // A diamond count of zero is not written and reads back as zero by default.
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }

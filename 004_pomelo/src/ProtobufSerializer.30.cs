@@ -12,21 +12,21 @@ using pomelo.item;
 			    // Zero is never written. Because the reader leaves a field untouched when it is
 			    // absent, a 0 only comes back as 0 if the class itself starts the field at 0.
 			    if (val != default(int)) { 
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, b); 
                 }
             }
             {
 			    int val = a.c2s_appid;
 			    if (val != default(int)) { 
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, b); 
                 }
             }
             {
 			    int val = a.c2s_money;
 			    if (val != default(int)) { 
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, b); 
                 }
             }
@@ -49,14 +49,14 @@ using pomelo.item;
             {
 			    int val = a.c2s_channel;
 			    if (val != default(int)) { 
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, b); 
                 }
             }
             {
 			    int val = a.c2s_serverid;
 			    if (val != default(int)) { 
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, b); 
                 }
             }
@@ -156,7 +156,7 @@ using pomelo.item;
             {
 			    int val = a.s2c_code;
 			    if (val != default(int)) { 
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, b); 
                 }
             }
@@ -204,14 +204,14 @@ using pomelo.item;
             {
 			    int val = a.saleItemPos;
 			    if (val != default(int)) { 
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, b); 
                 }
             }
             {
 			    int val = a.saleItemNum;
 			    if (val != default(int)) { 
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, b); 
                 }
             }
@@ -250,7 +250,7 @@ using pomelo.item;
             {
 			    int val = a.s2c_code;
 			    if (val != default(int)) { 
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, b); 
                 }
             }
@@ -264,7 +264,7 @@ using pomelo.item;
             {
 			    int val = a.bagGridCount;
 			    if (val != default(int)) { 
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, b); 
                 }
             }
@@ -365,14 +365,14 @@ using pomelo.item;
             {
 			    int val = a.c2s_type;
 			    if (val != default(int)) { 
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, b); 
                 }
             }
             {
 			    int val = a.c2s_id;
 			    if (val != default(int)) { 
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, b); 
                 }
             }
@@ -413,7 +413,7 @@ using pomelo.item;
 			    // Unlike the other messages, the sort reply always writes field 1, even when
 			    // s2c_code is 0. A reader therefore always sees the code field, whatever its
 			    // value, and other parsers receive an explicit zero.
-			    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+			    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			    global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
             }
             {
@@ -426,7 +426,7 @@ using pomelo.item;
             {
 			    int val = a.bagGridCount;
 			    if (val != default(int)) { 
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, b); 
                 }
             }
@@ -442,7 +442,7 @@ using pomelo.item;
 			    // sent as an absent field.
 			    int val = a.leftSortTime;
 			    if (val != default(int)) { 
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, b); 
                 }
             }
@@ -522,7 +522,7 @@ using pomelo.item;
 			    // the object's starting value.
 			    int val = a.avatarPos;
 			    if (val != default(int)) { 
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, b); 
                 }
             }
@@ -552,7 +552,7 @@ using pomelo.item;
             {
 			    int val = a.s2c_code;
 			    if (val != default(int)) { 
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, b); 
                 }
             }

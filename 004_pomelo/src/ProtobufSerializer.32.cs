@@ -1,14 +1,6 @@
 using System;
-using bitter.core;
-using bitter.pb;
 using pomelo.area;
-using pomelo.chat;
 using pomelo.connector;
-using pomelo.data;
-using pomelo.friend;
-using pomelo.gm;
-using pomelo.guild;
-using pomelo.group;
 using pomelo.item;
 using pomelo.task;
 using ProtoBuf;

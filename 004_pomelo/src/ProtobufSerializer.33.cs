@@ -21,7 +21,7 @@ using System.Collections.Generic;
             // The result code has no zero check. A zero code still goes on the wire, unlike every
             // other number in this message.
             int s2cCode = message.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(s2cCode, writer);
             var s2CMsg = message.s2c_msg;
             // Both null and empty text are skipped, so a reader cannot tell them apart. After a
@@ -40,25 +40,25 @@ using System.Collections.Generic;
             int group = message.group;
             if (group != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(group, writer);
             }
             int qualifying = message.qualifying;
             if (qualifying != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(qualifying, writer);
             }
             int star = message.star;
             if (star != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(star, writer);
             }
             int medal = message.medal;
             if (medal != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(medal, writer);
             }
             var winReward = message.winReward;
@@ -85,7 +85,7 @@ using System.Collections.Generic;
             int qualifyState = message.qualifyState;
             if (qualifyState != 0)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(qualifyState, writer);
             }
             var tip = message.tip;
@@ -105,37 +105,37 @@ using System.Collections.Generic;
             int totalStar = message.total_star;
             if (totalStar != 0)
             {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(totalStar, writer);
             }
             int winMedal = message.win_medal;
             if (winMedal != 0)
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(winMedal, writer);
             }
             int failMedal = message.fail_medal;
             if (failMedal != 0)
             {
-                ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(failMedal, writer);
             }
             int score = message.score;
             if (score != 0)
             {
-                ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(score, writer);
             }
             int haveStarReward = message.have_star_reward;
             if (haveStarReward != 0)
             {
-                ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(haveStarReward, writer);
             }
             int isPlacement = message.is_placement;
             if (isPlacement != 0)
             {
-                ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(isPlacement, writer);
             }
             var placementTips = message.placement_tips;
@@ -155,7 +155,7 @@ using System.Collections.Generic;
             int leftBuyCount = message.leftBuyCount;
             if (leftBuyCount != 0)
             {
-                ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(leftBuyCount, writer);
             }
             var buyCost = message.buyCost;
@@ -425,36 +425,36 @@ using System.Collections.Generic;
             if (message.GetType() != typeof (PvPFinishPush))
                 TypeModel.ThrowUnexpectedSubtype(typeof (PvPFinishPush), message.GetType());
             int v = message.v;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(v, writer);
             int medal = message.medal;
             if (medal != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(medal, writer);
             }
             int group = message.group;
             if (group != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(group, writer);
             }
             int qualifying = message.qualifying;
             if (qualifying != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(qualifying, writer);
             }
             int star = message.star;
             if (star != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(star, writer);
             }
             int groupChange = message.group_change;
             if (groupChange != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(groupChange, writer);
             }
             ProtoWriter.AppendExtensionData(message, writer);
@@ -541,7 +541,7 @@ using System.Collections.Generic;
             int timeout = message.timeout;
             if (timeout != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(timeout, writer);
             }
             var team0 = message.team0;
@@ -578,25 +578,25 @@ using System.Collections.Generic;
             int actor0 = message.actor0;
             if (actor0 != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(actor0, writer);
             }
             int actor1 = message.actor1;
             if (actor1 != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(actor1, writer);
             }
             int type = message.type;
             if (type != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(type, writer);
             }
             int see = message.see;
             if (see != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(see, writer);
             }
             ProtoWriter.AppendExtensionData(message, writer);
@@ -719,7 +719,7 @@ using System.Collections.Generic;
             if (message.GetType() != typeof (PvPMatchRequest))
                 TypeModel.ThrowUnexpectedSubtype(typeof (PvPMatchRequest), message.GetType());
             int type = message.type;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(type, writer);
             ProtoWriter.AppendExtensionData(message, writer);
         }
@@ -763,7 +763,7 @@ using System.Collections.Generic;
             if (message.GetType() != typeof (PvPMatchResponse))
                 TypeModel.ThrowUnexpectedSubtype(typeof (PvPMatchResponse), message.GetType());
             int s2cCode = message.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(s2cCode, writer);
             var s2CMsg = message.s2c_msg;
             // A null message and an empty message are both omitted, so a receiver cannot

@@ -78,7 +78,7 @@ rewards[] pomelo.area.StarReward
             {
                 // Field 3 is the same number that PvPStarRewardResponse uses for rewardId. Numbers
                 // 1 and 2 are not used in this request.
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, w);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, w);
                 ProtoWriter.WriteInt32(s2c_rewardId, w);
             }
             // Extension data goes after the known fields, so unknown fields kept by the reader are
@@ -116,7 +116,7 @@ rewardId int32, opt
             // Field 1 is written even when zero, unlike the optional ints below, so a zero code is
             // still sent explicitly.
             int s2c_code = instance.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, w);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
             ProtoWriter.WriteInt32(s2c_code, w);
 
             string s2c_msg = instance.s2c_msg;
@@ -134,7 +134,7 @@ rewardId int32, opt
             int s2c_rewardId = instance.rewardId;
             if (s2c_rewardId != default(int))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, w);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, w);
                 ProtoWriter.WriteInt32(s2c_rewardId, w);
             }
 
@@ -142,7 +142,7 @@ rewardId int32, opt
             // Zero is omitted like rewardId, so a response with no star reward sends no field 4.
             if (have_star_reward != default(int))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, w);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, w);
                 ProtoWriter.WriteInt32(have_star_reward, w);
             }
             ProtoWriter.AppendExtensionData(instance, w);
@@ -196,7 +196,7 @@ have_star_reward int32, opt
             int s2c_type = instance.type;
             if (s2c_type != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, w);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
                 ProtoWriter.WriteInt32(s2c_type, w);
             }
             ProtoWriter.AppendExtensionData(instance, w);
@@ -232,7 +232,7 @@ type int32, opt pvp 类型
 
             int s2c_result = instance.result;
             // result is written even when zero, so a zero result is always present on the wire.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, w);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
             ProtoWriter.WriteInt32(s2c_result, w);
 
             string s2c_msg = instance.msg;
@@ -324,7 +324,7 @@ msg
             int playerId = instance.playerId;
             // playerId is written even when zero, so a zero id is sent explicitly rather than
             // omitted.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, w);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
             ProtoWriter.WriteInt32(playerId, w);
 
             string serverId = instance.serverId;
@@ -376,7 +376,7 @@ serverId
         {
 
             int s2c_code = instance.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, w);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
             ProtoWriter.WriteInt32(s2c_code, w);
 
             string s2c_msg = instance.s2c_msg;
@@ -600,7 +600,7 @@ s2c_avatar_effect_list[] pomelo.item.AvatarEffectInfo
 
             int id = instance.id;
             // id is written even when zero, so a zero id is sent explicitly rather than omitted.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, w);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
             ProtoWriter.WriteInt32(id, w);
             ProtoWriter.AppendExtensionData(instance, w);
         }

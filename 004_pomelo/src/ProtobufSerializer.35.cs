@@ -16,7 +16,7 @@ using System.Collections.Generic;
                 // The code is written even when it is zero, so the field is always present on the
                 // wire.
                 var __value = @__inst.s2c_code;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
             }
             {
@@ -31,7 +31,7 @@ using System.Collections.Generic;
             }
             {
                 var __value = @__inst.index;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
             }
             {
@@ -203,7 +203,7 @@ using System.Collections.Generic;
             if (__type != typeof(pomelo.area.quitMokuTeamResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.quitMokuTeamResponse), __type);
             {
                 var __value = @__inst.s2c_code;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
             }
             {
@@ -275,17 +275,17 @@ using System.Collections.Generic;
             }
             {
                 var __value = @__inst.weapon_type;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
             }
             {
                 var __value = @__inst.head;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
             }
             {
                 var __value = @__inst.score;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
             }
             {
@@ -301,7 +301,7 @@ using System.Collections.Generic;
                 // A zero kill count is not written, and it reads back as the constructor default.
                 if (__value != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
                 }
             }
@@ -310,7 +310,7 @@ using System.Collections.Generic;
                 // A zero die count is omitted the same way as kill.
                 if (__value != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
                 }
             }
@@ -468,7 +468,7 @@ using System.Collections.Generic;
                 // an absent code decode the same way.
                 if (__value != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
                 }
             }
@@ -530,7 +530,7 @@ using System.Collections.Generic;
             {
                 // is_ready is an int32 and is always written, including when it is zero.
                 var __value = @__inst.is_ready;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(@__inst, dest);
@@ -569,7 +569,7 @@ using System.Collections.Generic;
             if (__type != typeof(pomelo.area.readyMokuResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.readyMokuResponse), __type);
             {
                 var __value = @__inst.s2c_code;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
             }
             {
@@ -629,12 +629,12 @@ using System.Collections.Generic;
                 // Both index and is_ready are always emitted, so a zero index is still sent
                 // explicitly.
                 var __value = @__inst.index;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
             }
             {
                 var __value = @__inst.is_ready;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(@__inst, dest);
@@ -710,7 +710,7 @@ using System.Collections.Generic;
             if (__type != typeof(pomelo.area.ReadyResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ReadyResponse), __type);
             {
                 var __value = @__inst.s2c_code;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
             }
             {
@@ -769,7 +769,7 @@ using System.Collections.Generic;
             {
                 // epicId is always written, even when zero, so the server always receives field 1.
                 var __value = @__inst.epicId;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(@__inst, dest);
@@ -812,7 +812,7 @@ using System.Collections.Generic;
             if (__type != typeof(pomelo.area.ReceiveEpicResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ReceiveEpicResponse), __type);
             {
                 var __value = @__inst.s2c_code;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
             }
             {

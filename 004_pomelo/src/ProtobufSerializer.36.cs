@@ -1,4 +1,3 @@
-using nb.proto;
 
 #pragma warning disable 1591
 

@@ -96,7 +96,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         val = obj.type;
         // The header byte is (field << 3) | wire type, so field 1 as a varint is 0x08. Type is
         // written even when 0, so a zero value is sent explicitly.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, pro::WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, pro::WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         // Extension data goes after all known fields. Readers accept fields in any order, so this
         // affects only the byte layout.
@@ -144,7 +144,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         val = obj.s2c_code;
         // s2c_code is always written, 0 included, unlike the zero-skipping fields in the push and
         // request writers.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, pro::WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, pro::WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         string val1;
         val1 = obj.s2c_msg;
@@ -230,7 +230,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         switch(val) {
             case 0: break;
             default:
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, pro::WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, pro::WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 break;
         }
@@ -289,7 +289,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         if((object)obj.GetType() != (object)typeof(global::pomelo.area.RelivePush))  global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.RelivePush), obj.GetType());
         int val;
         val = obj.playerId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, pro::WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, pro::WireType.Variant, dest);
         // This is a varint int32. 300 takes two bytes (0xAC 0x02), while any negative player id is
         // sign-extended to ten bytes.
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
@@ -334,7 +334,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         if((object)obj.GetType() != (object)typeof(global::pomelo.area.ReliveRequest))  global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ReliveRequest), obj.GetType());
         int val;
         val = (int)obj.type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, pro::WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, pro::WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -378,7 +378,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         if((object)obj.GetType() != (object)typeof(global::pomelo.area.ReliveResponse))  global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ReliveResponse), obj.GetType());
         int val;
         val = obj.s2c_code;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, pro::WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, pro::WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         string val1;
         val1 = obj.s2c_msg;
@@ -446,7 +446,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         switch(val) {
             case 0: break;
             default:
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, pro::WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, pro::WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 break;
         }
@@ -455,7 +455,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         switch(val1) {
             case 0: break;
             default:
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, pro::WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, pro::WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
                 break;
         }
@@ -515,7 +515,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         switch(val) {
             case 0: break;
             default:
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, pro::WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, pro::WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 break;
         }
@@ -561,7 +561,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         if((object)obj.GetType() != (object)typeof(global::pomelo.area.RemoveCloseFriendResponse))  global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.RemoveCloseFriendResponse), obj.GetType());
         int val;
         val = obj.s2c_code;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, pro::WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, pro::WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         string val1;
         val1 = obj.s2c_msg;
@@ -653,7 +653,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         int val;
         val = obj.gird;
         // gird is written every time, 0 included, so the field is always present on the wire.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, pro::WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, pro::WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -700,7 +700,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         switch(val) {
             case 0: break;
             default:
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, pro::WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, pro::WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 break;
         }
@@ -745,7 +745,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         if((object)obj.GetType() != (object)typeof(global::pomelo.area.RemoveRecentResponse))  global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.RemoveRecentResponse), obj.GetType());
         int val;
         val = obj.s2c_code;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, pro::WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, pro::WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         string val1;
         val1 = obj.s2c_msg;
@@ -808,7 +808,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         int val;
         // id is written every time, 0 included.
         val = obj.id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, pro::WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, pro::WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }

@@ -4,7 +4,7 @@
 /// reader does not know are kept as extension data on the instance. The matching writer appends
 /// them again, so a read-then-write round trip carries them through.
 /// </summary>
-public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Merges into the given instance, or into a new one if instance is null. A field absent from
@@ -158,7 +158,7 @@ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SeePush), inst
             int value = instance.playerId;
             // As a plain int32 varint, a negative value costs 10 bytes. For example, playerId = -1
             // is 1 tag byte plus 10 value bytes, while 300 is 1 plus 2.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         // Extension data goes after the known fields, so re-read unknown fields land back in
@@ -219,7 +219,7 @@ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.selectFlopRequ
         }
         {
             int value = instance.id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -278,7 +278,7 @@ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.selectFlopResp
         }
         {
             int value = instance.s2c_code;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
@@ -299,7 +299,7 @@ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.selectFlopResp
             // id is written after s2c_msg to keep field numbers ascending; the reader does not
             // depend on this order.
             int value = instance.id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -384,12 +384,12 @@ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SelectTaskPetR
         }
         {
             int value = instance.c2s_taskId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
             int value = instance.c2s_petId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -460,7 +460,7 @@ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SelectTaskPetR
         }
         {
             int value = instance.s2c_code;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
@@ -637,7 +637,7 @@ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SendChatItemRe
                 {}
             else
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -901,7 +901,7 @@ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SendGMCmdRespo
         }
         {
             int value = instance.s2c_code;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
@@ -1055,7 +1055,7 @@ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SendHornChatRe
         }
         {
             int value = instance.s2c_code;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {

@@ -185,15 +185,15 @@ public sealed partial class ProtobufSerializer: TypeModel
 		// Fields 1 to 3 are written even when they are zero. A reader therefore always sees them
 		// explicitly.
 		int tmp0 = value.c2s_type;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, state);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, state);
 		// Int32 values use plain varints, not zigzag. A negative number such as -1 takes ten bytes
 		// on the wire, while 0 to 127 take one byte.
 		ProtoWriter.WriteInt32(tmp0, state);
 		int tmp1 = value.c2s_chapter_id;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, state);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, state);
 		ProtoWriter.WriteInt32(tmp1, state);
 		int tmp2 = value.section_id;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, state);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, state);
 		ProtoWriter.WriteInt32(tmp2, state);
 		int tmp3 = value.c2s_sub_chapter_id;
 		// Field 4 is skipped when it is zero. A reader that starts from a fresh object gets 0
@@ -201,7 +201,7 @@ public sealed partial class ProtobufSerializer: TypeModel
 		// its old sub-chapter.
 		if (tmp3 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, state);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, state);
 			ProtoWriter.WriteInt32(tmp3, state);
 		}
 		// This writes back any unknown fields captured by the default case of the reader.
@@ -300,7 +300,7 @@ public sealed partial class ProtobufSerializer: TypeModel
 			ThrowUnexpectedSubtype(typeof(pomelo.area.SingleDungeonEnterResponse), value.GetType());
 		}
 		int tmp0 = value.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, state);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, state);
 		ProtoWriter.WriteInt32(tmp0, state);
 		string tmp1 = value.s2c_msg;
 		// A null message and an empty message both produce no bytes. After reading, both therefore
@@ -314,7 +314,7 @@ public sealed partial class ProtobufSerializer: TypeModel
 			}
 		}
 		int tmp2 = value.s2c_enter_id;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, state);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, state);
 		ProtoWriter.WriteInt32(tmp2, state);
 		var tmp3 = value.s2c_awardinfo;
 		// A null list and an empty list both write nothing. Every element gets its own field-4
@@ -333,7 +333,7 @@ public sealed partial class ProtobufSerializer: TypeModel
 			}
 		}
 		int tmp6 = value.type;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, state);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, state);
 		ProtoWriter.WriteInt32(tmp6, state);
 		// Star descriptions follow the same one-header-per-element scheme under field 6 (0x32).
 		var tmp7 = value.star1;
@@ -353,7 +353,7 @@ public sealed partial class ProtobufSerializer: TypeModel
 		// absent or zero.
 		if (tmp10 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, state);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, state);
 			ProtoWriter.WriteInt32(tmp10, state);
 		}
 		ProtoWriter.AppendExtensionData(value, state);
@@ -516,13 +516,13 @@ public sealed partial class ProtobufSerializer: TypeModel
 			ThrowUnexpectedSubtype(typeof(pomelo.area.SingleDungeonFinishRequest), value.GetType());
 		}
 		int tmp0 = value.star_1;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, state);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, state);
 		ProtoWriter.WriteInt32(tmp0, state);
 		int tmp1 = value.star_2;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, state);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, state);
 		ProtoWriter.WriteInt32(tmp1, state);
 		int tmp2 = value.star_3;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, state);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, state);
 		ProtoWriter.WriteInt32(tmp2, state);
 		ProtoWriter.AppendExtensionData(value, state);
 	}
@@ -607,7 +607,7 @@ public sealed partial class ProtobufSerializer: TypeModel
 			ThrowUnexpectedSubtype(typeof(pomelo.area.SingleDungeonFinishResponse), value.GetType());
 		}
 		int tmp0 = value.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, state);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, state);
 		ProtoWriter.WriteInt32(tmp0, state);
 		string tmp1 = value.s2c_msg;
 		if (tmp1 != null)
@@ -632,7 +632,7 @@ public sealed partial class ProtobufSerializer: TypeModel
 			}
 		}
 		int tmp5 = value.type;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, state);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, state);
 		ProtoWriter.WriteInt32(tmp5, state);
 		var tmp6 = value.s2c_awardinfo;
 		if (tmp6 != null)
@@ -653,31 +653,31 @@ public sealed partial class ProtobufSerializer: TypeModel
 		// object sees 0 for them, so a zero gain, such as add_exp, costs no bytes on the wire.
 		if (tmp9 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, state);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, state);
 			ProtoWriter.WriteInt32(tmp9, state);
 		}
 		int tmp10 = value.cur_exp;
 		if (tmp10 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, state);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, state);
 			ProtoWriter.WriteInt32(tmp10, state);
 		}
 		int tmp11 = value.up_level;
 		if (tmp11 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, state);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, state);
 			ProtoWriter.WriteInt32(tmp11, state);
 		}
 		int tmp12 = value.cur_level;
 		if (tmp12 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, state);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, state);
 			ProtoWriter.WriteInt32(tmp12, state);
 		}
 		int tmp13 = value.add_exp;
 		if (tmp13 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, state);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, state);
 			ProtoWriter.WriteInt32(tmp13, state);
 		}
 		int tmp14 = value.add_money;
@@ -685,13 +685,13 @@ public sealed partial class ProtobufSerializer: TypeModel
 		{
 			// Field 11 as a varint has header (11 << 3) | 0 = 0x58. Field 12 below is 0x60, and
 			// every header up to field 15 still fits in one byte.
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, state);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, state);
 			ProtoWriter.WriteInt32(tmp14, state);
 		}
 		int tmp15 = value.add_ap;
 		if (tmp15 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, state);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, state);
 			ProtoWriter.WriteInt32(tmp15, state);
 		}
 		ProtoWriter.AppendExtensionData(value, state);
@@ -914,7 +914,7 @@ public sealed partial class ProtobufSerializer: TypeModel
 			ThrowUnexpectedSubtype(typeof(pomelo.area.singleModeMokuStartRequest), value.GetType());
 		}
 		int tmp0 = value.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, state);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, state);
 		ProtoWriter.WriteInt32(tmp0, state);
 		ProtoWriter.AppendExtensionData(value, state);
 	}

@@ -18,29 +18,29 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     fieldData = a.s2c_code;
     // The header for field 1 as a varint is the single byte 0x08, which is (1 << 3) | 0. For field
     // 2 it is 0x10, so s2c_sceneId = 300 goes out as 0x10 0xAC 0x02.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, w);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
     // A negative int32 is sign-extended to 64 bits as a varint, so -1 takes 10 bytes. Small
     // positive values take 1 or 2 bytes.
     ProtoWriter.WriteInt32(fieldData, w);
     fieldData = a.s2c_sceneId;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, w);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, w);
     ProtoWriter.WriteInt32(fieldData, w);
     fieldData = a.s2c_sceneType;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, w);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, w);
     ProtoWriter.WriteInt32(fieldData, w);
     fieldData = a.s2c_dayOrNight;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, w);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, w);
     ProtoWriter.WriteInt32(fieldData, w);
     fieldData = a.s2c_temp_package;
     // Zero is left out. When a reader fills an existing object, a sent zero therefore cannot
     // overwrite a non-zero value it already holds.
     if(fieldData != default(int)) {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, w);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, w);
       ProtoWriter.WriteInt32(fieldData, w);
     }
     fieldData = a.s2c_special;
     if(fieldData != default(int)) {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, w);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, w);
       ProtoWriter.WriteInt32(fieldData, w);
     }
     string strafieldData;
@@ -60,7 +60,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     }
     fieldData = a.s2c_is_death_camera;
     if(fieldData != default(int)) {
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, w);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, w);
       ProtoWriter.WriteInt32(fieldData, w);
     }
     // Unknown fields kept by the reader's default branch are written again after the known ones. A
@@ -212,7 +212,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     // The property is named s2c_sceneId although this is a request. It goes out as field 1, and
     // the reader below fills the same property.
     fieldData = a.s2c_sceneId;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, w);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
     ProtoWriter.WriteInt32(fieldData, w);
     ProtoWriter.AppendExtensionData(a, w);
   }
@@ -259,7 +259,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     var a = (ChangeAreaResponse)r;
     int fieldData;
     fieldData = a.s2c_code;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, w);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
     ProtoWriter.WriteInt32(fieldData, w);
     string strafieldData;
     strafieldData = a.s2c_msg;
@@ -329,7 +329,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     // With is_open at 0 the field is not sent. Read into an existing object, such a message leaves
     // is_open at its previous value.
     if(fieldData != default(int)) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, w);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
       ProtoWriter.WriteInt32(fieldData, w);
     }
     string strafieldData;
@@ -346,7 +346,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     // dungeonType is field 4 and is left out at zero, like is_open.
     fieldData = a.dungeonType;
     if(fieldData != default(int)) {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, w);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, w);
       ProtoWriter.WriteInt32(fieldData, w);
     }
     ProtoWriter.AppendExtensionData(a, w);
@@ -462,7 +462,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     var a = (ChangeCityResponse)r;
     int fieldData;
     fieldData = a.s2c_code;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, w);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
     ProtoWriter.WriteInt32(fieldData, w);
     string strafieldData;
     strafieldData = a.s2c_msg;
@@ -530,7 +530,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     int fieldData;
     fieldData = a.s2c_fight;
     if(fieldData != default(int)) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, w);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
       ProtoWriter.WriteInt32(fieldData, w);
     }
     ProtoWriter.AppendExtensionData(a, w);
@@ -579,7 +579,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     int fieldData;
     fieldData = a.pet_pos;
     if(fieldData != default(int)) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, w);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
       ProtoWriter.WriteInt32(fieldData, w);
     }
     string strafieldData;
@@ -648,7 +648,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     var a = (ChangePetNicknameResponse)r;
     int fieldData;
     fieldData = a.s2c_code;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, w);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
     ProtoWriter.WriteInt32(fieldData, w);
     string strafieldData;
     strafieldData = a.s2c_msg;
@@ -714,7 +714,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     var a = (ChangePush)r;
     int fieldData;
     fieldData = a.gird;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, w);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
     ProtoWriter.WriteInt32(fieldData, w);
     ProtoWriter.AppendExtensionData(a, w);
   }
@@ -761,13 +761,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     var a = (ChangeUnitBuffPush)r;
     int fieldData;
     fieldData = a.unit_id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, w);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
     ProtoWriter.WriteInt32(fieldData, w);
     fieldData = a.buff_id;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, w);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, w);
     ProtoWriter.WriteInt32(fieldData, w);
     fieldData = a.enable;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, w);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, w);
     ProtoWriter.WriteInt32(fieldData, w);
     ProtoWriter.AppendExtensionData(a, w);
   }

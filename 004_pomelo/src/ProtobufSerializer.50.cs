@@ -13,7 +13,7 @@ public sealed partial class ProtobufSerializer: TypeModel
         int s2c_code = value.s2c_code;
         // The code is written even when it is 0, so the reader always sees it explicitly. Header
         // for field 1 as varint is (1 << 3) | 0 = 0x08.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // A negative int32 is sign-extended to ten varint bytes, while 300 takes two (0xAC 0x02).
         ProtoWriter.WriteInt32(s2c_code, dest);
         String s2c_msg = value.s2c_msg;
@@ -28,19 +28,19 @@ public sealed partial class ProtobufSerializer: TypeModel
         // Zero counts are omitted, so a zero and an absent field read back the same way.
         if(left_times_normal != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(left_times_normal, dest);
         }
         int left_times_hero = value.left_times_hero;
         if(left_times_hero != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(left_times_hero, dest);
         }
         int left_times_eprc = value.left_times_eprc;
         if(left_times_eprc != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(left_times_eprc, dest);
         }
         // Each element becomes its own field 6 record. A null list writes nothing, and so does an
@@ -209,10 +209,10 @@ public sealed partial class ProtobufSerializer: TypeModel
         if(value.GetType() != typeof(pomelo.area.teamDungeonStepAwardPush)) ThrowUnexpectedSubtype(typeof(pomelo.area.teamDungeonStepAwardPush), value.GetType());
         int add_ap = value.add_ap;
         // add_ap and add_money are always written, even as 0. Only add_exp is treated as optional.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(add_ap, dest);
         int add_money = value.add_money;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(add_money, dest);
         List<pomelo.item.ItemDetailInfoNew> s2c_awardinfo = value.s2c_awardinfo;
         if(s2c_awardinfo != null)
@@ -232,7 +232,7 @@ public sealed partial class ProtobufSerializer: TypeModel
         int add_exp = value.add_exp;
         if(add_exp != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(add_exp, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
@@ -340,22 +340,22 @@ public sealed partial class ProtobufSerializer: TypeModel
         if(value.GetType() != typeof(pomelo.area.TeamHead)) ThrowUnexpectedSubtype(typeof(pomelo.area.TeamHead), value.GetType());
         int weapon_type = value.weapon_type;
         // weapon_type and head are written even when 0, unlike live, rid and name.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(weapon_type, dest);
         int head = value.head;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(head, dest);
         int live = value.live;
         // A zero live value is not sent, so it reads back as whatever the target held before.
         if(live != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(live, dest);
         }
         int rid = value.rid;
         if(rid != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(rid, dest);
         }
         String name = value.name;
@@ -470,7 +470,7 @@ public sealed partial class ProtobufSerializer: TypeModel
     {
         if(value.GetType() != typeof(pomelo.area.tempPackageDataResponse)) ThrowUnexpectedSubtype(typeof(pomelo.area.tempPackageDataResponse), value.GetType());
         int s2c_code = value.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(s2c_code, dest);
         String s2c_msg = value.s2c_msg;
         if(s2c_msg != null && s2c_msg != "")
@@ -492,7 +492,7 @@ public sealed partial class ProtobufSerializer: TypeModel
         int reward = value.reward;
         if(reward != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(reward, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
@@ -728,7 +728,7 @@ public sealed partial class ProtobufSerializer: TypeModel
         if(value.GetType() != typeof(pomelo.area.TransmitRequest)) ThrowUnexpectedSubtype(typeof(pomelo.area.TransmitRequest), value.GetType());
         int sceneId = value.sceneId;
         // Header byte 0x08. Scene id 5 encodes as 0x08 0x05.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(sceneId, dest);
         // Unknown fields read earlier into this request are re-emitted after the scene id.
         ProtoWriter.AppendExtensionData(value, dest);
@@ -785,7 +785,7 @@ public sealed partial class ProtobufSerializer: TypeModel
     {
         if(value.GetType() != typeof(pomelo.area.TransmitResponse)) ThrowUnexpectedSubtype(typeof(pomelo.area.TransmitResponse), value.GetType());
         int s2c_code = value.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(s2c_code, dest);
         String s2c_msg = value.s2c_msg;
         if(s2c_msg != null && s2c_msg != "")
@@ -797,14 +797,14 @@ public sealed partial class ProtobufSerializer: TypeModel
         // A zero scene id in the reply is omitted, whereas the request always sends it.
         if(sceneId != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(sceneId, dest);
         }
         int transmit = value.transmit;
         // A zero transmit value is not sent and reads back as the target's prior value.
         if(transmit != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(transmit, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
@@ -909,31 +909,31 @@ public sealed partial class ProtobufSerializer: TypeModel
         // head, which TeamHead always writes.
         if(count != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(count, dest);
         }
         int weapon_type = value.weapon_type;
         if(weapon_type != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(weapon_type, dest);
         }
         int head = value.head;
         if(head != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(head, dest);
         }
         int level = value.level;
         if(level != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(level, dest);
         }
         int rid = value.rid;
         if(rid != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(rid, dest);
         }
         // Extension data goes last so that known fields keep their numbered order ahead of any

@@ -108,19 +108,19 @@ public sealed partial class ProtobufSerializer : TypeModel
         var tmp_time = obj.time;
         if (tmp_time != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp_time, writer);
         }
         var tmp_try_type = obj.try_type;
         if (tmp_try_type != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp_try_type, writer);
         }
         var tmp_wager_num = obj.wager_num;
         if (tmp_wager_num != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp_wager_num, writer);
         }
         // Extension data goes last, after all known fields, echoing back whatever unknown fields
@@ -202,10 +202,10 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         if(((object)obj).GetType() != typeof(pomelo.area.TryRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.TryRequest), ((object)obj).GetType());
         var tmp_playerId = obj.playerId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp_playerId, writer);
         var tmp_try_type = obj.try_type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp_try_type, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -254,7 +254,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         if(((object)obj).GetType() != typeof(pomelo.area.TryResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.TryResponse), ((object)obj).GetType());
         var tmp_s2c_code = obj.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp_s2c_code, writer);
         var tmp_s2c_msg = obj.s2c_msg;
         // Null and "" are both treated as absent, so an empty message string never reaches the
@@ -314,19 +314,19 @@ public sealed partial class ProtobufSerializer : TypeModel
         var tmp_unlock_begin = obj.unlock_begin;
         if (tmp_unlock_begin != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp_unlock_begin, writer);
         }
         var tmp_unlock_end = obj.unlock_end;
         if (tmp_unlock_end != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp_unlock_end, writer);
         }
         var tmp_left_time = obj.left_time;
         if (tmp_left_time != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp_left_time, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -454,7 +454,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         if(((object)obj).GetType() != typeof(pomelo.area.UpdateCardInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.UpdateCardInfoResponse), ((object)obj).GetType());
         var tmp_s2c_code = obj.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp_s2c_code, writer);
         var tmp_s2c_msg = obj.s2c_msg;
         if (tmp_s2c_msg != default(string) && tmp_s2c_msg != "")
@@ -511,7 +511,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         var tmp_carry_count = obj.carry_count;
         if (tmp_carry_count != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp_carry_count, writer);
         }
         if (((object)(obj.add_carry_count_cost)) != null)
@@ -575,25 +575,25 @@ public sealed partial class ProtobufSerializer : TypeModel
         var tmp_pet_pos = obj.pet_pos;
         if (tmp_pet_pos != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp_pet_pos, writer);
         }
         var tmp_level = obj.level;
         if (tmp_level != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp_level, writer);
         }
         var tmp_exp = obj.exp;
         if (tmp_exp != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp_exp, writer);
         }
         var tmp_up_exp = obj.up_exp;
         if (tmp_up_exp != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp_up_exp, writer);
         }
         // A repeated field is written as one header plus one sub-message per element, not as a
@@ -618,7 +618,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         var tmp_fight = obj.fight;
         if (tmp_fight != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp_fight, writer);
         }
         // bak_attr follows the same per-element layout as attr, under field 7.
@@ -637,7 +637,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         var tmp_bak_fight = obj.bak_fight;
         if (tmp_bak_fight != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp_bak_fight, writer);
         }
         // Extension data is appended after field 8, so any unknown fields read earlier follow all

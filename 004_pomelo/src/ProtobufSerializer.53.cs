@@ -9,7 +9,7 @@ using pomelo.area;
 /// in field-number order and a Read that fills an existing instance or creates one. Field numbers
 /// and wire types here must match the peer's schema, or values land in the wrong members.
 /// </summary>
-public sealed class ProtobufSerializer : TypeModel
+public sealed partial class ProtobufSerializer : TypeModel
 {
   private static UsePetGrowthItemResponse ReadUsePetGrowthItemResponse(UsePetGrowthItemResponse instance, ProtoReader source)
   {
@@ -77,7 +77,7 @@ public sealed class ProtobufSerializer : TypeModel
     // pet_pos is always written, zero included. The receiver can then tell an explicit zero
     // position from an absent field only if its schema treats presence that way.
     int wval0 = instance.pet_pos;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(wval0, dest);
     // Replays fields this code did not recognise when the message was read, so a decode and
     // re-encode round trip keeps unknown fields intact.
@@ -126,7 +126,7 @@ public sealed class ProtobufSerializer : TypeModel
     // s2c_code is written unconditionally, so even a zero result code occupies two bytes on the
     // wire (one header, one varint).
     int wval0 = instance.s2c_code;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(wval0, dest);
     string wval1 = instance.s2c_msg;
     // A null message writes nothing, and an empty string is skipped too. On read, a missing field
@@ -193,7 +193,7 @@ public sealed class ProtobufSerializer : TypeModel
     if(instance.GetType()!=typeof(UsePetRequest))
       ThrowUnexpectedSubtype(typeof(UsePetRequest), instance.GetType());
     int wval0 = instance.pet_pos;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(wval0, dest);
     ProtoWriter.AppendExtensionData(instance, dest);
   }
@@ -238,7 +238,7 @@ public sealed class ProtobufSerializer : TypeModel
     if(instance.GetType()!=typeof(UsePetResponse))
       ThrowUnexpectedSubtype(typeof(UsePetResponse), instance.GetType());
     int wval0 = instance.s2c_code;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(wval0, dest);
     string wval1 = instance.s2c_msg;
     if(wval1 == null)
@@ -307,7 +307,7 @@ public sealed class ProtobufSerializer : TypeModel
     // apart from any extension data, and the reader then leaves s2c_state at the type's default.
     if(wval0 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(wval0, dest);
     }
     ProtoWriter.AppendExtensionData(instance, dest);
@@ -355,7 +355,7 @@ public sealed class ProtobufSerializer : TypeModel
     // playerId is always sent, zero or not. Negative ids are written as ten-byte varints because
     // WriteInt32 sign-extends negatives to 64 bits.
     int wval0 = instance.playerId;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(wval0, dest);
     ProtoWriter.AppendExtensionData(instance, dest);
   }
@@ -400,7 +400,7 @@ public sealed class ProtobufSerializer : TypeModel
     if(instance.GetType()!=typeof(ViewResponse))
       ThrowUnexpectedSubtype(typeof(ViewResponse), instance.GetType());
     int wval0 = instance.s2c_code;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(wval0, dest);
     string wval1 = instance.s2c_msg;
     if(wval1 == null)
@@ -469,37 +469,37 @@ public sealed class ProtobufSerializer : TypeModel
     int wval0 = instance.vip_level;
     if(wval0 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(wval0, dest);
     }
     int wval1 = instance.vip_max_level;
     if(wval1 != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(wval1, dest);
     }
     int wval2 = instance.vip_cur_exp;
     if(wval2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt32(wval2, dest);
     }
     int wval3 = instance.vip_max_exp;
     if(wval3 != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt32(wval3, dest);
     }
     int wval4 = instance.next_level_charge_num;
     if(wval4 != 0)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteInt32(wval4, dest);
     }
     int wval5 = instance.next_level;
     if(wval5 != 0)
     {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
       ProtoWriter.WriteInt32(wval5, dest);
     }
     ProtoWriter.AppendExtensionData(instance, dest);
@@ -599,10 +599,10 @@ public sealed class ProtobufSerializer : TypeModel
     if(instance.GetType()!=typeof(VSHead))
       ThrowUnexpectedSubtype(typeof(VSHead), instance.GetType());
     int wval0 = instance.weapon_type;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(wval0, dest);
     int wval1 = instance.head;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(wval1, dest);
     // Unlike the response messages, an empty name is still written: "" becomes header plus a zero
     // length byte (two bytes), so the reader sets name to "" rather than leaving it untouched.
@@ -714,7 +714,7 @@ public sealed class ProtobufSerializer : TypeModel
     int wval0 = instance.ext;
     if(wval0 != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt32(wval0, dest);
     }
     ProtoWriter.AppendExtensionData(instance, dest);
@@ -820,31 +820,31 @@ public sealed class ProtobufSerializer : TypeModel
     int wval0 = instance.id;
     if(wval0 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(wval0, dest);
     }
     int wval1 = instance.vip_lv;
     if(wval1 != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(wval1, dest);
     }
     int wval2 = instance.warehouse_id;
     if(wval2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt32(wval2, dest);
     }
     int wval3 = instance.warehouse_min;
     if(wval3 != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt32(wval3, dest);
     }
     int wval4 = instance.warehouse_max;
     if(wval4 != 0)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteInt32(wval4, dest);
     }
     // Extension data is appended last, after the known fields 1–5.

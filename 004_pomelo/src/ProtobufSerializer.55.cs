@@ -17,7 +17,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(pomelo.connector.ColorConfigInfo)) ThrowUnexpectedSubtype(typeof(pomelo.connector.ColorConfigInfo), obj.GetType());
         if (obj.color_id != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.color_id, dest);
         }
         if (obj.color_rgb == default(string)) { }
@@ -86,12 +86,12 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(pomelo.connector.CreatePlayerAvatarInfoNew)) ThrowUnexpectedSubtype(typeof(pomelo.connector.CreatePlayerAvatarInfoNew), obj.GetType());
         if (obj.pos != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.pos, dest);
         }
         if (obj.id != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.id, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -136,7 +136,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(pomelo.connector.CreatePlayerRequest)) ThrowUnexpectedSubtype(typeof(pomelo.connector.CreatePlayerRequest), obj.GetType());
         // obj.c2s_gender 强制写入默认值
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.c2s_gender, dest);
         // Unlike most strings in this file, an empty name is still written: only null is skipped,
         // so "" reaches the wire as a zero-length field 2.
@@ -155,12 +155,12 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.c2s_weapon_type != default(int))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.c2s_weapon_type, dest);
         }
         if (obj.c2s_suit != default(int))
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.c2s_suit, dest);
         }
         // A null list writes nothing and an empty list also writes nothing, so the reader cannot
@@ -181,7 +181,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.c2_head_id != default(int))
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.c2_head_id, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -268,7 +268,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(pomelo.connector.CreatePlayerResponse)) ThrowUnexpectedSubtype(typeof(pomelo.connector.CreatePlayerResponse), obj.GetType());
         // obj.s2c_code 强制写入默认值
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.s2c_code, dest);
         if (obj.s2c_msg == default(string)) { }
         else if (obj.s2c_msg != "")
@@ -285,7 +285,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.is_redirect_server != default(int))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.is_redirect_server, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -343,22 +343,22 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(pomelo.connector.CreateRoleModelInfo)) ThrowUnexpectedSubtype(typeof(pomelo.connector.CreateRoleModelInfo), obj.GetType());
         if (obj.id != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.id, dest);
         }
         if (obj.sex != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.sex, dest);
         }
         if (obj.weapon_type != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.weapon_type, dest);
         }
         if (obj.weapon_id != default(int))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.weapon_id, dest);
         }
         if (obj.name == default(string)) { }
@@ -470,12 +470,12 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(pomelo.connector.EnterWaitPush)) ThrowUnexpectedSubtype(typeof(pomelo.connector.EnterWaitPush), obj.GetType());
         if (obj.wait_count != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.wait_count, dest);
         }
         if (obj.wait_time != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.wait_time, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -529,7 +529,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteString(obj.c2s_token, dest);
         }
         // obj.c2s_logicServerId 强制写入默认值
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.c2s_logicServerId, dest);
         if (obj.c2s_time == default(string)) { }
         else
@@ -551,22 +551,22 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.isLogin != default(int))
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.isLogin, dest);
         }
         if (obj.channel != default(int))
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.channel, dest);
         }
         if (obj.osType != default(int))
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.osType, dest);
         }
         if (obj.childChannel != default(int))
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.childChannel, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);

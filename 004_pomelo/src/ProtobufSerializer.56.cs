@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 /// message type. Field numbers and wire types here must stay in step with the peer's schema, or
 /// messages will decode into the wrong members.
 /// </summary>
-public sealed class ProtobufSerializer : TypeModel
+public sealed partial class ProtobufSerializer : TypeModel
 {
     private static pomelo.connector.EntryRequest ReadEntryRequest(pomelo.connector.EntryRequest instance, ProtoReader source)
     {

@@ -106,7 +106,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     // sees a zero value only as a missing field, so zero must mean the same as "unset" for every
     // int member here.
     if((num = instance.templateId) != 0) {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
     }
     string arg2;
@@ -116,32 +116,32 @@ public sealed partial class ProtobufSerializer : TypeModel {
     }
     int num2;
     if((num2 = instance.type) != 0) {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num2, dest);
     }
     int num3;
     if((num3 = instance.quality) != 0) {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num3, dest);
     }
     int num4;
     if((num4 = instance.curStackNum) != 0) {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num4, dest);
     }
     int num5;
     if((num5 = instance.maxStackNum) != 0) {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num5, dest);
     }
     int num6;
     if((num6 = instance.level_limit) != 0) {
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num6, dest);
     }
     int num7;
     if((num7 = instance.iconId) != 0) {
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num7, dest);
     }
     string arg3;
@@ -151,57 +151,57 @@ public sealed partial class ProtobufSerializer : TypeModel {
     }
     int num8;
     if((num8 = instance.price) != 0) {
-      ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num8, dest);
     }
     int num9;
     if((num9 = instance.can_trade) != 0) {
-      ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num9, dest);
     }
     int num10;
     if((num10 = instance.trade_num) != 0) {
-      ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num10, dest);
     }
     int num11;
     if((num11 = instance.equip_pos) != 0) {
-      ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num11, dest);
     }
     int num12;
     if((num12 = instance.max_embed_num) != 0) {
-      ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num12, dest);
     }
     int num13;
     if((num13 = instance.embedPos) != 0) {
-      ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num13, dest);
     }
     int num14;
     if((num14 = instance.leftTradeNum) != 0) {
-      ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num14, dest);
     }
     int num15;
     if((num15 = instance.pos) != 0) {
-      ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num15, dest);
     }
     int num16;
     if((num16 = instance.refineLevel) != 0) {
-      ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num16, dest);
     }
     int num17;
     if((num17 = instance.broken) != 0) {
-      ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num17, dest);
     }
     int num18;
     if((num18 = instance.lucky) != 0) {
-      ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num18, dest);
     }
     global::pomelo.attribute.AttrSystem arg4;
@@ -224,12 +224,12 @@ public sealed partial class ProtobufSerializer : TypeModel {
     }
     int num19;
     if((num19 = instance.score) != 0) {
-      ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num19, dest);
     }
     int num20;
     if((num20 = instance.fight) != 0) {
-      ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num20, dest);
     }
     string arg6;
@@ -239,17 +239,17 @@ public sealed partial class ProtobufSerializer : TypeModel {
     }
     int num21;
     if((num21 = instance.can_compose) != 0) {
-      ProtoWriter.WriteFieldHeader(27, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num21, dest);
     }
     int num22;
     if((num22 = instance.sec_type) != 0) {
-      ProtoWriter.WriteFieldHeader(28, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num22, dest);
     }
     int num23;
     if((num23 = instance.gems_type) != 0) {
-      ProtoWriter.WriteFieldHeader(29, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num23, dest);
     }
     string arg7;
@@ -269,7 +269,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     }
     int num24;
     if((num24 = instance.sex) != 0) {
-      ProtoWriter.WriteFieldHeader(33, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num24, dest);
     }
     // Re-emits any unknown fields captured while reading, after all known fields.

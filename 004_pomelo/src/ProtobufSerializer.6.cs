@@ -7,7 +7,7 @@ using System.Collections.Generic;
 /// known fields in ascending field-number order and then any unknown fields kept from an earlier
 /// read. Readers fill an existing instance if one is passed in, or create one on first use.
 /// </summary>
-public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 {
     private static void WriteCheckExploreResponse(pomelo.area.CheckExploreResponse instance, ProtoBuf.ProtoWriter dest)
     {
@@ -20,7 +20,7 @@ public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // (1 << 3) | 0 = 0x08, so a zero code costs two bytes: 08 00. A negative code is written
         // as a 10-byte varint.
         num = instance.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         string str;
         str = instance.s2c_msg;
@@ -38,7 +38,7 @@ public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // or from the field's absence.
         if(num2!=0)
         {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         }
         // Unknown fields captured by the reader are written back after the known ones, so a
@@ -370,7 +370,7 @@ public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ThrowUnexpectedSubtype(typeof(pomelo.area.CloseExploreResponse), instance.GetType());
         int num;
         num = instance.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         string str;
         str = instance.s2c_msg;
@@ -432,7 +432,7 @@ public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ThrowUnexpectedSubtype(typeof(pomelo.area.CloseFriendResultPush), instance.GetType());
         int num;
         num = instance.rid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         string str;
         str = instance.rsp;
@@ -553,7 +553,7 @@ public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // rewardIndex is always written, so index 0 is sent explicitly as 08 00 rather than
         // omitted.
         num = instance.rewardIndex;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -594,7 +594,7 @@ public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ThrowUnexpectedSubtype(typeof(pomelo.area.CompleteFindItemTaskResponse), instance.GetType());
         int num;
         num = instance.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         string str;
         str = instance.s2c_msg;
@@ -658,11 +658,11 @@ public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         num = instance.money_type;
         // Both cost fields are always written, so a zero cost still produces four bytes: 08 00 10
         // 00.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         int num2;
         num2 = instance.money;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -716,7 +716,7 @@ public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         int num;
         // id is always written, including 0.
         num = instance.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -757,7 +757,7 @@ public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ThrowUnexpectedSubtype(typeof(pomelo.area.createMokuTeamResponse), instance.GetType());
         int num;
         num = instance.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         string str;
         str = instance.s2c_msg;
@@ -770,7 +770,7 @@ public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         int num2;
         // index is always written even when 0, unlike gird in CheckExploreResponse.
         num2 = instance.index;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         System.Collections.Generic.List<pomelo.area.mokuMemInfo> list;
         list = instance.s2c_teaminfo;

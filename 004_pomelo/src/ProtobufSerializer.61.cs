@@ -102,49 +102,49 @@ public sealed partial class ProtobufSerializer : TypeModel
         // always gets a header plus a varint.
         if(val1 != (default(int)))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val1, dest);
         }
         int val2 = instance.lv_min;
         if(val2 != (default(int)))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val2, dest);
         }
         int val3 = instance.lv_max;
         if(val3 != (default(int)))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val3, dest);
         }
         int val4 = instance.refine_num;
         if(val4 != (default(int)))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val4, dest);
         }
         int val5 = instance.buff_id;
         if(val5 != (default(int)))
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val5, dest);
         }
         int val6 = instance.player_refine_num;
         if(val6 != (default(int)))
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val6, dest);
         }
         int val7 = instance.player_can_add_buff;
         if(val7 != (default(int)))
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val7, dest);
         }
         int val8 = instance.effect_min_level;
         if(val8 != (default(int)))
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val8, dest);
         }
         // Fields that were unknown when read are written back after the known fields, so data from
@@ -244,13 +244,13 @@ public sealed partial class ProtobufSerializer : TypeModel
         int val1 = instance.suitNum;
         if(val1 != (default(int)))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val1, dest);
         }
         int val2 = instance.effectType;
         if(val2 != (default(int)))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val2, dest);
         }
         pomelo.attribute.AttrSystem val3 = instance.attrList;
@@ -270,7 +270,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             for(int i = 0; i < list.Count; i++)
             {
                 int val = list[i];
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -336,7 +336,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         SubItemToken token4 = ProtoReader.StartSubItem(source);
                         // HasSubValue stops at the end of the packed block, so an empty block adds
                         // nothing and leaves the list as it was.
-                        while(ProtoReader.HasSubValue(WireType.Varint, source))
+                        while(ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             list4.Add(source.ReadInt32());
                         }
@@ -379,13 +379,13 @@ public sealed partial class ProtobufSerializer : TypeModel
         int val1 = instance.suitId;
         if(val1 != (default(int)))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val1, dest);
         }
         int val2 = instance.templateId;
         if(val2 != (default(int)))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val2, dest);
         }
         string val3 = instance.name;
@@ -399,7 +399,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         int val4 = instance.dressType;
         if(val4 != (default(int)))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val4, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -498,7 +498,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         int val3 = instance.ext;
         if(val3 != (default(int)))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val3, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);

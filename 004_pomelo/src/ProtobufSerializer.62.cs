@@ -1,6 +1,5 @@
 using System;
 using ProtoBuf;
-using ProtoBuf.Serializers;
 using ProtoBuf.Meta;
 
 public sealed partial class ProtobufSerializer : TypeModel

@@ -1,6 +1,5 @@
 using System;
 using ProtoBuf;
-using ProtocolBuffer;
 
 public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 

@@ -556,7 +556,7 @@ public sealed partial class ProtobufSerializer : TypeModel
               // id. A rid of 0 still costs two bytes: the tag byte (1 << 3 | 0 = 8) and a zero
               // varint.
               int num1 = obj.rid;
-              ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
               ProtoWriter.WriteInt32(num1, dest);
               string name = obj.name;
               // Null and empty strings are both omitted. Because of this, a reader cannot tell an
@@ -572,31 +572,31 @@ public sealed partial class ProtobufSerializer : TypeModel
               // 7. This rule applies to every int field below except rid.
               if (level != 0)
               {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(level, dest);
               }
               int gender = obj.gender;
               if (gender != 0)
               {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(gender, dest);
               }
               int templateId = obj.templateId;
               if (templateId != 0)
               {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(templateId, dest);
               }
               int weaponType = obj.weapon_type;
               if (weaponType != 0)
               {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(weaponType, dest);
               }
               int logicServerId = obj.logicServerId;
               if (logicServerId != 0)
               {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(logicServerId, dest);
               }
               List<pomelo.item.ItemDetailInfoNew> s2cAvatarList = obj.s2c_avatar_list;
@@ -662,13 +662,13 @@ public sealed partial class ProtobufSerializer : TypeModel
               int headId = obj.head_id;
               if (headId != 0)
               {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(headId, dest);
               }
               int suit = obj.suit;
               if (suit != 0)
               {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(suit, dest);
               }
               string createTime = obj.createTime;

@@ -902,7 +902,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		return obj;
 	}
 
-	protected int GetKeyImpl(Type type)
+	protected override int GetKeyImpl(Type type)
 	{
 		int result;
 		// Returns -1 for a type that is not in knownTypes, marking it as not handled by this
@@ -914,7 +914,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		return -1;
 	}
 
-	protected internal bool SerializeDateTimeKind()
+	protected override bool SerializeDateTimeKind()
 	{
 		// Returning false means the DateTimeKind of DateTime values is not written.
 		return false;

@@ -1,6 +1,5 @@
 using System;
 using ProtoBuf.Meta;
-using nb_proto;
 
 public sealed partial class ProtobufSerializer : TypeModel {
     /// <summary>
@@ -10,7 +9,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     /// written. The key range runs from 0 to 693 with no gaps. Any other key falls through to the
     /// default branch, which writes no bytes and raises no error.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest) {
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest) {
         // Keys are positions in one list of types, sorted by full type name with case ignored. The
         // lowercase names show this: addMokuTeamMem sits between AddLevelExpPush and
         // AddPetCarryCountRequest. The namespace is part of the sort, so types directly under

@@ -86,7 +86,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // encodes as the two bytes 0x08 0x01 (tag = field 1 << 3 | varint 0).
         int num = obj.s2c_code;
         // WriteInt32 sign-extends negative values, so a negative code takes ten bytes on the wire.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         string value = obj.s2c_msg;
         // Both null and empty text are left off the wire. A reader therefore cannot tell them
@@ -174,7 +174,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
         // unitId is always written, including zero, so the receiver always sees field 1.
         int num = obj.unitId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -225,7 +225,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         }
 
         int num = obj.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         string value = obj.s2c_msg;
         if (value == null)
@@ -305,7 +305,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
         // rid is always written, including zero.
         int num = obj.rid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -356,7 +356,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         }
 
         int num = obj.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         string value = obj.s2c_msg;
         if (value == null)
@@ -471,7 +471,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         }
 
         int num = obj.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         string value = obj.s2c_msg;
         if (value == null)
@@ -505,7 +505,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         int num2 = obj.s2c_lineIndex;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         else
@@ -636,7 +636,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         }
 
         int num = obj.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         string value = obj.s2c_msg;
         if (value == null)
@@ -655,7 +655,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         int num2 = obj.left_times_eprc;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         else
@@ -818,7 +818,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         int num = obj.ext;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         else
@@ -904,11 +904,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // epicId and state are both always written, including zero. A zero state therefore reaches
         // the receiver explicitly.
         int num = obj.epicId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         // With epicId 5 and state 0, the body is 0x08 0x05 0x10 0x00.
         int num2 = obj.state;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }

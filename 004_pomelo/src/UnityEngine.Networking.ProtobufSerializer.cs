@@ -1,4 +1,3 @@
-using NBProto;
 using ProtoBuf.Meta;
 
 #pragma warning disable 1591

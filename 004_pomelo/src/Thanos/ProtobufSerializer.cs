@@ -1,4 +1,3 @@
-namespace Thanos {
     using global::System;
     using global::ProtoBuf;
     using global::ProtoBuf.Meta;
@@ -613,4 +612,3 @@ namespace Thanos {
 
 
     }
-}

@@ -1,8 +1,7 @@
 using System;
 #pragma warning disable 1591 // Disable missing doc comments
 
-namespace ProtoBuf.Meta
-{
+using ProtoBuf; using ProtoBuf.Meta;
     public sealed partial class ProtobufSerializer : TypeModel
     {
         /// <summary>
@@ -690,4 +689,3 @@ namespace ProtoBuf.Meta
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
-}

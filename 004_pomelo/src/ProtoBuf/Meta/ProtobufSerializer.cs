@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
+using ProtoBuf; using ProtoBuf.Meta;
     public sealed partial class ProtobufSerializer : TypeModel
     {
 
@@ -21,7 +20,7 @@ namespace ProtoBuf.Meta
                 // the wire. Score and rank in other messages are skipped at 0, so a reader cannot
                 // tell 0 from absent for those.
                 int code = obj.s2c_code;
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(code, dest);
                 // Null and empty strings are both left out. The reader then leaves s2c_msg as it
                 // was, so both arrive as the receiver's default.
@@ -234,7 +233,7 @@ namespace ProtoBuf.Meta
             }
             {
                 int code = obj.s2c_code;
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(code, dest);
                 if (!string.IsNullOrEmpty(obj.s2c_msg))
                 {
@@ -257,7 +256,7 @@ namespace ProtoBuf.Meta
                 int score = obj.score;
                 if (score != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                     // WriteInt32 sends negative values as ten-byte varints because they are
                     // sign-extended. A positive value such as 300 takes two bytes, 0xAC 0x02.
                     ProtoWriter.WriteInt32(score, dest);
@@ -267,7 +266,7 @@ namespace ProtoBuf.Meta
                 int rank = obj.rank;
                 if (rank != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(rank, dest);
                 }
                 ProtoWriter.AppendExtensionData(obj, dest);
@@ -392,7 +391,7 @@ namespace ProtoBuf.Meta
                 int rid = obj.rid;
                 if (rid != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(rid, dest);
                 }
                 // A null or empty name is not written, and the reader keeps its prior name when
@@ -405,37 +404,37 @@ namespace ProtoBuf.Meta
                 int gender = obj.gender;
                 if (gender != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(gender, dest);
                 }
                 int weaponType = obj.weapon_type;
                 if (weaponType != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(weaponType, dest);
                 }
                 int head = obj.head;
                 if (head != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(head, dest);
                 }
                 int camp = obj.camp;
                 if (camp != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(camp, dest);
                 }
                 int multiKill = obj.multi_kill;
                 if (multiKill != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(multiKill, dest);
                 }
                 int timeLimitMultiKill = obj.time_limit_multi_kill;
                 if (timeLimitMultiKill != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(timeLimitMultiKill, dest);
                 }
                 ProtoWriter.AppendExtensionData(obj, dest);
@@ -678,7 +677,7 @@ namespace ProtoBuf.Meta
                 int rid = obj.rid;
                 if (rid != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(rid, dest);
                 }
                 if (!string.IsNullOrEmpty(obj.name))
@@ -689,49 +688,49 @@ namespace ProtoBuf.Meta
                 int gender = obj.gender;
                 if (gender != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(gender, dest);
                 }
                 int weaponType = obj.weapon_type;
                 if (weaponType != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(weaponType, dest);
                 }
                 int head = obj.head;
                 if (head != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(head, dest);
                 }
                 int camp = obj.camp;
                 if (camp != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(camp, dest);
                 }
                 int score = obj.score;
                 if (score != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(score, dest);
                 }
                 int kill = obj.kill;
                 if (kill != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(kill, dest);
                 }
                 int die = obj.die;
                 if (die != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(die, dest);
                 }
                 int rank = obj.rank;
                 if (rank != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(rank, dest);
                 }
                 ProtoWriter.AppendExtensionData(obj, dest);
@@ -910,18 +909,17 @@ namespace ProtoBuf.Meta
                 int score = obj.score;
                 if (score != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(score, dest);
                 }
                 int rank = obj.rank;
                 if (rank != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(rank, dest);
                 }
                 ProtoWriter.AppendExtensionData(obj, dest);
             }
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

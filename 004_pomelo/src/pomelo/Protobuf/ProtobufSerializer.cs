@@ -1,4 +1,3 @@
-namespace pomelo.Protobuf {
   using System.Collections.Generic;
   using ProtoBuf;
   using ProtoBuf.Meta;
@@ -914,4 +913,3 @@ namespace pomelo.Protobuf {
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
   }
-}

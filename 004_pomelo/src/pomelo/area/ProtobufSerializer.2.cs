@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace pomelo.area
-{
 
     public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
@@ -995,6 +993,5 @@ namespace pomelo.area
             global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

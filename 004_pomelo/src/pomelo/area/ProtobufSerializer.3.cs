@@ -53,6 +53,7 @@ namespace pomelo.area
         }
     }
 
+#if REPEAT // repeat of 003_pomelo/src/area/InitModuleListPush.cs (NewModuleInfo, NewModuleListPush)
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protogen", null)]
     [global::System.Serializable, global::ProtoBuf.ProtoContract()]
     public partial class NewModuleInfo : global::ProtoBuf.IExtensible
@@ -114,6 +115,7 @@ namespace pomelo.area
             return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
         }
     }
+#endif
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protogen", null)]
     [global::System.Serializable, global::ProtoBuf.ProtoContract()]

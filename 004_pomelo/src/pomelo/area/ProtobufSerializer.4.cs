@@ -1,7 +1,5 @@
 #pragma warning disable CS1591, CS0612
 
-namespace pomelo.area
-{
     public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         #region Static Methods
@@ -24,7 +22,7 @@ namespace pomelo.area
                 {
                     // Field 1 with varint wire type gives the tag byte 0x08, because the tag is (1
                     // << 3) | 0. A value of 300 then follows as the two bytes 0xAC 0x02.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     // A negative int32 is written as a sign-extended varint, which always takes 10
                     // bytes. So -1 costs ten bytes, while 1 costs one.
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
@@ -35,7 +33,7 @@ namespace pomelo.area
                 var value = instance.index;
                 if (value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -146,7 +144,7 @@ namespace pomelo.area
                 var value = instance.s2c_code;
                 // s2c_code is written even when it is 0, so the field is always present on the
                 // wire. A reader can then rely on it arriving even for a zero code.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
 
@@ -283,7 +281,7 @@ namespace pomelo.area
             {
                 var value = instance.s2c_code;
                 // This is written even for 0, unlike the optional fields below.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
 
@@ -302,7 +300,7 @@ namespace pomelo.area
                 // reader.
                 if (value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -384,7 +382,7 @@ namespace pomelo.area
                 // only treat as 0.
                 if (value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -393,7 +391,7 @@ namespace pomelo.area
                 var value = instance.count;
                 if (value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -459,7 +457,7 @@ namespace pomelo.area
             if (instance.GetType() != typeof(global::pomelo.area.UsePetAptitudeItemResponse)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.UsePetAptitudeItemResponse), instance.GetType());
             {
                 var value = instance.s2c_code;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
 
@@ -535,7 +533,7 @@ namespace pomelo.area
                 var value = instance.egg_item;
                 // egg_item is written even when it is 0, so the field is present on the wire
                 // regardless of value.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -590,7 +588,7 @@ namespace pomelo.area
             if (instance.GetType() != typeof(global::pomelo.area.UsePetEggResponse)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.UsePetEggResponse), instance.GetType());
             {
                 var value = instance.s2c_code;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
 
@@ -618,7 +616,7 @@ namespace pomelo.area
                 // A pet_quality of 0 is not sent, so it reads back as 0 only on a fresh instance.
                 if (value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -709,19 +707,19 @@ namespace pomelo.area
                 var value = instance.pet_pos;
                 // This write is unconditional, unlike pet_pos in the aptitude and growth requests,
                 // which is skipped at 0.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
 
             {
                 var value = instance.exp_item;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
 
             {
                 var value = instance.item_count;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -796,7 +794,7 @@ namespace pomelo.area
             if (instance.GetType() != typeof(global::pomelo.area.UsePetExpItemResponse)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.UsePetExpItemResponse), instance.GetType());
             {
                 var value = instance.s2c_code;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
 
@@ -815,7 +813,7 @@ namespace pomelo.area
                 // pet_exp.
                 if (value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -894,7 +892,7 @@ namespace pomelo.area
                 var value = instance.pet_pos;
                 if (value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -903,7 +901,7 @@ namespace pomelo.area
                 var value = instance.count;
                 if (value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -969,7 +967,7 @@ namespace pomelo.area
             if (instance.GetType() != typeof(global::pomelo.area.UsePetGrowthItemResponse)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.UsePetGrowthItemResponse), instance.GetType());
             {
                 var value = instance.s2c_code;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
 
@@ -987,6 +985,5 @@ namespace pomelo.area
         }
         #endregion
     }
-}
 
 #pragma warning restore CS1591, CS0612

@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612
-namespace pomelo.area
-{
     public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -16,7 +14,7 @@ namespace pomelo.area
             int num = obj.id;
             // Int32 values are sent as varints: 300 takes 2 bytes, while any negative value such
             // as -1 takes 10 bytes under protobuf encoding.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             // Unknown fields kept from an earlier read are written after the known ones. Without
             // this call, a message read and then written again would silently drop fields it does
@@ -62,7 +60,7 @@ namespace pomelo.area
             if(obj.GetType() != typeof(global::pomelo.area.eventEnterFightResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.eventEnterFightResponse), obj.GetType());
             // s2c_code is always written, so a code of zero is still sent explicitly on the wire.
             int num = obj.s2c_code;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             string str = obj.s2c_msg;
             // Both a null and an empty message are left out, so either one reads back as whatever
@@ -113,7 +111,7 @@ namespace pomelo.area
         {
             if(obj.GetType() != typeof(global::pomelo.area.eventFightInitRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.eventFightInitRequest), obj.GetType());
             int num = obj.id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -145,7 +143,7 @@ namespace pomelo.area
         {
             if(obj.GetType() != typeof(global::pomelo.area.eventFightInitResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.eventFightInitResponse), obj.GetType());
             int num = obj.s2c_code;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             string str = obj.s2c_msg;
             if(str!=null && str!="")
@@ -156,7 +154,7 @@ namespace pomelo.area
             int num6 = obj.can_enter;
             if(num6 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -211,13 +209,13 @@ namespace pomelo.area
                 // WritePrizeList as a pair, or the framing breaks.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(prizeList, writer);
-                global::pomelo.area.ProtobufSerializer.WritePrizeList(prizeList, writer);
+                global::ProtobufSerializer.WritePrizeList(prizeList, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
             int num = obj.unitId;
             if(num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             float num7 = obj.posX;
@@ -238,7 +236,7 @@ namespace pomelo.area
             int num21 = obj.ext;
             if(num21 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num21, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -263,7 +261,7 @@ namespace pomelo.area
                     // merges into the same list instead of replacing it.
                     global::pomelo.item.PrizeList s2c_awardinfo = obj.s2c_awardinfo;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                    var typedRes = global::pomelo.area.ProtobufSerializer.ReadPrizeList(s2c_awardinfo, reader);
+                    var typedRes = global::ProtobufSerializer.ReadPrizeList(s2c_awardinfo, reader);
                     // EndSubItem checks that the nested reader used up exactly the prefixed length
                     // before the outer loop continues.
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
@@ -312,12 +310,12 @@ namespace pomelo.area
                 global::ProtoBuf.ProtoWriter.WriteString(str, writer);
             }
             int num = obj.wait_second;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             int num7 = obj.is_win;
             if(num7 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num7, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -372,13 +370,13 @@ namespace pomelo.area
             int num6 = obj.cur;
             if(num6 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
             }
             int num13 = obj.total;
             if(num13 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num13, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -426,7 +424,7 @@ namespace pomelo.area
             int num = obj.result;
             if(num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             string str = obj.message;
@@ -472,7 +470,7 @@ namespace pomelo.area
             int num = obj.cur;
             if(num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -504,7 +502,7 @@ namespace pomelo.area
         {
             if(obj.GetType() != typeof(global::pomelo.area.eventPopConfRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.eventPopConfRequest), obj.GetType());
             int num = obj.id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -536,7 +534,7 @@ namespace pomelo.area
         {
             if(obj.GetType() != typeof(global::pomelo.area.eventPopConfResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.eventPopConfResponse), obj.GetType());
             int num = obj.s2c_code;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             string str = obj.s2c_msg;
             if(str!=null && str!="")
@@ -547,7 +545,7 @@ namespace pomelo.area
             int num7 = obj.pop_type;
             if(num7 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num7, writer);
             }
             string str14 = obj.pop_desc;
@@ -564,7 +562,7 @@ namespace pomelo.area
                 // the same way as the prize list.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(pop_conf, writer);
-                global::pomelo.area.ProtobufSerializer.WriteeventCDPopConf(pop_conf, writer);
+                global::ProtobufSerializer.WriteeventCDPopConf(pop_conf, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -609,7 +607,7 @@ namespace pomelo.area
                     // the current value in place.
                     global::pomelo.area.eventCDPopConf pop_conf = obj.pop_conf;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                    var typedRes = global::pomelo.area.ProtobufSerializer.ReadeventCDPopConf(pop_conf, reader);
+                    var typedRes = global::ProtobufSerializer.ReadeventCDPopConf(pop_conf, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     if(typedRes != null) obj.pop_conf = typedRes;
                     break;
@@ -628,17 +626,16 @@ namespace pomelo.area
             int num = obj.type;
             if(num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             int num7 = obj.value;
             if(num7 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num7, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
-}
 #pragma warning restore CS1591, CS0612

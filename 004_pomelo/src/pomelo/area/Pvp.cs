@@ -43,6 +43,7 @@ namespace pomelo.area
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
+#if REPEAT // repeat of 003_pomelo/src/area/ReChargeProto.cs (PvPPlayerQuitPush)
     [global::ProtoBuf.ProtoContract()]
     [global::System.Serializable]
     public partial class PvPPlayerQuitPush : global::ProtoBuf.IExtensible
@@ -70,6 +71,7 @@ namespace pomelo.area
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
+#endif
 
     [global::ProtoBuf.ProtoContract()]
     [global::System.Serializable]
@@ -171,6 +173,7 @@ namespace pomelo.area
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
+#if REPEAT // repeat of 003_pomelo/src/area/ReChargeProto.cs (PvPPlayerReadyInitPush, PvPPlayerReadyPush)
     [global::ProtoBuf.ProtoContract()]
     [global::System.Serializable]
     public partial class PvPPlayerReadyInitPush : global::ProtoBuf.IExtensible
@@ -238,6 +241,7 @@ namespace pomelo.area
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
+#endif
 
     [global::ProtoBuf.ProtoContract()]
     [global::System.Serializable]
@@ -283,6 +287,7 @@ namespace pomelo.area
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
+#if REPEAT // repeat of 003_pomelo/src/area/ReChargeProto.cs (PvPPlayerSyncTimePush)
     [global::ProtoBuf.ProtoContract()]
     [global::System.Serializable]
     public partial class PvPPlayerSyncTimePush : global::ProtoBuf.IExtensible
@@ -305,6 +310,7 @@ namespace pomelo.area
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
+#endif
 
     [global::ProtoBuf.ProtoContract()]
     [global::System.Serializable]
@@ -351,6 +357,7 @@ namespace pomelo.area
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
+#if REPEAT // repeat of 003_pomelo/src/area/ralritia-proto.cs (PvPResultPush)
     [global::ProtoBuf.ProtoContract()]
     [global::System.Serializable]
     public partial class PvPResultPush : global::ProtoBuf.IExtensible
@@ -382,6 +389,7 @@ namespace pomelo.area
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
+#endif
 
     [global::ProtoBuf.ProtoContract()]
     [global::System.Serializable]
