@@ -33,7 +33,3 @@ namespace Pomelo.DotNetClient
     }
 }
 
-// The library's JSON namespace; the socket files import it.
-namespace SimpleJson
-{
-}

@@ -1,6 +1,5 @@
 using System;
 using System.Net.Sockets;
-using SimpleJson;
 
 namespace Pomelo.DotNetClient
 {

@@ -205,6 +205,7 @@ namespace pomelo.area
 		}
 		public void onBattleEventPush (System.Action<BattleEventPush> cb)
 		{
+			_socket.listen_once<BattleEventPush>(cb);
 		}
 		public void onBattleClearPush (System.Action<BattleClearPush> cb)
 		{

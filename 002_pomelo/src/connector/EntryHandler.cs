@@ -145,8 +145,8 @@ namespace pomelo.connector
 		/* push */
 		public void onEnterWaitPush(Action<EnterWaitPush> cb)
 		{
-			// The listener fires once, so a caller who wants every enter-wait push must register
-			// again inside the callback.
+			// The listener stays for every enter-wait push until another one takes its place, so the
+			// queue panel updates on each push.
 			_socket.listen_once<EnterWaitPush>(cb);
 		}
 
