@@ -22,7 +22,7 @@ namespace Pomelo.DotNetClient
         private readonly ISerializer _serializer;
         private readonly object _lock = new object();
         private readonly Dictionary<uint, Action<object, PomeloException>> _pending = new Dictionary<uint, Action<object, PomeloException>>();
-        private readonly Dictionary<Type, Delegate> _listeners = new Dictionary<Type, Delegate>();
+        private readonly Dictionary<Type, Action<object>> _listeners = new Dictionary<Type, Action<object>>();
         private readonly Dictionary<Type, object> _lastResponses = new Dictionary<Type, object>();
         private TcpClient _tcp;
         private NetworkStream _stream;
@@ -166,9 +166,9 @@ namespace Pomelo.DotNetClient
                 object msg = _serializer.Deserialize(pushType, body);
                 Dispatch(() =>
                 {
-                    Delegate cb;
+                    Action<object> cb;
                     lock (_lock) _listeners.TryGetValue(pushType, out cb);
-                    if (cb != null) cb.DynamicInvoke(msg);
+                    if (cb != null) cb(msg);
                 });
             }
         }
@@ -223,7 +223,7 @@ namespace Pomelo.DotNetClient
         /// </summary>
         public void listen_once<T>(Action<T> cb)
         {
-            lock (_lock) _listeners[typeof(T)] = cb;
+            lock (_lock) _listeners[typeof(T)] = msg => cb((T)msg);
         }
 
         public T GetLastResponse<T>()
