@@ -4,6 +4,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Threading;
 
 namespace UnityEngine
 {
@@ -21,9 +22,25 @@ namespace UnityEngine
         /// <summary>Creates the root objects of a scene the code loads (the scene files themselves are not part of the source).</summary>
         public static Action<string> SceneBuilder;
 
+        /// <summary>Unity's main-thread context: work posted from other threads (socket callbacks) runs at the start of a frame.</summary>
+        private class MainThreadContext : SynchronizationContext
+        {
+            public readonly List<Action> posted = new List<Action>();
+            public override void Post(SendOrPostCallback d, object state) { lock (posted) posted.Add(() => d(state)); }
+            public override void Send(SendOrPostCallback d, object state) { d(state); }
+        }
+        private static readonly MainThreadContext context = new MainThreadContext();
+
+        /// <summary>Makes the calling thread the main thread, as the player's own thread is.</summary>
+        public static void Begin() { SynchronizationContext.SetSynchronizationContext(context); }
+
         public static void Step(float deltaTime)
         {
+            Begin();
             Time.Advance(deltaTime);
+            Action[] posted;
+            lock (context.posted) { posted = context.posted.ToArray(); context.posted.Clear(); }
+            foreach (Action a in posted) a();
             Action[] pending = nextFrame.ToArray();
             nextFrame.Clear();
             foreach (Action a in pending) a();
