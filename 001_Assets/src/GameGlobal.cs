@@ -1,0 +1,40 @@
+using Assets.Scripts.Setting;
+using UnityEngine;
+
+/// <summary>
+/// The boot scene's persistent object: it outlives scene loads, so coroutines that must survive a
+/// scene change run on it, and on start it reads the game's text config (GameConfig.IsInitWord
+/// then tells GameUpdater the texts are ready).
+/// </summary>
+public class GameGlobal : MonoBehaviour
+{
+    private static GameGlobal mInstance;
+
+    public static GameGlobal Instance
+    {
+        get
+        {
+            if (mInstance == null)
+            {
+                GameObject go = GameObject.Find("GameGlobal");
+                if (go == null)
+                {
+                    go = new GameObject("GameGlobal");
+                }
+                mInstance = go.GetComponent<GameGlobal>() ?? go.AddComponent<GameGlobal>();
+            }
+            return mInstance;
+        }
+    }
+
+    void Awake()
+    {
+        mInstance = this;
+        DontDestroyOnLoad(gameObject);
+    }
+
+    void Start()
+    {
+        GameConfig.Init(ProjectSetting.GetRootPath() + GameConfig.FILE_NAME);
+    }
+}
