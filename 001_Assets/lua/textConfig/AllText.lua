@@ -1,0 +1,21 @@
+-- AllText: text and settings the client reads by key
+return {
+	GameSet_is_open = "0",
+	GameSet_Music = "1",
+	GameSet_Sound = "1",
+	STORY_SKIP = "Skip",
+	STORY_SKIP_TIP = "Tap again to skip the story",
+	COMMON_CANT_OPEN = "Not open yet",
+	BATTLE_MP_LESS = "Not enough MP",
+	activityLevel = "10",
+	wonderfulOpenLevel = "10",
+	moba_shengli = "Victory",
+	moba_shibai = "Defeat",
+	teamtip_up = "Team up",
+	teamtip_down = "Team down",
+	qipao_taopao = "Run!",
+	qipao_fennu = "Grr!",
+	qipao_hujiu = "Help!",
+	qipao_chongfeng = "Charge!",
+	qipao_fakuang = "Rage!",
+}

@@ -1,0 +1,3 @@
+-- ConfigParams: entries by map, npc, item or offer id; none ship
+return {
+}

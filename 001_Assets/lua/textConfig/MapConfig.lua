@@ -1,0 +1,4 @@
+-- MapConfig: text and settings the client reads by key
+return {
+	line = " line",
+}

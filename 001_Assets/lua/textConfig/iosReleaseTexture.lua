@@ -1,0 +1,4 @@
+-- iosReleaseTexture: text and settings the client reads by key
+return {
+	imageName = "",
+}

@@ -1,0 +1,3 @@
+-- newFunction: entries by map, npc, item or offer id; none ship
+return {
+}
