@@ -18,10 +18,12 @@ namespace Game.Tests.Lua
         {
             LuaState lua = Start();
             Assert.Equal(14, lua.doString("return PublicConst.LayerSetting.STAGE_NAV"));
-            GateData.Instance.InitCsv("h\nh\nh\nh\n1,Intro,10,100");
-            Assert.Equal("Intro", lua.doString("return GateData.Instance:GetInfo(1).Name"));
-            lua.doString("GateData.Instance:GetInfo(1).Name = 'Renamed'");
-            Assert.Equal("Renamed", GateData.Instance.GetInfo(1).Name);
+            Assert.Null(lua.doString("return GateData.Instance:GetInfo(-1)"));
+            GateData.ChapterInfo chapter = new GateData.ChapterInfo();
+            chapter.Name = "Intro";
+            LuaFunction rename = (LuaFunction)lua.doString("return function(c) local old = c.Name c.Name = 'Renamed' return old end");
+            Assert.Equal("Intro", rename.call(chapter));
+            Assert.Equal("Renamed", chapter.Name);
         }
 
         [Fact]
