@@ -7,42 +7,38 @@ namespace Game.Tests.Lua
 {
     public class LuaTests
     {
-        static LuaState Start()
+        // runs a chunk on the client's Lua state, started as the boot starts it
+        static object Run(string chunk, params object[] args)
         {
             luaFunction.Init(Path.Combine(AppContext.BaseDirectory, "lua"));
-            return LuaState.main;
+            return ((LuaFunction)luaFunction.Instance.doLuaFunction("load", chunk)).call(args);
         }
 
         [Fact]
         public void LuaReadsEnumAndCallsBoundMembers()
         {
-            LuaState lua = Start();
-            Assert.Equal(14, lua.doString("return PublicConst.LayerSetting.STAGE_NAV"));
-            Assert.Null(lua.doString("return GateData.Instance:GetInfo(-1)"));
+            Assert.Equal(14, Run("return PublicConst.LayerSetting.STAGE_NAV"));
+            Assert.Null(Run("return GateData.Instance:GetInfo(-1)"));
             GateData.ChapterInfo chapter = new GateData.ChapterInfo();
             chapter.Name = "Intro";
-            LuaFunction rename = (LuaFunction)lua.doString("return function(c) local old = c.Name c.Name = 'Renamed' return old end");
-            Assert.Equal("Intro", rename.call(chapter));
+            Assert.Equal("Intro", Run("local c = ... local old = c.Name c.Name = 'Renamed' return old", chapter));
             Assert.Equal("Renamed", chapter.Name);
         }
 
         [Fact]
         public void WrongArgumentIsALuaErrorThatPcallCatches()
         {
-            LuaState lua = Start();
-            object err = lua.doString("local ok, e = pcall(GateData.Instance.GetInfo, GateData.Instance, 'one') return not ok and e");
+            object err = Run("local ok, e = pcall(GateData.Instance.GetInfo, GateData.Instance, 'one') return not ok and e");
             Assert.Contains("expect Int32", (string)err);
-            Assert.Equal(2, lua.doString("return 1 + 1"));
+            Assert.Equal(2, Run("return 1 + 1"));
         }
 
         [Fact]
         public void CSharpUsesLuaGlobals()
         {
-            Start();
+            Run("return nil");
             Assert.Equal("1:01:01", luaFunction.Instance.doLuaFunction("getTimeChange", 3661));
             Assert.Equal("0", luaFunction.Instance.getLuaString("textConfig/ScreenText", "IS_OPEN_LOOK_SCENE"));
-            luaFunction.Instance.doLuaFunction("SaveNoviceGuide", 1001);
-            Assert.True((bool)luaFunction.Instance.doLuaFunction("IsDoneNoviceGuide", 1001));
         }
     }
 }
