@@ -1,6 +1,5 @@
 // stand-in for SLua's LuaObject: type tables, C# objects as userdata and value conversion, on KeraLua (Lua 5.4)
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.InteropServices;
