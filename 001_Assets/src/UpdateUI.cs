@@ -12,7 +12,7 @@ using UnityEngine.SceneManagement;
 /// loads the login scene. Later, CheckChapter names the chapter whose resources download in the
 /// background (InnerUpdateUI).
 /// </summary>
-public partial class UpdateUI : MPQUpdaterListener
+public class UpdateUI : MPQUpdaterListener
 {
     public const string LOGIN_SCENE = "Login";
 
@@ -51,7 +51,7 @@ public partial class UpdateUI : MPQUpdaterListener
     public void InitMPQ()
     {
         Debug.Log("UpdateUI.InitMPQ: using local resources");
-        StartLua();
+        luaFunction.Init(ProjectSetting.GetLUAResPath());
     }
 
     public void StartUpdate()
@@ -128,9 +128,6 @@ public partial class UpdateUI : MPQUpdaterListener
         }
     }
 
-    /// <summary>Starts the client's Lua on the scripts under the data folder's lua/.</summary>
-    partial void StartLua();
-
     /// <summary>The launcher's end: Lua starts and the login scene loads (once).</summary>
     private void Finish()
     {
@@ -139,7 +136,7 @@ public partial class UpdateUI : MPQUpdaterListener
             return;
         }
         isDone = true;
-        StartLua();
+        luaFunction.Init(ProjectSetting.GetLUAResPath());
         Debug.Log("UpdateUI: loading scene " + LOGIN_SCENE);
         SceneManager.LoadSceneAsync(LOGIN_SCENE);
     }
