@@ -5,7 +5,7 @@ using CommonAI.Zone.Instance;
 using CommonAI.Zone.ZoneEditor.EventTrigger.ProcessedValue;
 using CommonAI.Zone;
 using CommonLang;
-using CommonLang.Logger;
+using CommonLang.Log;
 
 
 namespace FendeLix.Plugins

@@ -2,7 +2,7 @@ using CommonAI.Zone;
 using CommonAI.Zone.Formula;
 using CommonAI.Zone.Helper;
 using CommonAI.Zone.Instance;
-using CommonAI.Zone.Instance.InstanceUnit;
+using static CommonAI.Zone.Instance.InstanceUnit;
 using CommonLang;
 using CommonLang.IO;
 using CommonLang.Reflection;

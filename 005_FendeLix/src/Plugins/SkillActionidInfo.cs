@@ -283,6 +283,12 @@ namespace FendeLix.Plugins
             Reducemonster,
             [Desc("减免受到的玩家伤害百分比")]
             Reduceplay,
+            [Desc("元素伤害")]
+            ElementalDamage,
+            [Desc("强化等级")]
+            Strengthen,
+            [Desc("单位种族")]
+            UNIT_RACE,
             max
         };
 

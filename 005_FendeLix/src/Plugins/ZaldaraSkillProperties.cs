@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using ZaldaraUnitData;
+using static FendeLix.Plugins.ZaldaraUnitData;
 using CommonLang.IO;
 using CommonLang.IO.Attribute;
 using CommonLang;

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using ZaldaraUnitData;
+using static FendeLix.Plugins.ZaldaraUnitData;
 using CommonLang.IO;
 using CommonLang.IO.Attribute;
 using CommonLang;
@@ -167,12 +167,12 @@ namespace FendeLix.Plugins
             return DestData;
         }
         /// <summary>
-        /// Appends entries for indices beginindex..58 so that PropList[i] holds type i; starting at
-        /// the current Count only fills missing slots, e.g. Count 50 adds 9 entries.
+        /// Appends entries for indices beginindex..max-1 so that PropList[i] holds type i; starting at
+        /// the current Count only fills missing slots, e.g. Count 50 adds max-50 entries.
         /// </summary>
         private void initList(int beginindex)
         {
-            for (int i = beginindex; i < 59; i++)
+            for (int i = beginindex; i < (int)ExtraPropList.ExtraPropType.max; i++)
             {
                 ExtraPropList p = new ExtraPropList();
                 p.ExtraType = (ExtraPropList.ExtraPropType)(byte)i;
@@ -206,7 +206,7 @@ namespace FendeLix.Plugins
 
         public void WriteExternal(IOutputStream output)
         {
-            // Pads PropList to 59 entries before writing, so even a short list read from older
+            // Pads PropList to one entry a type before writing, so even a short list read from older
             // data goes out complete; this changes the object as a side effect.
             initList(PropList.Count);
             output.PutList(State_harmList, output.PutS32);
@@ -218,7 +218,7 @@ namespace FendeLix.Plugins
         public void ReadExternal(IInputStream input)
         {
             State_harmList = input.GetList(input.GetS32);
-            // Takes the list as read with no padding, so PropList may hold fewer than 59 entries
+            // Takes the list as read with no padding, so PropList may hold fewer entries than types
             // until the next WriteExternal or a full initList.
             PropList = input.GetList(input.GetExt<ExtraPropList>);
             UWeaponType = input.GetEnum8<WeaponType>();

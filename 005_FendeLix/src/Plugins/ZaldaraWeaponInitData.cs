@@ -2,7 +2,7 @@ using CommonLang;
 using CommonLang.IO;
 using CommonAI.Zone;
 
-using ZaldaraUnitData;
+using static FendeLix.Plugins.ZaldaraUnitData;
 using System.Collections.Generic;
 
 namespace FendeLix.Plugins

@@ -148,7 +148,7 @@ namespace FendeLix.Plugins
             return ((ZaldaraVirtual)owner.Virtual).GetHateSystem();
         }
 
-        public override IVirtualUnit CreateUnitVirtual(InstanceUnit owner)
+        public override CommonAI.Zone.Formula.IVirtualUnit CreateUnitVirtual(InstanceUnit owner)
         {
             return ZaldaraVirtualFactory.Instance.CreateVirtualUnit(owner);
         }

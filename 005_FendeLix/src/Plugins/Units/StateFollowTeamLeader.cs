@@ -20,7 +20,7 @@ namespace FendeLix.Plugins.Units
             TeamIndex = _TeamIndex;
         }
 
-        public override bool onBlock(State new_state)
+        public override bool onBlock(InstanceUnit.State new_state)
         {
             return true;
         }

@@ -38,7 +38,7 @@ namespace FendeLix.Plugins.Units
 			mTargetY = targety;
 		}
 
-		public override bool onBlock(State new_state) 
+		public override bool onBlock(InstanceUnit.State new_state) 
 		{
 			return true;
 		}

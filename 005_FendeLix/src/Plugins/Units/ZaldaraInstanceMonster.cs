@@ -471,7 +471,7 @@ namespace FendeLix.Plugins.Units
         }
         protected override void OnBackToOrgin()
         {
-            ZaldaraMonsterStateChangeB2C resultEvent = new ZaldaraMonsterStateChangeB2C(this.ID, ZaldaraMonsterStateChangeB2C.ChangeStateType.StateOne);
+            ZaldaraMonsterStateChangeB2C resultEvent = new ZaldaraMonsterStateChangeB2C(this.ID, ZaldaraMonsterStateChangeB2C.ChangeStateType.BackToOrgin);
             queueEvent(resultEvent);
         }
         // 临时

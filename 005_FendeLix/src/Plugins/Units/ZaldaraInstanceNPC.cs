@@ -173,7 +173,7 @@ namespace FendeLix.Plugins.Units
                     {
                         Vector2 pos = lookFindPath();
                         //计算一个巡逻点
-                        changeState(new ZaldaraInstanceNPC.StatePartol(this, pos.x, pos.y), false);
+                        changeState(new StatePartol(this, pos.x, pos.y), false);
                         mPatrolWaitTime.Reset();
                     }
                 }

@@ -39,7 +39,7 @@ namespace FendeLix.Plugins.Units
         {
             // Cast assumes the parent is an ZaldaraEditorScene; otherwise Mgr is null and tips are
             // skipped.
-            Mgr = (Owner.Parent as ZaldaraEditorScene).StatisticMgr;
+            Mgr = (Owner.Parent as ZaldaraEditorScene)?.StatisticMgr;
             if (Owner.IsPlayer)
             {
                 if (Owner.Parent is ZaldaraEditorScene)

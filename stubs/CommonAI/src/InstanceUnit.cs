@@ -1,0 +1,573 @@
+// Stand-in for the maker's battle engine units (CommonAI.Zone.Instance): InstanceUnit with its states, InstanceGuard, InstancePlayer, InstancePet, InstanceBuilding.
+using System;
+using System.Collections.Generic;
+using CommonLang;
+using CommonLang.Vector;
+using CommonAI.Zone.Formula;
+using CommonAI.Zone.Helper;
+using CommonAI.Zone.Instance.Helper;
+using CommonAI.Zone.ZoneEditor;
+
+namespace CommonAI.Zone.Instance
+{
+    public class InstanceUnit : InstanceZoneObject
+    {
+        public delegate void OnDeadHandler(InstanceUnit unit, InstanceUnit attacker);
+
+        public readonly UnitInfo Info;
+        public readonly IVirtualUnit Virtual;
+        public string Name { get; private set; }
+        public byte Force { get; set; }
+        public int Level { get; private set; }
+        public int MaxHP { get; set; }
+        public int CurrentHP { get; set; }
+        public int Dummy_3 { get; set; }
+        public bool IsDead { get { return CurrentHP <= 0; } }
+        public bool IsPaused { get; protected set; }
+        public bool IsInvincible { get; protected set; }
+        public virtual bool IsPlayer { get { return false; } }
+        public virtual bool IsNature { get { return false; } }
+        public virtual bool IsAttackable { get { return Info.IsAttackable; } }
+        public bool IsNoneSkill { get { return mSkills.Count == 0; } }
+        public IUnitProperties Properties { get { return Info.Properties; } }
+        public UnitActionStatus ActionStatus { get; private set; }
+        public InstanceUnit Summoner { get; private set; }
+        public IUnitStatistic Statistic { get; private set; }
+        public event OnDeadHandler OnDead;
+        public delegate void ActivatedHandler(InstanceUnit unit);
+        public delegate void RemovedHandler(InstanceUnit unit);
+        public event ActivatedHandler OnActivated;
+        public event RemovedHandler OnRemoved;
+        public int DeadCount { get; private set; }
+        public float MoveSpeedSEC { get; private set; }
+        public float FastCastRate { get; private set; }
+        public bool IntersectMap { get { return true; } }
+        public bool IsVisible { get; set; } = true;
+        public bool CanWhiplashDeadBody { get { return false; } }
+        public bool IsGuard { get; protected set; }
+        public int PassTimeMS { get; private set; }
+        public float CurrentHP_Pct { get { return MaxHP <= 0 ? 0 : CurrentHP * 100f / MaxHP; } }
+        public UnitActionStatus CurrentActionStatus { get { return ActionStatus; } }
+        public SkillTemplate DefaultSkill { get; private set; }
+        protected InstanceUnit.StateSkill mWaitingSkill;
+        protected InstanceUnit.State mRunningPath;
+        protected InstanceUnit.StateFollowAndAttack mFocusTarget;
+        protected AttackToInfo mAttackTo;
+        public class AttackToInfo { public ZoneWayPoint Path; public bool IsAttack; }
+
+        protected readonly HateSystem mHateSystem;
+        protected State mCurrentState;
+        protected SyncInfo mSyncInfo = new SyncInfo();
+        protected readonly Dictionary<int, SkillState> mSkills = new Dictionary<int, SkillState>();
+        protected readonly List<BuffState> mBuffs = new List<BuffState>();
+
+        public class SyncInfo { public float direction; }
+
+        public InstanceUnit(InstanceZone zone, AddUnit add) : base(zone)
+        {
+            Info = add.info;
+            Name = add.name;
+            Force = add.force;
+            Level = add.level;
+            Summoner = add.Summoner;
+            setPos(add.x, add.y);
+            Direction = add.direction;
+            MaxHP = CurrentHP = Info.MaxHP;
+            MoveSpeedSEC = Info.MoveSpeedSEC;
+            mOrginPosition = new Vector2(add.x, add.y);
+            if (Info.BaseSkillID != null)
+            {
+                DefaultSkill = zone.Templates.GetSkill(Info.BaseSkillID.SkillID);
+                if (DefaultSkill != null) mSkills[DefaultSkill.ID] = new SkillState(DefaultSkill, this, Info.BaseSkillID);
+            }
+            foreach (LaunchSkill ls in Info.Skills)
+            {
+                SkillTemplate st = zone.Templates.GetSkill(ls.SkillID);
+                if (st != null) mSkills[st.ID] = new SkillState(st, this, ls);
+            }
+            Virtual = TemplateManager.Factory.CreateUnitVirtual(this);
+            mHateSystem = TemplateManager.Factory.CreateHateSystem(this);
+            Statistic = CreateUnitStatistic();
+            mCurrentState = new StateIdle(this);
+        }
+
+        public State CurrentState { get { return mCurrentState; } }
+        public IEnumerable<SkillState> SkillStatus { get { return mSkills.Values; } }
+        public IEnumerable<BuffState> BuffStatus { get { return mBuffs; } }
+
+        protected virtual IUnitStatistic CreateUnitStatistic() { return new UnitStatistic(this); }
+
+        public void faceTo(float x, float y) { faceTo((float)Math.Atan2(y - Y, x - X)); }
+        public void faceTo(float direction) { Direction = direction; mSyncInfo.direction = direction; }
+        public void setPos(float x, float y, bool sync) { setPos(x, y); }
+        public void transport(float x, float y) { setPos(x, y); }
+        public void setOrginPosition(float x, float y) { mOrginPosition = new Vector2(x, y); }
+        public void SetMoveSpeed(float speed) { MoveSpeedSEC = speed; }
+        public void SetFastCastRate(float rate) { FastCastRate = rate; }
+        /// <summary>Moves toward (x, y) by this tick's step.</summary>
+        public bool startMoveTo(float x, float y)
+        {
+            Vector2 v = new Vector2(X, Y);
+            MathVector.moveTo(v, x, y, MoveSpeedSEC * Parent.UpdateIntervalMS / 1000f);
+            setPos(v.x, v.y);
+            return true;
+        }
+        public void moveBlockTo(float x, float y, float loops, int intervalMS) { startMoveTo(x, y); }
+        public void startEscape(int timeMS, float distance) { changeState(new StateEscape(this, timeMS, distance)); }
+        public void startAdjustLaunchSkill(SkillTemplate skill, InstanceUnit target, Action<InstanceUnit> onEnd) { onEnd?.Invoke(target); }
+        public void cleanFocus() { mFocusTarget = null; }
+        public void AddHP(int hp) { CurrentHP = Math.Max(0, Math.Min(MaxHP, CurrentHP + hp)); }
+        public void kill(InstanceUnit attacker, bool removeSelf)
+        {
+            if (IsDead) return;
+            CurrentHP = 0;
+            DeadCount++;
+            onDead(attacker);
+            Statistic.onDead(attacker);
+            if (attacker != null && attacker != this) Parent.Formula.OnUnitDead(this, attacker);
+            OnDead?.Invoke(this, attacker);
+            if (removeSelf) Parent.RemoveObject(this);
+        }
+        public float GetSkillAttackRange(SkillTemplate skill) { return skill.AttackRange + BodyHitSize; }
+        public bool IsTargetInSkillRange(SkillTemplate skill, InstanceUnit target)
+        {
+            return skill != null && target != null && CMath.includeRoundPoint(X, Y, GetSkillAttackRange(skill) + target.BodyHitSize, target.X, target.Y);
+        }
+        public SkillState getAvailableSkill(SkillTemplate.CastTarget expect) { return getRandomLaunchableExpectSkill(expect); }
+        public BuffState GetBuffByID(int id) { return mBuffs.Find(b => b.Data.ID == id); }
+        public void GetAllBuffStatus(List<BuffState> ret) { ret.AddRange(mBuffs); }
+        public BuffState addBuff(BuffTemplate buff, InstanceUnit sender, bool fromSkill = false) { return AddBuff(buff, sender); }
+        public BuffState addBuff(int buffID, InstanceUnit sender, bool fromSkill = false) { return AddBuff(buffID, sender); }
+        public BuffState AddBuff(int buffID, InstanceUnit sender = null)
+        {
+            BuffTemplate bt = Templates.getBuff(buffID);
+            return bt == null ? null : AddBuff((BuffTemplate)bt.Clone(), sender ?? this);
+        }
+        public void removeBuff(int buffID, string result)
+        {
+            foreach (BuffState bs in mBuffs.FindAll(b => b.Data.ID == buffID)) RemoveBuff(bs, result);
+        }
+        public void SetActionStatus(UnitActionStatus st) { ActionStatus = st; }
+        public void ClearInvincible() { IsInvincible = false; }
+
+        public bool changeState(State state, bool force = false)
+        {
+            if (!force && mCurrentState != null && mCurrentState != state && mCurrentState.onBlock(state)) return false;
+            State old = mCurrentState;
+            onNewStateBeginChange(old, ref state);
+            if (old != null) old.stop();
+            mCurrentState = state;
+            if (state != null) state.start();
+            onStateChanged(old, state);
+            return true;
+        }
+        public void startIdle() { changeState(new StateIdle(this)); }
+        protected virtual void onNewStateBeginChange(State old_state, ref State new_state) { }
+        protected virtual void onStateChanged(State old_state, State state) { }
+
+        public SkillState getSkillState(int id) { return mSkills.TryGetValue(id, out SkillState s) ? s : null; }
+
+        public virtual StateSkill launchSkill(int skillID, LaunchSkillParam param)
+        {
+            SkillState ss = getSkillState(skillID);
+            if (ss == null || !ss.TryLaunch()) return null;
+            if (!Parent.Formula.TryLaunchSkill(this, ss, ref param)) return null;
+            StateSkill st = new StateSkill(this, ss, param);
+            if (!changeState(st)) return null;
+            return st;
+        }
+
+        /// <summary>An attack lands on this unit: the formula decides the HP it takes.</summary>
+        public int doHitAttack(InstanceUnit attacker, AttackSource source)
+        {
+            if (IsDead) return 0;
+            int reduce = Parent.Formula.OnHit(attacker, source, this);
+            if (reduce == 0) return 0;
+            CurrentHP = Math.Max(0, Math.Min(MaxHP, CurrentHP - reduce));
+            onDamaged(attacker, source, reduce);
+            Statistic.onDamage(attacker, reduce);
+            if (attacker != null) { attacker.onAttack(this, reduce); attacker.Statistic.onAttack(this, reduce); }
+            Parent.onUnitDamage(this, attacker, reduce, source);
+            if (IsDead)
+            {
+                DeadCount++;
+                onDead(attacker);
+                Statistic.onDead(attacker);
+                if (attacker != null) { attacker.onKill(this); attacker.Statistic.onKill(this); }
+                Parent.Formula.OnUnitDead(this, attacker);
+                OnDead?.Invoke(this, attacker);
+            }
+            return reduce;
+        }
+
+        /// <summary>A buff starts on this unit, if the sender's rules let it.</summary>
+        public BuffState AddBuff(BuffTemplate buff, InstanceUnit sender)
+        {
+            if (!Parent.Formula.TryAddBuff(this, sender, ref buff, out object tag)) return null;
+            BuffState bs = new BuffState(buff, this, sender);
+            mBuffs.Add(bs);
+            Parent.Formula.OnBuffBegin(this, bs, sender);
+            return bs;
+        }
+        public void RemoveBuff(BuffState bs, string result)
+        {
+            if (mBuffs.Remove(bs)) Parent.Formula.OnBuffEnd(this, bs, result);
+        }
+
+        // ---- AI hooks: the engine's default guard behaviour; units override them ----
+        protected InstanceUnit.StateFollowAndAttack mTracingTarget;
+        protected InstanceUnit.StateFollowAndGuard mGuardTarget;
+        protected InstanceUnit.StateBackToPosition mBackToPosition;
+        protected Vector2 mOrginPosition;
+        protected ViewTrigger mViewTrigger;
+        public InstanceUnit TracingTarget { get { return mTracingTarget == null ? null : mTracingTarget.TargetUnit; } }
+
+        public virtual void doSomething() { }
+        public virtual void guard() { }
+        public virtual void attackTo(ZoneWayPoint path) { }
+        public virtual void backToOrgin()
+        {
+            mHateSystem.Clear();
+            mTracingTarget = null;
+            mBackToPosition = new StateBackToPosition(this, mOrginPosition);
+            changeState(mBackToPosition);
+            OnBackToOrgin();
+        }
+        public virtual void guardInPosition(Vector2 pos) { changeState(new StateGuardInPosition(this, pos)); }
+        protected virtual void OnBackToOrgin() { }
+        public virtual bool followAndAttack(InstanceUnit src, AttackReason reason)
+        {
+            if (src == null || !Parent.IsAttackable(this, src, SkillTemplate.CastTarget.ENEMY, reason, Info)) return false;
+            mTracingTarget = new StateFollowAndAttack(this, src, SkillTemplate.CastTarget.ENEMY);
+            return changeState(mTracingTarget);
+        }
+        protected virtual void onAddEnemy(InstanceUnit target, bool group, AttackReason reason)
+        {
+            mHateSystem.Add(target);
+            followAndAttack(target, reason);
+        }
+        public virtual InstanceUnit findGuardTarget(SkillTemplate.CastTarget expect = SkillTemplate.CastTarget.ENEMY, AttackReason reason = AttackReason.NORMAL)
+        {
+            return mHateSystem.GetHated();
+        }
+        public virtual InstanceUnit.SkillState getRandomLaunchableExpectSkill(SkillTemplate.CastTarget expectTarget)
+        {
+            foreach (SkillState ss in mSkills.Values) if (ss.Data.ExpectTarget == expectTarget && ss.TryLaunch()) return ss;
+            return null;
+        }
+        public virtual InstanceUnit.SkillState getRandomLaunchableExpectSkill(InstanceUnit target, SkillTemplate.CastTarget expectTarget, AttackReason reason = AttackReason.BeDamaged, bool checkRange = false)
+        {
+            return getRandomLaunchableExpectSkill(expectTarget);
+        }
+        public virtual InstanceUnit.StateSkill launchRandomSkill(SkillTemplate.CastTarget expectTarget, InstanceUnit.LaunchSkillParam param)
+        {
+            SkillState ss = getRandomLaunchableExpectSkill(expectTarget);
+            return ss == null ? null : launchSkill(ss.ID, param);
+        }
+        public virtual bool tryLaunchRandomSkillAndCancelCurrentSkill(InstanceUnit target, bool autoFocusNearTarget = false)
+        {
+            SkillState ss = getRandomLaunchableExpectSkill(target, SkillTemplate.CastTarget.ENEMY);
+            return ss != null && launchSkill(ss.ID, new LaunchSkillParam(target == null ? 0 : target.ID, null, autoFocusNearTarget)) != null;
+        }
+        public virtual InstanceUnit.StateFollowAndAttack doFocusAttack(InstanceUnit target, SkillTemplate.CastTarget expect_target = SkillTemplate.CastTarget.ENEMY)
+        {
+            mTracingTarget = new StateFollowAndAttack(this, target, expect_target);
+            changeState(mTracingTarget);
+            return mTracingTarget;
+        }
+        protected virtual ViewTrigger CreateViewTrigger(InstanceZone zone) { return null; }
+        protected virtual bool onBlockOther(InstanceZoneObject obj) { return IntersectObj; }
+        protected virtual void updateTracingTarget() { }
+        protected virtual void updateBackToOrgin() { }
+        protected virtual void updateGuard() { }
+        protected virtual void updateGuardTarget() { }
+        protected virtual void updateView() { }
+        protected virtual void updateRunningPath() { }
+        protected virtual bool tryGotItem(InstanceItem item, out bool removeItem) { removeItem = true; return true; }
+        protected virtual void onAction(ObjectAction act) { Parent.HandleObjectAction(this, act); }
+        public virtual bool doRequest(ActorRequest req) { return false; }
+        protected virtual bool doLaunchSkill(UnitLaunchSkillAction sk) { return launchSkill(sk.SkillID, new LaunchSkillParam()) != null; }
+        protected virtual void doGuard(UnitGuardAction act) { }
+        protected virtual void doGetStatisticRequest(UnitGetStatisticRequest req) { }
+        public virtual void OnReconnected(AddUnit add) { }
+        public virtual void OnDisconnected() { }
+
+        protected virtual void onDamaged(InstanceUnit attacker, AttackSource attack, int reduceHP) { }
+        protected virtual void onDead(InstanceUnit killer) { }
+        public virtual void onAttack(InstanceUnit target, int reduceHP) { }
+        public virtual void onKill(InstanceUnit target) { }
+        public virtual void onDamage(InstanceUnit attacker, int reduceHP) { }
+
+        protected override void onAdded() { OnActivated?.Invoke(this); }
+        protected override void onUpdate()
+        {
+            PassTimeMS += Parent.UpdateIntervalMS;
+            Parent.Formula.OnUpdateTriggerSkill(this, Parent.UpdateIntervalMS);
+            foreach (SkillState ss in mSkills.Values) ss.update(Parent.UpdateIntervalMS);
+            foreach (BuffState bs in mBuffs.ToArray())
+            {
+                bs.PassTimeMS += Parent.UpdateIntervalMS;
+                Parent.Formula.OnBuffUpdate(this, bs, bs.PassTimeMS);
+                if (bs.PassTimeMS >= bs.Data.LifeTimeMS) RemoveBuff(bs, "timeout");
+            }
+            if (mCurrentState != null) mCurrentState.update();
+        }
+        protected override void onRemoved() { Parent.Formula.OnUnitRemoved(this); OnRemoved?.Invoke(this); }
+
+        // ---- states ----
+
+        public abstract class State
+        {
+            public readonly InstanceUnit unit;
+            public InstanceZone zone { get { return unit.Parent; } }
+            protected State(InstanceUnit unit) { this.unit = unit; }
+            internal void start() { onStart(); }
+            internal void stop() { onStop(); }
+            internal void update() { onUpdate(); }
+            public virtual bool onBlock(State new_state) { return false; }
+            protected virtual void onStart() { }
+            protected virtual void onStop() { }
+            protected virtual void onUpdate() { }
+            public virtual bool IsActive { get { return unit.mCurrentState == this; } }
+            public virtual void Dispose() { }
+        }
+
+        public class StateIdle : State
+        {
+            public StateIdle(InstanceUnit unit) : base(unit) { }
+        }
+        public class StateDead : State
+        {
+            public StateDead(InstanceUnit unit) : base(unit) { }
+        }
+        public class StateDamage : State
+        {
+            public StateDamage(InstanceUnit unit) : base(unit) { }
+        }
+
+        public class StateSpawn : State
+        {
+            public StateSpawn(InstanceUnit unit) : base(unit) { }
+        }
+
+        public class StateSkill : State
+        {
+            public readonly SkillState Skill;
+            public readonly LaunchSkillParam Param;
+            public bool IsNoneTouch { get; set; }
+            public SkillTemplate SkillData { get { return Skill.Data; } }
+            public int CurrentActionIndex { get; private set; }
+            public bool IsCancelableBySkill { get { return true; } }
+            public bool IsChanting { get { return false; } }
+            public bool IsControlMoveable { get { return false; } }
+            public void setMoveTo(float x, float y) { unit.startMoveTo(x, y); }
+            /// <summary>Where both spellings of the engine meet: a launched skill stands for its skill state.</summary>
+            public static implicit operator SkillState(StateSkill s) { return s == null ? null : s.Skill; }
+            protected override void onStart() { Skill.launched(); }
+            public StateSkill(InstanceUnit unit, SkillState skill, LaunchSkillParam param) : base(unit) { Skill = skill; Param = param; }
+        }
+
+        public class StateFollowAndAttack : State
+        {
+            public readonly InstanceUnit TargetUnit;
+            public readonly SkillTemplate.CastTarget ExpectTarget;
+            public SkillState ExpectSkillState { get; set; }
+            public SkillTemplate ExpectSkill { get { return ExpectSkillState == null ? unit.DefaultSkill : ExpectSkillState.Data; } }
+            /// <summary>Launches the expected skill at the target when it is in range.</summary>
+            protected StateSkill TryLaunchSkill()
+            {
+                SkillTemplate st = ExpectSkill;
+                if (st == null || !unit.IsTargetInSkillRange(st, TargetUnit)) return null;
+                return unit.launchSkill(st.ID, new LaunchSkillParam(TargetUnit.ID));
+            }
+            protected virtual void OnEndAdjustKeepRange(InstanceUnit target) { }
+            public StateFollowAndAttack(InstanceUnit unit, InstanceUnit target, SkillTemplate.CastTarget expect, bool checkAttackable = true) : base(unit)
+            {
+                TargetUnit = target; ExpectTarget = expect;
+            }
+            protected virtual void onUpdateFollowed(IPositionObject target) { }
+        }
+
+        public class StateFollowAndGuard : State
+        {
+            public readonly InstanceUnit TargetUnit;
+            public StateFollowAndGuard(InstanceUnit unit, InstanceUnit vip, float min, float max) : base(unit) { TargetUnit = vip; }
+        }
+
+        public class StateMoveAway : State
+        {
+            public readonly InstanceUnit Target;
+            public StateMoveAway(InstanceUnit unit, InstanceUnit target) : base(unit) { Target = target; }
+        }
+
+        public class StateBackToPosition : State
+        {
+            public readonly Vector2 TargetPos;
+            public StateBackToPosition(InstanceUnit unit, Vector2 pos) : base(unit) { TargetPos = pos; }
+        }
+
+        public class StateGuardInPosition : State
+        {
+            public readonly Vector2 TargetPos;
+            public StateGuardInPosition(InstanceUnit unit, Vector2 pos) : base(unit) { TargetPos = pos; }
+        }
+
+        public class StateEscape : State
+        {
+            public readonly int TimeMS;
+            public readonly float Distance;
+            public StateEscape(InstanceUnit unit, int timeMS, float distance) : base(unit) { TimeMS = timeMS; Distance = distance; }
+            protected virtual Vector2 FindTargetPos() { return new Vector2(unit.X, unit.Y); }
+        }
+
+        public class StateAttackToZoneWayPoint : State
+        {
+            public StateAttackToZoneWayPoint(InstanceUnit unit, ZoneWayPoint start) : base(unit) { }
+            protected virtual bool HasNextPos() { return false; }
+            protected virtual IPositionObject PopNextPos() { return null; }
+        }
+
+        // ---- skills, buffs, triggers ----
+
+        public class SkillState
+        {
+            public readonly SkillTemplate Data;
+            public readonly InstanceUnit Owner;
+            public readonly LaunchSkill LaunchSkill;
+            public float FastActionRate { get; private set; }
+            public int PassTimeMS { get; private set; }
+            public void SetFastActionRate(float rate) { FastActionRate = rate; }
+            public bool checkTargetRange(InstanceUnit target) { return Owner.IsTargetInSkillRange(Data, target); }
+            public int ID { get { return Data.ID; } }
+            public SkillState(SkillTemplate data, InstanceUnit owner, LaunchSkill launch) { Data = data; Owner = owner; LaunchSkill = launch ?? new LaunchSkill(data.ID); PassTimeMS = int.MaxValue / 2; }
+            public bool IsCD { get { return PassTimeMS < Data.CoolDownMS; } }
+            public bool TryLaunch() { return !IsCD; }
+            internal void update(int intervalMS) { PassTimeMS += intervalMS; }
+            internal void launched() { PassTimeMS = 0; }
+        }
+
+        public class BuffState
+        {
+            public readonly BuffTemplate Data;
+            public readonly InstanceUnit Owner;
+            public readonly InstanceUnit Sender;
+            public int PassTimeMS;
+            public object Tag;
+            public int ID { get { return Data.ID; } }
+            public BuffState(BuffTemplate data, InstanceUnit owner, InstanceUnit sender) { Data = data; Owner = owner; Sender = sender; }
+        }
+
+        public class TriggerState
+        {
+            public readonly UnitTriggerTemplate Data;
+            public TriggerState(UnitTriggerTemplate data) { Data = data; }
+        }
+
+        public class LaunchSkillParam
+        {
+            public uint TargetUnitID;
+            public Vector2 SpellTargetPos;
+            public bool IsAutoFocusNearTarget;
+            public LaunchSkillParam() { }
+            public LaunchSkillParam(uint targetID) { TargetUnitID = targetID; }
+            public LaunchSkillParam(uint targetID, Vector2 pos, bool autoFocusNearTarget)
+            {
+                TargetUnitID = targetID; SpellTargetPos = pos; IsAutoFocusNearTarget = autoFocusNearTarget;
+            }
+        }
+    }
+
+    public class InstanceGuard : InstanceUnit
+    {
+        public InstanceGuard(InstanceZone zone, AddUnit add) : base(zone, add) { }
+    }
+
+    public class InstancePlayer : InstanceUnit
+    {
+        public string PlayerUUID { get; protected set; }
+        public InstancePlayer(InstanceZone zone, AddUnit add) : base(zone, add) { PlayerUUID = add.editor_name ?? add.name; }
+        public override bool IsPlayer { get { return true; } }
+    }
+
+    public class InstancePet : InstanceGuard
+    {
+        public InstanceUnit Master { get { return Summoner; } }
+        public InstancePet(InstanceZone zone, AddUnit add) : base(zone, add) { }
+    }
+
+    public class InstanceBuilding : InstanceUnit
+    {
+        public InstanceBuilding(InstanceZone zone, AddUnit add) : base(zone, add) { }
+    }
+}
+
+namespace CommonAI.Zone.Instance.Helper
+{
+    public interface IUnitStatistic
+    {
+        InstanceUnit Owner { get; }
+        void onDead(InstanceUnit killer);
+        void onKill(InstanceUnit target);
+        void onAttack(InstanceUnit target, int reduceHP);
+        void onDamage(InstanceUnit attacker, int reduceHP);
+        UnitStatisticData ToUnitStatisticData();
+    }
+
+    /// <summary>A unit's battle counts: deaths, kills, damage and healing.</summary>
+    public class UnitStatistic : IUnitStatistic
+    {
+        public InstanceUnit Owner { get; private set; }
+        public int DeadCount { get; private set; }
+        public int KillUnitCount { get; private set; }
+        public int KillPlayerCount { get; private set; }
+        public long SelfDamage { get; private set; }
+        public long TotalDamage { get; private set; }
+        public long PlayerDamage { get; private set; }
+        public long TotalHealing { get; private set; }
+        public long PlayerHealing { get; private set; }
+        public UnitStatistic(InstanceUnit owner) { Owner = owner; }
+        public virtual void onDead(InstanceUnit killer) { DeadCount++; }
+        public virtual void onKill(InstanceUnit target)
+        {
+            if (target.IsPlayer) KillPlayerCount++; else KillUnitCount++;
+        }
+        public virtual void onAttack(InstanceUnit target, int reduceHP)
+        {
+            if (reduceHP >= 0) { TotalDamage += reduceHP; if (target.IsPlayer) PlayerDamage += reduceHP; }
+            else { TotalHealing -= reduceHP; if (target.IsPlayer) PlayerHealing -= reduceHP; }
+        }
+        public virtual void onDamage(InstanceUnit attacker, int reduceHP) { if (reduceHP > 0) SelfDamage += reduceHP; }
+        public virtual UnitStatisticData ToUnitStatisticData()
+        {
+            return new UnitStatisticData
+            {
+                ObjectID = Owner.ID, DeadCount = DeadCount, KillUnitCount = KillUnitCount, KillPlayerCount = KillPlayerCount,
+                SelfDamage = SelfDamage, TotalDamage = TotalDamage, PlayerDamage = PlayerDamage, TotalHealing = TotalHealing, PlayerHealing = PlayerHealing,
+            };
+        }
+    }
+}
+
+namespace CommonAI.Zone
+{
+    using CommonLang.IO;
+
+    public class UnitStatisticData : ISNData
+    {
+        public uint ObjectID;
+        public int DeadCount, KillUnitCount, KillPlayerCount;
+        public long SelfDamage, TotalDamage, PlayerDamage, TotalHealing, PlayerHealing;
+        public override void WriteExternal(IOutputStream output)
+        {
+            output.PutU32(ObjectID); output.PutS32(DeadCount); output.PutS32(KillUnitCount); output.PutS32(KillPlayerCount);
+            foreach (long v in new long[] { SelfDamage, TotalDamage, PlayerDamage, TotalHealing, PlayerHealing }) { output.PutS32((int)(v >> 32)); output.PutU32((uint)v); }
+        }
+        public override void ReadExternal(IInputStream input)
+        {
+            ObjectID = input.GetU32(); DeadCount = input.GetS32(); KillUnitCount = input.GetS32(); KillPlayerCount = input.GetS32();
+            long[] v = new long[5];
+            for (int i = 0; i < 5; i++) v[i] = ((long)input.GetS32() << 32) | input.GetU32();
+            SelfDamage = v[0]; TotalDamage = v[1]; PlayerDamage = v[2]; TotalHealing = v[3]; PlayerHealing = v[4];
+        }
+    }
+}
