@@ -33,5 +33,17 @@ namespace FendeLix.Plugins
         }
 
         private bool mCurState = false;
+
+        public override void WriteExternal(IOutputStream output)
+        {
+            base.WriteExternal(output);
+            output.PutBool(this.mCurState);
+        }
+
+        public override void ReadExternal(IInputStream input)
+        {
+            base.ReadExternal(input);
+            this.mCurState = input.GetBool();
+        }
     }
 }

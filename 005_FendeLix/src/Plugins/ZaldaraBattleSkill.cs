@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
+using System.Reflection.Metadata;
+using System.Reflection.PortableExecutable;
 using CommonAI.Zone.ZoneEditor;
 using CommonLang.XCSV;
 using FendeLix.Plugins.ZaldaraSkillTemplate;
@@ -10,8 +13,8 @@ namespace FendeLix.Plugins
 {
     /// <summary>
     /// 战斗技能: sets up the skill-template registry and finds the scripted skills (UnitSkill, by
-    /// SkillID) and buffs (UnitBuff, by GetAbilityID) of every loaded assembly, such as
-    /// SyteVioCustomSkill's.
+    /// SkillID) and buffs (UnitBuff, by GetAbilityID) of the loaded assemblies and of the
+    /// assemblies beside this plug-in, such as SyteVioCustomSkill's.
     /// </summary>
     public static class ZaldaraBattleSkill
     {
@@ -28,6 +31,7 @@ namespace FendeLix.Plugins
             ZaldaraSkillTemplateMgr.Instance.Init();
             mUnitSkills.Clear();
             mUnitBuffs.Clear();
+            LoadSkillAssemblies();
             foreach (Assembly asm in AppDomain.CurrentDomain.GetAssemblies())
             {
                 if (asm.IsDynamic)
@@ -43,6 +47,47 @@ namespace FendeLix.Plugins
                         mUnitSkills[((UnitSkill)Activator.CreateInstance(t, true)).SkillID] = t;
                     else if (typeof(UnitBuff).IsAssignableFrom(t))
                         mUnitBuffs[((UnitBuff)Activator.CreateInstance(t, true)).GetAbilityID()] = t;
+                }
+            }
+        }
+
+        /// <summary>Loads the assemblies beside this plug-in that reference it (the scripted skills).</summary>
+        private static void LoadSkillAssemblies()
+        {
+            Assembly self = typeof(ZaldaraBattleSkill).Assembly;
+            string dir = Path.GetDirectoryName(self.Location);
+            if (string.IsNullOrEmpty(dir))
+                return;
+            HashSet<string> loaded = new HashSet<string>();
+            foreach (Assembly asm in AppDomain.CurrentDomain.GetAssemblies())
+                loaded.Add(asm.GetName().Name);
+            foreach (string dll in Directory.GetFiles(dir, "*.dll"))
+            {
+                try
+                {
+                    using (FileStream fs = File.OpenRead(dll))
+                    using (PEReader pe = new PEReader(fs))
+                    {
+                        MetadataReader md = pe.GetMetadataReader();
+                        string name = md.GetString(md.GetAssemblyDefinition().Name);
+                        if (loaded.Contains(name))
+                            continue;
+                        foreach (AssemblyReferenceHandle h in md.AssemblyReferences)
+                        {
+                            if (md.GetString(md.GetAssemblyReference(h).Name) == self.GetName().Name)
+                            {
+                                Assembly.LoadFrom(dll);
+                                loaded.Add(name);
+                                break;
+                            }
+                        }
+                    }
+                }
+                catch (BadImageFormatException)
+                {
+                }
+                catch (InvalidOperationException)
+                {
                 }
             }
         }

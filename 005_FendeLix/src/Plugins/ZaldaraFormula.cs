@@ -33,13 +33,14 @@ namespace FendeLix.Plugins
 
         /// <summary>
         /// The logger is bound before any loading, so ZaldaraVirtual.log is already set while skill
-        /// templates and monster data load. The base initialisation runs only after both have
-        /// loaded.
+        /// templates, the skill level table and monster data load. The base initialisation runs only after all
+        /// have loaded.
         /// </summary>
         public override void InitPluginsData(EditorTemplates data_root)
         {
             this.BindLogger(CommonLang.Log.LoggerFactory.GetLogger("FendeLixWin32"));
             ZaldaraBattleSkill.Init(data_root.Templates);
+            ZaldaraSkillDataMgr.Init(data_root.DataRoot);
             ZaldaraDataMgr.GetInstance().LoadMonsterData(data_root.DataRoot);
 
             base.InitPluginsData(data_root);
@@ -102,7 +103,7 @@ namespace FendeLix.Plugins
 
             ZaldaraVirtual unit_virt = unit.Virtual as ZaldaraVirtual;
             ZaldaraVirtual target_virt = target.Virtual as ZaldaraVirtual;
-            target_virt.OnTriggerStart(trigger, target_virt);
+            target_virt.OnTriggerStart(trigger, unit_virt);
         }
 
         public override void OnUnitHandleNetMessage(InstanceUnit unit, ObjectAction action)

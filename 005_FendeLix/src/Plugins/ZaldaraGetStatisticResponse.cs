@@ -28,11 +28,11 @@ namespace FendeLix.Plugins
 			// point.
 			output.PutS32(this.MessageID);
 			// The count is variable-length; each entry is a U32 key followed by the value as an
-			// external object.
+			// external object with its message type, as ReadExternal's GetExtAny reads it.
 			output.PutVS32(Statistics.Count); 
 			foreach(KeyValuePair<uint,ZaldaraStatisticData> itr in Statistics) {
 				output.PutU32(itr.Key); 
-				output.PutExt(itr.Value);
+				output.PutExtAny(itr.Value);
 			}
 		}
 		

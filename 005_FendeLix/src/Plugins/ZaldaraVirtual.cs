@@ -164,7 +164,7 @@ namespace FendeLix.Plugins
                 if (extra.PhyAtk + extra.MagicAtk > 0)
                     damage = extra.PhyAtk + extra.MagicAtk;
                 if (extra.DamageCoefficient > 0)
-                    damage = (int)(damage * extra.DamageCoefficient);
+                    damage = (int)Math.Round(damage * extra.DamageCoefficient);
                 int per = 1000 + attacker.MirrorProp.getPropValue(ExtraPropList.ExtraPropType.TotalDamagePer)
                     - MirrorProp.getPropValue(ExtraPropList.ExtraPropType.TotalReduceDamagePer);
                 damage = damage * Math.Max(0, per) / 1000;
@@ -202,7 +202,7 @@ namespace FendeLix.Plugins
             GuardStatus = guard;
         }
 
-        /// <summary>Rebirth: HP back to the server maximum, battle values re-read.</summary>
+        /// <summary>Rebirth: the cached battle values are read again from PropList.</summary>
         public void Unit_OnRebirth(InstanceUnit unit)
         {
             MirrorProp.initData();

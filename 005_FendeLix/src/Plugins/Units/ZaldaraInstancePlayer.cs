@@ -447,7 +447,7 @@ namespace FendeLix.Plugins.Units
                 case SkillTemplate.CastTarget.TEAMERANDSELF:
                     return (src.Force == target.Force);
                 case SkillTemplate.CastTarget.SELF:
-                    return (src != target && src.Force == target.Force);
+                    return (src == target);
                 case SkillTemplate.CastTarget.MAP:
                     return true;
                 case SkillTemplate.CastTarget.ENEMY_EXTEND:

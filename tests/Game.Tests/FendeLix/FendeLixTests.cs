@@ -1,0 +1,109 @@
+using System.Collections.Generic;
+using System.IO;
+using CommonAI.Zone;
+using CommonAI.Zone.EventTrigger;
+using CommonAI.Zone.Formula;
+using CommonAI.Zone.Instance;
+using CommonAI.Zone.ZoneEditor;
+using CommonLang.IO;
+using FendeLix.Plugins;
+using FendeLix.Plugins.Units;
+using FendeLix.Plugins.ZaldaraSkillTemplate;
+using Xunit;
+
+namespace Game.Tests.FendeLix
+{
+    public class FendeLixTests
+    {
+        [Fact] // job 18
+        public void Factory_HandsOutFormulaPropertiesUnitsAndScene()
+        {
+            EditorTemplates root = PluginZone.DataRoot();
+            InstanceZoneFactory f = TemplateManager.Factory;
+            Assert.IsType<ZaldaraZoneFactory>(f);
+            Assert.IsType<ZaldaraFormula>(f.Formula);
+            Assert.IsType<ZaldaraConfig>(root.Templates.ExtConfig);
+            EditorScene scene = PluginZone.Scene(root);
+            Assert.IsType<ZaldaraEditorScene>(scene);
+            InstanceUnit player = PluginZone.Add(scene, UnitInfo.UnitType.Player, 1);
+            InstanceUnit monster = PluginZone.Add(scene, UnitInfo.UnitType.Monster, 2, p => p.AI = ZaldaraUnitProperties.AIType.RouBo);
+            Assert.IsType<ZaldaraInstancePlayer>(player);
+            Assert.IsType<ZaldaraInstanceMonster_RouBo>(monster);
+            Assert.IsType<ZaldaraVirtual>(player.Virtual);
+        }
+
+        [Fact] // job 19
+        public void Message_WritesAndReadsItselfBack()
+        {
+            ZaldaraGetStatisticResponse rsp = new ZaldaraGetStatisticResponse { MessageID = 7 };
+            rsp.Statistics.Put(3, new ZaldaraStatisticData { Name = "a", Score = 12, KillCount = 2 });
+            MemoryStream ms = new MemoryStream();
+            new OutputStream(ms).PutExtAny(rsp);
+            ms.Position = 0;
+            ZaldaraGetStatisticResponse back = (ZaldaraGetStatisticResponse)new InputStream(ms).GetExtAny();
+            Assert.Equal(7, back.MessageID);
+            Assert.Equal("a", back.Statistics.Get(3).Name);
+            Assert.Equal(12, back.Statistics.Get(3).Score);
+            Assert.Equal(ms.Length, ms.Position);
+        }
+
+        [Fact] // job 20
+        public void UnitHit_GoesThroughFormulaAndVirtual()
+        {
+            EditorScene scene = PluginZone.Scene(PluginZone.DataRoot());
+            InstanceUnit attacker = PluginZone.Add(scene, UnitInfo.UnitType.Player, 1,
+                p => PluginZone.SetProp(p, ExtraPropList.ExtraPropType.TotalDamagePer, 500));
+            InstanceUnit target = PluginZone.Add(scene, UnitInfo.UnitType.Player, 2,
+                p => PluginZone.SetProp(p, ExtraPropList.ExtraPropType.TotalReduceDamagePer, 100));
+            AttackSource source = new AttackSource(new AttackProp { Attack = 40, Properties = new ZaldaraAttackProperties() });
+            Assert.Equal(56, target.doHitAttack(attacker, source)); // 40 * (1000 + 500 - 100) / 1000
+            Assert.Equal(1000 - 56, target.CurrentHP);
+        }
+
+        [Fact] // job 21
+        public void SkillRegistry_FallsBackToZero_AndSkill5100110SetsItsCoefficient()
+        {
+            EditorTemplates root = PluginZone.DataRoot();
+            Assert.Equal(0, ZaldaraSkillTemplateMgr.Instance.GetSkillTemplate(424242).GetSkillID());
+            EditorScene scene = PluginZone.Scene(root);
+            InstanceUnit attacker = PluginZone.Add(scene, UnitInfo.UnitType.Player, 1, p =>
+            {
+                p.ServerData.Skills.UnitSkills = new List<GameSkill> { new GameSkill { SkillID = PluginZone.SKILL_5100110 } };
+                PluginZone.SetProp(p, ExtraPropList.ExtraPropType.Attack, 50);
+                PluginZone.SetProp(p, ExtraPropList.ExtraPropType.Strengthen, 3);
+            });
+            InstanceUnit target = PluginZone.Add(scene, UnitInfo.UnitType.Player, 2);
+            Assert.Equal(0, (root.Templates.GetSkill(PluginZone.SKILL_5100110).Properties as ZaldaraSkillProperties).SkillOverAngerRecover);
+            AttackSource source = new AttackSource(new AttackProp { Attack = 1, Properties = new ZaldaraAttackProperties() },
+                attacker.getSkillState(PluginZone.SKILL_5100110));
+            Assert.Equal(180, target.doHitAttack(attacker, source)); // Attack 50 * coefficient 3.6 for Strengthen 3
+        }
+
+        [Fact] // job 22
+        public void DataLoading_SkillConfigLevelsAndMonsterStats()
+        {
+            PluginZone.DataRoot();
+            Assert.Equal(150, ZaldaraSkillDataMgr.Instance.GetZaldaraSkillData(1001, 2));
+            Assert.Equal(0, ZaldaraSkillDataMgr.Instance.GetZaldaraSkillData(1001, 9));
+            ZaldaraUnitProp prop = new ZaldaraUnitProp();
+            ZaldaraDataMgr.GetInstance().GetMonsterData(1, 1, ZaldaraSceneProperties.SceneType.Normal, 1, 2,
+                ZaldaraUnitProperties.MonsterType.Elite, ref prop);
+            Assert.Equal(1000, prop.mMaxHp); // level 2 row 800 + Normal/Elite row 200
+            Assert.Equal(1000, prop.mCurHp);
+            Assert.Equal(70, prop.getPropValue(ExtraPropList.ExtraPropType.Attack));
+        }
+
+        [Fact] // job 23
+        public void TriggerAction_QueuesItsEventOnTheZone()
+        {
+            EditorScene scene = PluginZone.Scene(PluginZone.DataRoot());
+            InstanceUnit player = PluginZone.Add(scene, UnitInfo.UnitType.Player, 1);
+            InstanceUnit other = PluginZone.Add(scene, UnitInfo.UnitType.Player, 1);
+            new PlaySoundAction { MusicfileName = "bgm.mp3" }.DoAction(new EventTriggerAdapter(scene), new EventArguments { TriggingUnit = player });
+            PlaySoundEvent evt = Assert.IsType<PlaySoundEvent>(Assert.Single(scene.PeekEvents()));
+            Assert.Equal(player.ID, evt.objid);
+            Assert.Equal("bgm.mp3", evt.filename);
+            Assert.False(scene.TouchObject2(player, other)); // players never block players
+        }
+    }
+}
