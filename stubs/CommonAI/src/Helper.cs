@@ -1,4 +1,4 @@
-// Stand-in for the maker's battle engine helpers (CommonAI.Zone.Helper, CommonAI.RTS): movement, view triggers, collision tests and the terrain map.
+// Stand-in for the maker's battle engine helpers (CommonAI.Zone.Helper, CommonAI.RTS): movement, view triggers, collision tests, the terrain map; and the imported-only namespaces (CommonAI.*, BluntDefine.*) as placeholders.
 using System;
 using System.Collections.Generic;
 using CommonLang;

@@ -200,6 +200,24 @@ namespace CommonAI.Zone.Instance
             return reduce;
         }
 
+        /// <summary>Summons a unit beside this one, if the rules let it; they may change its info and name.</summary>
+        public InstanceUnit summonUnit(SummonUnit summon)
+        {
+            UnitInfo info = Templates.GetUnit(summon.UnitTemplateID);
+            if (info == null) return null;
+            info = (UnitInfo)info.Clone();
+            string name = info.Name;
+            if (!Parent.Formula.TrySummonUnit(this, summon, ref info, ref name)) return null;
+            return Parent.AddUnit(info, name, Force, Level, X, Y, Direction, this);
+        }
+
+        /// <summary>Launches a spell from this unit, if the rules let it; they may change its template.</summary>
+        public InstanceSpell launchSpell(SpellTemplate spell, InstanceUnit target)
+        {
+            if (!Parent.Formula.TryLaunchSpell(this, ref spell)) return null;
+            return Parent.AddSpell(new AddSpell { info = spell, launcher = this, target = target, x = X, y = Y, direction = Direction });
+        }
+
         /// <summary>A buff starts on this unit, if the sender's rules let it.</summary>
         public BuffState AddBuff(BuffTemplate buff, InstanceUnit sender)
         {

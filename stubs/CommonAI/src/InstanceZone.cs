@@ -64,6 +64,13 @@ namespace CommonAI.Zone.Instance
         {
             return AddUnit(add.info, add.editor_name ?? add.name, add.force, add.level, add.pos.x, add.pos.y, add.direction);
         }
+        public InstanceSpell AddSpell(AddSpell add)
+        {
+            InstanceSpell spell = TemplateManager.Factory.CreateSpell(this, add);
+            objects.Add(spell);
+            spell.added();
+            return spell;
+        }
         public void RemoveObject(InstanceZoneObject obj)
         {
             if (!objects.Remove(obj)) return;

@@ -1,4 +1,4 @@
-// Stand-in for the maker's battle engine client layer (CommonAI.ZoneClient): the client's copy of a zone and its units.
+// Stand-in for the maker's battle engine client layer (CommonAI.ZoneClient): the client's copy of a zone and its units; also the game server's GameServer.Common.Quality.
 using System;
 using System.Collections.Generic;
 using CommonLang;

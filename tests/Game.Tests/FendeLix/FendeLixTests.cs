@@ -5,6 +5,7 @@ using CommonAI.Zone.EventTrigger;
 using CommonAI.Zone.Formula;
 using CommonAI.Zone.Instance;
 using CommonAI.Zone.ZoneEditor;
+using CommonAI.ZoneClient;
 using CommonLang.IO;
 using FendeLix.Plugins;
 using FendeLix.Plugins.Units;
@@ -30,6 +31,7 @@ namespace Game.Tests.FendeLix
             Assert.IsType<ZaldaraInstancePlayer>(player);
             Assert.IsType<ZaldaraInstanceMonster_RouBo>(monster);
             Assert.IsType<ZaldaraVirtual>(player.Virtual);
+            Assert.IsType<ZaldaraZoneLayer>(f.CreateClientZoneLayer(root, null));
         }
 
         [Fact] // job 19
