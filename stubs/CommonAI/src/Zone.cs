@@ -364,11 +364,6 @@ namespace CommonAI.Zone
         public SyncUnitInfo Sync;
     }
 
-    [MessageType(0x110B)]
-    public class LockActorEvent : ZoneEvent
-    {
-        public IUnitProperties GameServerProp;
-    }
 
 }
 

@@ -5,10 +5,18 @@ using CommonLang;
 using CommonAI.Zone;
 using CommonAI.Zone.Helper;
 using CommonAI.Zone.ZoneEditor;
+using CommonLang.IO.Attribute;
 
 namespace CommonAI.ZoneClient
 {
     public interface ILayerClient { }
+
+    [MessageType(0x110B)]
+    public class LockActorEvent : ZoneEvent
+    {
+        public IUnitProperties GameServerProp;
+    }
+
 
     public interface IUnitVisibleData : CommonLang.IO.IExternalizable { }
 
