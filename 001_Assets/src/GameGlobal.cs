@@ -3,8 +3,8 @@ using UnityEngine;
 
 /// <summary>
 /// The boot scene's persistent object: it outlives scene loads, so coroutines that must survive a
-/// scene change run on it, and on start it reads the game's text config (GameConfig.IsInitWord
-/// then tells GameUpdater the texts are ready).
+/// scene change run on it; on start it reads the game's text config (GameConfig.IsInitWord
+/// then tells GameUpdater the texts are ready), and each frame it updates the network state.
 /// </summary>
 public class GameGlobal : MonoBehaviour
 {
@@ -36,5 +36,10 @@ public class GameGlobal : MonoBehaviour
     void Start()
     {
         GameConfig.Init(ProjectSetting.GetRootPath() + GameConfig.FILE_NAME);
+    }
+
+    void Update()
+    {
+        TianyuNetManage.Instance.Update();
     }
 }
