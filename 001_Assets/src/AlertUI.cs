@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using CommonUnity3D.UGUIEditor;
-using CommonUnity3D.Layout;
 using CommonUnity3D.UGUIEditor.UI;
 using UnityEngine;
 using CommonUnity3D.UGUI;
@@ -70,7 +69,7 @@ public class AlertUI : IUpdate
     {
         if (mContent != null)
         {
-            ZaldaraSoundManager.GetZaldaraInstance().PlaySound("/res/sound/static/uisound/tishityinxiao.assetBundles", false, false);
+            TianyuSoundManager.GetTianyuInstance().PlaySound("/res/sound/static/uisound/tishityinxiao.assetBundles", false, false);
             mContent.FontSize = 18;
             mContent.FontColor = Color.red;
             mContent.XmlText = "<font>" + alert + "</font>";

@@ -2,9 +2,7 @@ using CommonUI_Unity3D.Impl;
 using UnityEngine;
 using CommonUnity3D.UGUIEditor;
 using CommonUnity3D.UGUI;
-using AS.DI;
 
-using IServiceContainer = AS.DI.IServiceContainer;
 using CommonUI.Display.Text;
 using Assets.Scripts.Setting;
 using CommonUI.Sound;

@@ -20,7 +20,7 @@ public class MaskLayer : MonoBehaviour
 
 	static Texture2D screenShot;
 
-	void Star ()
+	void Start ()
 	{
 	}
 

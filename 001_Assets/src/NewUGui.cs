@@ -16,6 +16,10 @@ public class NewUGui : UIComponent
         HUD,
         UI,
         Tip,
+        LayerNone,
+        LayerHUD = HUD,
+        LayerUI = UI,
+        LayerTip = Tip,
     }
 
     public bool mFormToCache = false;     //是缓存还是new

@@ -7,7 +7,6 @@ using UnityUI = UnityEngine.UI;
 
 using CommonUI.Cell;
 using CommonUI.Gemo;
-using CommonUI.Animation;
 using CommonUI_Unity3D.Impl;
 using CommonFont.FontText;
 using CommonFont;
@@ -15,9 +14,7 @@ using FendeLix.Debug;
 
 using CommonUnity3D.UGUI;
 using CommonUnity3D.UGUIEditor;
-using Instruction;
 using CommonUnity3D;
-using Debugger = FendeLix.Debug.Debugger;
 
 /// <summary>
 /// Owns the UI root and its three child layers, a per-type cache of menu instances and the list of
@@ -47,7 +44,7 @@ public class NewUGuiManger : UIEditor
     /// Indexed by (int)NewUGui.UILayer. CloseAllMenu writes the LayerNone, LayerHUD, LayerUI and
     /// LayerTip slots, so the array must be long enough for each of those values.
     /// </summary>
-    public int[] UICount;
+    public int[] UICount = new int[4];
     //Root
     public float StageOffsetX { get; private set; }
     public float StageOffsetY { get; private set; }
@@ -477,9 +474,9 @@ public class NewUGuiManger : UIEditor
             default:
                 break;
         }
-        DisplayNode nd = menu.DisplayNode;
-        if (nd == menu) Debug.LogErrorFormat("displayNode can't be himself! [{0}:{1}]", menu.Type, menu.name);
-        if (menu.DisplayNode.getGameObj() == null)
+        DisplayNode nd = menu.mRoot;
+        if (nd == menu) Debug.LogErrorFormat("displayNode can't be himself! [{0}:{1}]", menu.Tag, menu.name);
+        if (menu.mRoot.getGameObj() == null)
         {
             Debug.LogErrorFormat("addMenu error!menu{0}没有有效的UI,请先解析界面XML", menu.name);
             return;
@@ -501,7 +498,7 @@ public class NewUGuiManger : UIEditor
         parentLayer.AddChild(child);
 
         // Also moves the child's Unity layer to uGUI_Default.
-        SetLayer(child.getGameObj(), PublicConst.LayerSetting.uGUI_Default);
+        SetLayer(child.getGameObj(), PublicConst.LayerSetting.UI);
     }
 
     /// <summary>
@@ -521,14 +518,14 @@ public class NewUGuiManger : UIEditor
     }
 
     /// <summary>
-    /// Closes every cached menu, open or not, then empties the open list. menuClose must not add or
+    /// Closes every cached menu, open or not, then empties the open list. Exit must not add or
     /// remove cache entries, or enumerating the dictionary throws.
     /// </summary>
     public void CloseAllLuaUi()
     {
         foreach (NewUGui cui in cache.Values)
         {
-            cui.menuClose();
+            cui.Exit(null);
         }
         mNowOpenUi.Clear();
     }
@@ -706,7 +703,7 @@ public class NewUGuiManger : UIEditor
 
     public NewUGui GetUiByTagId(int id)
     {
-        return mNowOpenUi.Find(delegate (NewUGui nug) { return nug.UITag == id; });
+        return mNowOpenUi.Find(delegate (NewUGui nug) { return nug.Tag == id; });
     }
 
     /// <summary>
@@ -734,7 +731,7 @@ public class NewUGuiManger : UIEditor
         else
         {
             NewUGui nowUi = mNowOpenUi[lastNum - 1];
-            nowUi.menuClose();
+            nowUi.Exit(null);
         }
     }
 
@@ -811,9 +808,9 @@ public class NewUGuiManger : UIEditor
     /// <param name="tag"></param>
     public void RemoveAllMenuListByTag(int tag)
     {
-        // FindAll copies the matches first, so menuClose may remove entries from mNowOpenUi
+        // FindAll copies the matches first, so Exit may remove entries from mNowOpenUi
         // without breaking the loop.
-        mNowOpenUi.FindAll(delegate (NewUGui nug) { return nug.UITag == tag; }).ForEach(n => n.menuClose());
+        mNowOpenUi.FindAll(delegate (NewUGui nug) { return nug.Tag == tag; }).ForEach(n => n.Exit(null));
     }
 
     /// <summary>

@@ -1,10 +1,8 @@
-using Logic;
 using ProtoBuf;
 using ResourceManager;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using TableConfig;
 using UnityEngine.UI;
 
 /// <summary>
@@ -188,7 +186,7 @@ public class PopupBox : MonoBehaviour
         Popup pp = new Popup();
         pp.mType = Popup.PopupType.confirm;
         pp.confirmText = ConfigMgr.Instance.GameCfg.GetTextByKey(GameConfig.Type.LocalText, "popupbox_confirm");
-        pp.cancelTex = ConfigMgr.Instance.TxtCfg.GetTextByKey(TextConfig.Type.PUBLICCFG, "quxiao"); 
+        pp.cancelTex = string.IsNullOrEmpty(cancelTex) ? ConfigMgr.Instance.TxtCfg.GetTextByKey(TextConfig.Type.PUBLICCFG, "quxiao") : cancelTex;
         pp.pPopupConfirm = ok;
         pp.pPopupCancel = cancel;
         pp.mContent = content;

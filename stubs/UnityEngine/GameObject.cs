@@ -72,6 +72,7 @@ namespace UnityEngine
         public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
         public Component AddComponent(Type componentType)
         {
+            if (componentType == typeof(RectTransform)) return ToRectTransform();
             Component c = (Component)Activator.CreateInstance(componentType, true);
             Attach(c);
             EngineLoop.Added(c);
@@ -191,6 +192,21 @@ namespace UnityEngine
             if (transform.parent != null) transform.parent.children.Remove(transform);
             roots.Remove(this);
             base.OnDestroyObject();
+        }
+
+        /// <summary>Adding a RectTransform replaces the plain Transform, keeping place, children and parent, as in Unity.</summary>
+        private RectTransform ToRectTransform()
+        {
+            if (transform is RectTransform rt) return rt;
+            Transform old = transform;
+            RectTransform r = new RectTransform { localPosition = old.localPosition, localRotation = old.localRotation, localScale = old.localScale };
+            components[components.IndexOf(old)] = r;
+            r.gameObject = this;
+            transform = r;
+            Transform p = old.parent;
+            foreach (Transform c in old.children.ToArray()) c.SetParent(r, false);
+            if (p != null) { int i = old.GetSiblingIndex(); old.SetParent(null, false); r.SetParent(p, false); r.SetSiblingIndex(i); }
+            return r;
         }
     }
 }

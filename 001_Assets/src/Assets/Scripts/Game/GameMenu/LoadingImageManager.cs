@@ -1,4 +1,3 @@
-using CommonUI.GDI;
 using CommonUI_Unity3D.Impl;
 using System;
 using UnityEngine;

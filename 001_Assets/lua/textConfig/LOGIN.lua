@@ -1,0 +1,4 @@
+-- LOGIN: the login texts and switches TextConfig reads by key
+return {
+	doNewbee = "0",
+}

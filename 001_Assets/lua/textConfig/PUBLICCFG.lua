@@ -1,0 +1,4 @@
+-- PUBLICCFG: the public texts TextConfig reads by key
+return {
+	quxiao = "Cancel",
+}

@@ -1,0 +1,138 @@
+// Stand-in for the UI library's CommonUI.Display: images, colours, rich text (attributed strings decoded from XML markup) and text layers.
+using System.Collections.Generic;
+using System.Text;
+using System.Xml;
+
+namespace CommonUI.Display
+{
+    /// <summary>A loaded picture; nothing is drawn, so it records its source and size.</summary>
+    public abstract class Image
+    {
+        public string Uri { get; protected set; }
+        public virtual int Width { get; protected set; }
+        public virtual int Height { get; protected set; }
+        public virtual bool IsEmpty { get { return Width <= 0 || Height <= 0; } }
+        public int getWidth() { return Width; }
+        public int getHeight() { return Height; }
+    }
+
+    public class Color
+    {
+        public float R, G, B, A;
+        public Color() { A = 1f; }
+        public Color(float r, float g, float b, float a) { R = r; G = g; B = b; A = a; }
+    }
+}
+
+namespace CommonUI.Display.Text
+{
+    /// <summary>Text with per-run attributes (colour, size) taken from markup.</summary>
+    public class AttributedString
+    {
+        public class Run
+        {
+            public string Text;
+            public Dictionary<string, string> Attributes = new Dictionary<string, string>();
+        }
+
+        public readonly List<Run> Runs = new List<Run>();
+
+        public AttributedString() { }
+        public AttributedString(string text) { Append(text, null); }
+
+        public void Append(string text, Dictionary<string, string> attributes)
+        {
+            Run r = new Run { Text = text };
+            if (attributes != null) foreach (var kv in attributes) r.Attributes[kv.Key] = kv.Value;
+            Runs.Add(r);
+        }
+
+        public int Length { get { return ToString().Length; } }
+
+        public override string ToString()
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (Run r in Runs) sb.Append(r.Text);
+            return sb.ToString();
+        }
+    }
+
+    public class UIFactory
+    {
+        private static readonly UIFactory instance = new UIFactory();
+        public static UIFactory Instance { get { return instance; } }
+
+        /// <summary>Turns markup such as &lt;font color="ff0000"&gt;text&lt;/font&gt; into runs, each run carrying the attributes of the elements around it.</summary>
+        public AttributedString DecodeAttributedString(XmlDocument xml, AttributedString defaultAttributes)
+        {
+            AttributedString result = new AttributedString();
+            Walk(xml.DocumentElement, new Dictionary<string, string>(), result);
+            return result;
+        }
+
+        private void Walk(XmlNode node, Dictionary<string, string> attrs, AttributedString result)
+        {
+            if (node == null) return;
+            if (node is XmlText || node is XmlCDataSection || node is XmlWhitespace || node is XmlSignificantWhitespace)
+            {
+                result.Append(node.Value, attrs);
+                return;
+            }
+            Dictionary<string, string> mine = new Dictionary<string, string>(attrs);
+            if (node.Attributes != null) foreach (XmlAttribute a in node.Attributes) mine[a.Name] = a.Value;
+            if (node.Name == "br") { result.Append("\n", mine); return; }
+            foreach (XmlNode c in node.ChildNodes) Walk(c, mine, result);
+        }
+    }
+    public enum RichTextAlignment { taNA = 0, taLEFT = 1, taCENTER = 2, taRIGHT = 3 }
+
+    /// <summary>Lays text out in lines; with no font metrics here, a character is half the font size wide and a line one font size high.</summary>
+    public class BaseRichTextLayer
+    {
+        public class Line { }
+        public class Region { }
+
+        public const float FontSize = 18f;
+        private bool mMultiline = true;
+
+        public AttributedString AText { get; set; }
+        public CommonUI.Data.TextAnchor Anchor { get; set; }
+        public float Width { get; private set; }
+        public string Text { get { return AText == null ? "" : AText.ToString(); } }
+
+        public void SetString(AttributedString text) { AText = text; }
+        public void SetWidth(float width) { Width = width; }
+        public void SetEnableMultiline(bool multiline) { mMultiline = multiline; }
+        public Region GetNowRegion() { return new Region(); }
+
+        private float TextWidth { get { return Text.Length * FontSize * 0.5f; } }
+        public float ContentWidth { get { return mMultiline && Width > 0 ? System.Math.Min(TextWidth, Width) : TextWidth; } }
+        public float ContentHeight
+        {
+            get
+            {
+                int lines = Text.Split('\n').Length;
+                if (mMultiline && Width > 0) lines = System.Math.Max(lines, (int)System.Math.Ceiling(TextWidth / Width));
+                return lines * FontSize;
+            }
+        }
+    }
+
+    public class RichTextLayer : BaseRichTextLayer
+    {
+        /// <summary>Folder the rich-text images are found under (a start setting).</summary>
+        public static string DefaultImageRoot { get; set; }
+    }
+}
+
+namespace CommonUI.Cell.Game
+{
+    /// <summary>Names a sprite animation: its kind, folder and name.</summary>
+    public class CSpriteMeta
+    {
+        public string Type { get; set; }
+        public string Root { get; set; }
+        public string Name { get; set; }
+        public CSpriteMeta(string type, string root, string name) { Type = type; Root = root; Name = name; }
+    }
+}

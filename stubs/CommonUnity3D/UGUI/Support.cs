@@ -1,0 +1,91 @@
+// Stand-in for the UI library's CommonUnity3D support types: MFMonoBehaviour, layer setting, resource paths, atlas tiles, touch handler, image sprites.
+using System.Collections.Generic;
+using CommonUI.Gemo;
+using UnityEngine;
+
+namespace CommonUnity3D
+{
+    public enum resourceType { PNG = 0, JPG = 1, XML = 2 }
+
+    public static class UnityUIExpand
+    {
+        /// <summary>Moves an object and everything below it to a Unity layer.</summary>
+        public static void SetLayer(GameObject go, int layer, object materialLoader)
+        {
+            go.layer = layer;
+            foreach (Transform t in go.transform) SetLayer(t.gameObject, layer, materialLoader);
+        }
+    }
+
+    public static class CommonResourceUtils
+    {
+        public static object materialLoader;
+
+        /// <summary>Normalises a resource path: forward slashes, one leading '/', and the type's extension.</summary>
+        public static string GetNormalUrlFromResource(string file, resourceType type)
+        {
+            if (string.IsNullOrEmpty(file)) return file;
+            string f = file.Replace('\\', '/');
+            if (!f.StartsWith("/")) f = "/" + f;
+            string ext = "." + type.ToString().ToLower();
+            if (type != resourceType.XML && !f.EndsWith(ext) && System.IO.Path.GetExtension(f) == "") f += ext;
+            return f;
+        }
+
+        public static Sprite GetSpriteFromTpsheetRes(string file, string prefix, string localPath, object scope, Vector2 maxSize)
+        {
+            Rectangle2D tile = AtlasTile.Instance.getTile(file) ?? AtlasTile.Instance.getTile(prefix);
+            if (tile == null) return null;
+            Texture2D tex = new Texture2D((int)tile.width, (int)tile.height) { name = localPath };
+            return Sprite.Create(tex, new Rect(0, 0, tile.width, tile.height), new Vector2(0.5f, 0.5f));
+        }
+    }
+
+    /// <summary>Atlas tiles by path; an atlas is an image cut into named tiles.</summary>
+    public class AtlasTile
+    {
+        public static readonly AtlasTile Instance = new AtlasTile();
+        private readonly Dictionary<string, Rectangle2D> tiles = new Dictionary<string, Rectangle2D>();
+        private readonly Dictionary<string, CommonUI.Display.Image> atlases = new Dictionary<string, CommonUI.Display.Image>();
+
+        public void AddTile(string path, Rectangle2D rect) { tiles[path] = rect; }
+        public void AddAtlas(string path, CommonUI.Display.Image atlas) { atlases[path] = atlas; }
+        public Rectangle2D getTile(string path) { Rectangle2D r; return path != null && tiles.TryGetValue(path, out r) ? r : null; }
+        public CommonUI.Display.Image getAtlas(string path) { CommonUI.Display.Image a; return path != null && atlases.TryGetValue(path, out a) ? a : null; }
+    }
+
+    /// <summary>Which image paths a layout imports; AddImg gives the local path of an image.</summary>
+    public class ImportATScope
+    {
+        private readonly HashSet<string> images = new HashSet<string>();
+        public string AddImg(string path)
+        {
+            images.Add(path);
+            return path;
+        }
+    }
+}
+
+namespace CommonUnity3D.UGUI
+{
+    /// <summary>An image source the sprite nodes show.</summary>
+    public class ImageSprite
+    {
+        public string Name { get; private set; }
+        public ImageSprite(string name) { Name = name; }
+    }
+
+    /// <summary>Pinch gestures on the UI root.</summary>
+    public class MFUITouchHandler : MonoBehaviour
+    {
+        public delegate void OnPinchMoveHandler(float delta);
+        public OnPinchMoveHandler mPinchMoveHandler;
+    }
+}
+
+/// <summary>The library's MonoBehaviour base (global namespace): Start hands on to MFStart.</summary>
+public class MFMonoBehaviour : MonoBehaviour
+{
+    protected virtual void MFStart() { }
+    protected virtual void Start() { MFStart(); }
+}
