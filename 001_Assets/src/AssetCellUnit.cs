@@ -26,7 +26,7 @@ public class AssetCellUnit : System.IDisposable
 	private static CommonLang.Concurrent.AtomicLong s_act_count = new AtomicLong(0);
 	private bool mDisposed = false;
 	private float mDisposeDelayTime = 0;
-	private ZaldaraBattle mBattleScene = null;
+	private TianyuBattle mBattleScene = null;
 	private bool mActiveSelf = false;
 	private GameObject mObjectRoot = null;
 	private GameObject mDisplayRoot = null;
@@ -128,7 +128,7 @@ public class AssetCellUnit : System.IDisposable
 			return mDisposed;
 		}
 	}
-	public ZaldaraBattle BattleScene
+	public TianyuBattle BattleScene
 	{
 		get
 		{
@@ -141,7 +141,7 @@ public class AssetCellUnit : System.IDisposable
 			return null;
 		}
 	}
-	public ZaldaraAIActor Actor
+	public TianyuAIActor Actor
 	{
 		get
 		{
@@ -274,7 +274,7 @@ public class AssetCellUnit : System.IDisposable
 		}
 	}
 
-	public AssetCellUnit(ZaldaraBattle battleScene,string name = "AssetCellUnit")
+	public AssetCellUnit(TianyuBattle battleScene,string name = "AssetCellUnit")
 	{
 		s_ref_count++;
 		s_act_count++;
@@ -830,15 +830,15 @@ public class AssetCellUnit : System.IDisposable
 		// Priority by kind, tested in this order: own actor or CGUnit is Self. A player in a
 		// different Force from the local actor is Enemy. A player in the same Force, or any player
 		// when there is no actor, is Teammate. Then Decoration, else Monster.
-		if(this is ZaldaraAIActor || this is CGUnit)
+		if(this is TianyuAIActor || this is CGUnit)
 		{
 			return EffectPlayer.PlayEffect(effect, EffectPriority.Self_Active, this, Vector3.zero, Vector3.zero, senderId, false, false);
 		}
-		else if(this is ZaldaraAIPlayer)
+		else if(this is TianyuAIPlayer)
 		{
 			if(Actor != null)
 			{
-				if(Actor.Force != (this as ZaldaraAIPlayer).Force)
+				if(Actor.Force != (this as TianyuAIPlayer).Force)
 				{
 					return EffectPlayer.PlayEffect(effect, EffectPriority.Enemy_Active, this, Vector3.zero, Vector3.zero, senderId, false, false);
 				}
@@ -855,15 +855,15 @@ public class AssetCellUnit : System.IDisposable
 
     public int PlayEffect(LaunchEffect effect, Vector3 pos)
     {
-        if (this is ZaldaraAIActor || this is CGUnit)
+        if (this is TianyuAIActor || this is CGUnit)
         {
             return EffectPlayer.PlayEffect(effect, EffectPriority.Self_Active, this, pos, false, false);
         }
-        else if (this is ZaldaraAIPlayer)
+        else if (this is TianyuAIPlayer)
         {
             if (Actor != null)
             {
-                if (Actor.Force != (this as ZaldaraAIPlayer).Force)
+                if (Actor.Force != (this as TianyuAIPlayer).Force)
                 {
                     return EffectPlayer.PlayEffect(effect, EffectPriority.Enemy_Active, this, pos, false, false);
                 }
@@ -893,15 +893,15 @@ public class AssetCellUnit : System.IDisposable
 	public int PlayBuffEffect(LaunchEffect effect,uint senderId = 0)
 	{
 		// This variant has no decoration branch, so decorations get Monster_Buff.
-		if(this is ZaldaraAIActor || this is CGUnit)
+		if(this is TianyuAIActor || this is CGUnit)
 		{
 			return EffectBuff.PlayEffect(effect, EffectPriority.Self_Buff, this, Vector3.zero, false, true,senderId);
 		}
-		else if(this is ZaldaraAIPlayer)
+		else if(this is TianyuAIPlayer)
 		{
 			if(Actor != null)
 			{
-				if(Actor.Force != (this as ZaldaraAIPlayer).Force)
+				if(Actor.Force != (this as TianyuAIPlayer).Force)
 				{
 					return EffectBuff.PlayEffect(effect, EffectPriority.Enemy_Buff, this, Vector3.zero, false, true,senderId);
 				}
@@ -915,15 +915,15 @@ public class AssetCellUnit : System.IDisposable
 
 	public int PlayHitEffect(LaunchEffect effect,uint senderId = 0)
 	{
-		if(this is ZaldaraAIActor || this is CGUnit)
+		if(this is TianyuAIActor || this is CGUnit)
 		{
 			return EffectPlayer.PlayEffect(effect, EffectPriority.Self_Passive, this, Vector3.zero, Vector3.zero, senderId, false, false);
 		}
-		else if(this is ZaldaraAIPlayer)
+		else if(this is TianyuAIPlayer)
 		{
 			if(Actor != null)
 			{
-				if(Actor.Force != (this as ZaldaraAIPlayer).Force)
+				if(Actor.Force != (this as TianyuAIPlayer).Force)
 				{
 					return EffectPlayer.PlayEffect(effect, EffectPriority.Enemy_Passive, this, Vector3.zero, Vector3.zero, senderId, false, false);
 				}

@@ -56,7 +56,7 @@ public class BattleClientLocalDrop
         {
             SlayRatio = _rewardRatio,
             MonsterData = _mMonsterTotal,
-            RewardName = "AP",
+            RewardName = "Goods",
             GoodsList = rewardData.goodsList,
             Distribution = _goodsDropProbability,
             monsterDropList = _monsterDropList

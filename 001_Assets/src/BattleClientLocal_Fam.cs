@@ -53,7 +53,7 @@ public class BattleClientLocal_Fam : BattleClientLocal
 
     public override void SetActorLocalMove(Vector2 pos, float angle)
     {
-        if (Actor != null)
+        if (mActor != null)
         {
             m_NextTargetList.Clear();
             m_CurTarget = pos;

@@ -142,7 +142,12 @@ public class BattleClientLocal_Moba : BattleClientLocal
     /// Fetches statistics and shows the score list. When over is true, it then shows the win or
     /// lose tip through DoResult.
     /// </summary>
-    public void RequestScore(bool over = false, bool result = false)
+    public override void RequestScore(bool over = false, int winforce = 0)
+    {
+        RequestScore(over, winforce == Actor.Force);
+    }
+
+    public void RequestScore(bool over, bool result)
     {
         CommonAI.Zone.UnitGetStatisticRequest request = new CommonAI.Zone.UnitGetStatisticRequest();
         Actor.SendRequest(request, delegate(ZoneLayer.Request responce)

@@ -40,15 +40,15 @@ public class BattleLuaStory : StoryManager
             luaFunction.Instance.doLuaFunction("showBottomPush", false);
         }
 
-        ZaldaraBattle.Instance.ShowSceneSpell(false);
+        TianyuBattle.Instance.ShowSceneSpell(false);
         ImportLuaFunction.GetInstance().ShowBattleHud(false);
         ComboInfo.getInstance().ShowCombo(false);
         HudManager.Instance.Rocker.Visible = false;
         HudManager.Instance.TargetInfo.SetVisible(false);
-        ZaldaraBattle.Instance.HideUI(true);
+        TianyuBattle.Instance.HideUI(true);
 
-        ZaldaraAIActor actor = ZaldaraBattle.Instance.Actor;
-        if (!ZaldaraBattle.IsCity)
+        TianyuAIActor actor = TianyuBattle.Instance.Actor;
+        if (!TianyuBattle.IsCity)
         {
             HudManager.Instance.SingTimeHud.Visible = false;
         }
@@ -89,13 +89,13 @@ public class BattleLuaStory : StoryManager
         HudManager.Instance.Rocker.Visible = true;
         HudManager.Instance.TargetInfo.SetVisible(true);
 
-        // EnterStory uses ZaldaraBattle.Instance without a check, but on exit the battle may
+        // EnterStory uses TianyuBattle.Instance without a check, but on exit the battle may
         // already be gone.
-        if (ZaldaraBattle.Instance != null)
+        if (TianyuBattle.Instance != null)
         {
-            ZaldaraBattle.Instance.HideUI(false);
-            ZaldaraBattle.Instance.DoNoviceGuideCache();
-            ZaldaraAIActor actor = ZaldaraBattle.Instance.Actor;
+            TianyuBattle.Instance.HideUI(false);
+            TianyuBattle.Instance.DoNoviceGuideCache();
+            TianyuAIActor actor = TianyuBattle.Instance.Actor;
             if (actor != null)
             {
                 actor.ShowActorTowardEff(true);

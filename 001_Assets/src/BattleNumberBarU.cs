@@ -386,7 +386,7 @@ public class BattleNumberBarU: MonoBehaviour
     public void SetBattleNumber(float _num, UnitHitEventState type,bool isActor = false, bool isPet = false)
     {
 
-        if (ZaldaraBattle.IsCity)
+        if (TianyuBattle.IsCity)
         {
             return;
         }

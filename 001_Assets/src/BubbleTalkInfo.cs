@@ -387,7 +387,7 @@ public class BubbleTalkInfo : CommonUnity3D.UGUI.DisplayRootBehaviour
     /// </summary>
     public void ShowBubble(bool var)
     {
-        if (ZaldaraBattle.Instance != null && ZaldaraBattle.Instance.isDoFirstEntryScene())
+        if (TianyuBattle.Instance != null && TianyuBattle.Instance.isDoFirstEntryScene())
         {
             mBoolShowText = false;
             mText.gameObject.SetActive(false);
@@ -453,9 +453,9 @@ public class BubbleTalkInfo : CommonUnity3D.UGUI.DisplayRootBehaviour
             else
             {
                 isPlaying = false;
-                if (ZaldaraBattle.Instance != null)
+                if (TianyuBattle.Instance != null)
                 {
-                    ZaldaraBattle.Instance.PauseBattle(false);
+                    TianyuBattle.Instance.PauseBattle(false);
                 }
                 gameObject.SetActive(false);
             }
@@ -465,9 +465,9 @@ public class BubbleTalkInfo : CommonUnity3D.UGUI.DisplayRootBehaviour
             if(isPlaying)
             {
                 isPlaying = false;
-                if (ZaldaraBattle.Instance != null)
+                if (TianyuBattle.Instance != null)
                 {
-                    ZaldaraBattle.Instance.PauseBattle(false);
+                    TianyuBattle.Instance.PauseBattle(false);
                 }
                 gameObject.SetActive(false);
             }

@@ -73,8 +73,8 @@ public class FPSMono : MonoBehaviour
             AssetCellUnit.RefCount,
             recvStr,
             sentStr,
-            ZaldaraBattle.ActiveZoneLayerCount,
-            ZaldaraBattle.AllocZoneLayerCount,
+            TianyuBattle.ActiveZoneLayerCount,
+            TianyuBattle.AllocZoneLayerCount,
             AssetCellUnit.AliveCount,
             AssetCellUnit.RefCount,
             curSelectedGO,
@@ -84,7 +84,7 @@ public class FPSMono : MonoBehaviour
         {
             // Single-frame reading: a 0.02 s frame shows 50, so the value jumps every frame.
             fps = (1.0f / Time.deltaTime);
-            format = string.Format("Fps:{0:F1}\nPing:{1};{2}\n {3} \nNetWorkType = {4}", 1.0f / Time.deltaTime, ZaldaraBattle.GetCurPingValue(), AssetBoundleLoader.getHitRate(), ExtraStr, NetworkType);
+            format = string.Format("Fps:{0:F1}\nPing:{1};{2}\n {3} \nNetWorkType = {4}", 1.0f / Time.deltaTime, TianyuBattle.GetCurPingValue(), AssetBoundleLoader.getHitRate(), ExtraStr, NetworkType);
             freshColor();
         }
         else
@@ -99,7 +99,7 @@ public class FPSMono : MonoBehaviour
             if (timeleft <= 0.0)
             {
                 fps = accum / frames;
-                format = string.Format("Fps:{0:F1}\nPing:{1};{2}\n {3}", accum / frames, ZaldaraBattle.GetCurPingValue(), AssetBoundleLoader.getHitRate(), ExtraStr);
+                format = string.Format("Fps:{0:F1}\nPing:{1};{2}\n {3}", accum / frames, TianyuBattle.GetCurPingValue(), AssetBoundleLoader.getHitRate(), ExtraStr);
                 freshColor();
 
                 timeleft = updateInterval;
@@ -156,9 +156,9 @@ public class FPSMono : MonoBehaviour
             GUI.Label(labRect1, memory, labStyle);
         }
 
-        if (ZaldaraBattle.Instance != null)
+        if (TianyuBattle.Instance != null)
         {
-            GUI.Label(labRect2, ZaldaraBattle.Instance.ActorPos().ToString(), labStyle);
+            GUI.Label(labRect2, TianyuBattle.Instance.ActorPos().ToString(), labStyle);
         }
     }
 }

@@ -7,7 +7,6 @@ using CommonUnity3D.Vector;
 using CommonUnity3D.UGUIEditor;
 using Assets.Scripts.GSkillData;
 using CommonUnity3D;
-using ZaldaraBattle;
 using proto.common;
 using FendeLix;
 
@@ -506,7 +505,7 @@ public class HudManager : DisplayNode
     public void ShowMainMenu(bool isShow)
     {
         // The main menu only toggles in the city. Outside the city the call does nothing.
-        if (MainMenuInfo != null && ZaldaraBattle.IsCity)
+        if (MainMenuInfo != null && TianyuBattle.IsCity)
             MainMenuInfo.Visible = isShow;
     }
 
@@ -541,14 +540,14 @@ public class HudManager : DisplayNode
 
     public void setActorTitle(string title)
     {
-        if (ZaldaraBattle.Instance != null && ZaldaraBattle.Instance.Actor != null)
-            ZaldaraBattle.Instance.Actor.InfoBar.SetTitle(title, true);
+        if (TianyuBattle.Instance != null && TianyuBattle.Instance.Actor != null)
+            TianyuBattle.Instance.Actor.InfoBar.SetTitle(title, true);
     }
 
     public void takeOffTitle()
     {
-        if (ZaldaraBattle.Instance != null && ZaldaraBattle.Instance.Actor != null)
-            ZaldaraBattle.Instance.Actor.InfoBar.setTitleActive(false, false);
+        if (TianyuBattle.Instance != null && TianyuBattle.Instance.Actor != null)
+            TianyuBattle.Instance.Actor.InfoBar.setTitleActive(false, false);
     }
     //=============================================================
 }

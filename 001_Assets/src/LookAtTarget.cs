@@ -11,8 +11,8 @@ public class LookAtTarget : MonoBehaviour
 
     private Vector3 Pos_Zuo;
     private Vector3 Pos_You;
-    private ZaldaraAIUnit mActor;
-    private ZaldaraAICell mTargetUnit;
+    private TianyuAIUnit mActor;
+    private TianyuAICell mTargetUnit;
     private Vector2 mTargetPos;
     private bool mIsUnit;
     private bool mIsShow;
@@ -81,9 +81,9 @@ public class LookAtTarget : MonoBehaviour
 
     public void Look(uint actorid, float x, float y)
     {
-        if (ZaldaraBattle.Instance != null)
+        if (TianyuBattle.Instance != null)
         {
-            mActor = ZaldaraBattle.Instance.GetBattleObject(actorid) as ZaldaraAIUnit;
+            mActor = TianyuBattle.Instance.GetBattleObject(actorid) as TianyuAIUnit;
             if (mActor != null)
             {
                 mTargetPos = new Vector2(x, y);
@@ -101,10 +101,10 @@ public class LookAtTarget : MonoBehaviour
 
     public void Look(uint actorid, uint targetid)
     {
-        if (ZaldaraBattle.Instance != null)
+        if (TianyuBattle.Instance != null)
         {
-            mActor = ZaldaraBattle.Instance.GetBattleObject(actorid) as ZaldaraAIUnit;
-            mTargetUnit = ZaldaraBattle.Instance.GetBattleObject(targetid);
+            mActor = TianyuBattle.Instance.GetBattleObject(actorid) as TianyuAIUnit;
+            mTargetUnit = TianyuBattle.Instance.GetBattleObject(targetid);
 
             if (mActor != null && mTargetUnit != null)
             {
@@ -129,7 +129,7 @@ public class LookAtTarget : MonoBehaviour
 
         if (mIsShow && mIsUnit)
         {
-            if (ZaldaraBattle.Instance != null && mActor != null)
+            if (TianyuBattle.Instance != null && mActor != null)
             {
                 // A disposed target ends the hint instead of leaving the arrow pointing at a stale
                 // position.
@@ -151,7 +151,7 @@ public class LookAtTarget : MonoBehaviour
 
     private void UpdateLook()
     {
-        if (ZaldaraBattle.Instance != null && mActor != null && mIsShow)
+        if (TianyuBattle.Instance != null && mActor != null && mIsShow)
         {
             // The vector points from the target to the actor's body top, so the angle follows that
             // vector rather than the actor's feet.
@@ -179,7 +179,7 @@ public class LookAtTarget : MonoBehaviour
     private bool JudgeEnd()
     {
         bool end = false;
-        if (ZaldaraBattle.Instance != null && mActor != null && mIsShow)
+        if (TianyuBattle.Instance != null && mActor != null && mIsShow)
         {
             //判断距离小于5则隐藏
             float dis = Vector2.Distance(new Vector2(mActor.X, mActor.Y), mTargetPos);

@@ -535,9 +535,9 @@ public class Lua_HeroInfoHud : SLua.LuaObject {
 	static public int BuffUpdate(System.IntPtr l) {
 		try {
 			HeroInfoHud self=(HeroInfoHud)SLua.LuaObject.checkSelf(l);
-			ZaldaraAIUnit a1;
+			TianyuAIUnit a1;
 			SLua.LuaObject.checkType(l,2,out a1);
-			// Slot 2 must hold an ZaldaraAIUnit.
+			// Slot 2 must hold an TianyuAIUnit.
 			self.BuffUpdate(a1);
 			return 0;
 		}

@@ -239,4 +239,7 @@ public class PublicConst
         ClientVersion = StreamingGameConfig.Instance.GetConfigVaule(StreamingGameConfig.key_showVersion);
         Debugger.Log("public const init dataAppid=" + Appid + ",Channel=" + Channel + ",LogicVersion"+LogicVersion);
     }
+
+    // slots below Roll are on the skill bar (7 of them), Roll is the roll skill
+    public enum SkillPos { Roll = 7 }
 }

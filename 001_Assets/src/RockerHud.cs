@@ -201,11 +201,11 @@ public partial class RockerHud : MonoBehaviour ,FingerHandlerInterface {
         }
         // With the default true, every release resumes auto-battle when the battle allows it. Pass
         // false to leave it off.
-        if (ZaldaraBattle.Instance != null && startAutoBattle)
+        if (TianyuBattle.Instance != null && startAutoBattle)
         {
-            if (ZaldaraBattle.Instance.canAutoBattle())
+            if (TianyuBattle.Instance.canAutoBattle())
             {
-               ZaldaraBattle.Instance.AutoBattle(true);
+               TianyuBattle.Instance.AutoBattle(true);
             }
         }
     }
@@ -240,18 +240,18 @@ public partial class RockerHud : MonoBehaviour ,FingerHandlerInterface {
     public bool OnFingerDown(int fingerIndex, Vector2 fingerPos)
     {
         
-        if (ZaldaraBattle.Instance == null)
+        if (TianyuBattle.Instance == null)
         {
             return false;
         }
         // Respond is set before the checks, so a rejected press still re-enables Update.
         OnRespondChanged(true);
         
-        if (!Visible || ZaldaraBattle.Instance == null || !ZaldaraBattle.Instance.GetCanOperate())
+        if (!Visible || TianyuBattle.Instance == null || !TianyuBattle.Instance.GetCanOperate())
         {
             return true;
         }
-        if (ZaldaraBattle.Instance.IsRockerDelay())
+        if (TianyuBattle.Instance.IsRockerDelay())
         {
             return true;
         }
@@ -266,19 +266,19 @@ public partial class RockerHud : MonoBehaviour ,FingerHandlerInterface {
             // UI is under the pointer and the actor is not following a team.
             if(JudgeClick() == true)
             {
-                if(ZaldaraBattle.Instance!=null&&
-               ZaldaraBattle.Instance.Actor!=null&&
-                ZaldaraBattle.Instance.canAutoBattle()&& ZaldaraBattle.Instance.Actor.TeamState!= FendeLix.Plugins.ZaldaraVirtual.TeamStateType.Follow)
-                ZaldaraBattle.Instance.AutoBattle(false);
+                if(TianyuBattle.Instance!=null&&
+               TianyuBattle.Instance.Actor!=null&&
+                TianyuBattle.Instance.canAutoBattle()&& TianyuBattle.Instance.Actor.TeamState!= FendeLix.Plugins.ZaldaraVirtual.TeamStateType.Follow)
+                TianyuBattle.Instance.AutoBattle(false);
             }
             
             // In a city the rocker needs a UI-free press. Elsewhere it shows for any press in the
             // zone.
-            if(ZaldaraBattle.IsCity)
+            if(TianyuBattle.IsCity)
             {
                 if(JudgeClick() == true)
                 {
-                    if (ImportLuaFunction.GetInstance().isFollow() && ZaldaraBattle.IsCity == true)
+                    if (ImportLuaFunction.GetInstance().isFollow() && TianyuBattle.IsCity == true)
                     {
                         return true;
                     }
@@ -287,7 +287,7 @@ public partial class RockerHud : MonoBehaviour ,FingerHandlerInterface {
             }
             else
             {
-                if (ImportLuaFunction.GetInstance().isFollow() && ZaldaraBattle.IsCity == true)
+                if (ImportLuaFunction.GetInstance().isFollow() && TianyuBattle.IsCity == true)
                 {
                     return true;
                 }
@@ -314,18 +314,18 @@ public partial class RockerHud : MonoBehaviour ,FingerHandlerInterface {
         {
             if (mRockerFingerIndex == fingerIndex)
             {
-                if (ZaldaraBattle.Instance != null)
+                if (TianyuBattle.Instance != null)
                 {
-                    ZaldaraBattle.Instance.CancelRecusing();
+                    TianyuBattle.Instance.CancelRecusing();
 
-                    if (ZaldaraBattle.Instance.Actor != null)
+                    if (TianyuBattle.Instance.Actor != null)
                     {
-                        ZaldaraAIActor actor = ZaldaraBattle.Instance.Actor;
+                        TianyuAIActor actor = TianyuBattle.Instance.Actor;
                         if (actor != null)
                         {
-                            if (ZaldaraBattle.Instance.mCanChangeTarget == false)
+                            if (TianyuBattle.Instance.mCanChangeTarget == false)
                             {
-                                ZaldaraBattle.Instance.mCanChangeTarget = true;
+                                TianyuBattle.Instance.mCanChangeTarget = true;
                             }
                         }
                     }

@@ -137,7 +137,7 @@ public class RollSkillHud : MonoBehaviour {
             {
                 // Showing is refused in a city. Every path that does not show hides the CD effects
                 // and deactivates the object.
-                if (value == true && !ZaldaraBattle.IsCity)
+                if (value == true && !TianyuBattle.IsCity)
                 {
                     gameObject.SetActive(value);
                 }
@@ -172,7 +172,7 @@ public class RollSkillHud : MonoBehaviour {
         {
             return;
         }
-        if (ZaldaraBattle.Instance == null || !ZaldaraBattle.Instance.GetCanOperate())
+        if (TianyuBattle.Instance == null || !TianyuBattle.Instance.GetCanOperate())
         {
             return;
         }

@@ -98,7 +98,7 @@ public class SeekTip
 			return;
 		} 
 		// The follow hint stays hidden during first scene entry.
-		if (! ZaldaraBattle.Instance.isDoFirstEntryScene())
+		if (! TianyuBattle.Instance.isDoFirstEntryScene())
 		{
 			mNodeGen.Visible = isShow;
 		} else
@@ -109,7 +109,7 @@ public class SeekTip
 		// StopSeek runs whenever isShow is true, even if the sprite was kept hidden above.
 		if (isShow)
 		{
-			ZaldaraBattle.Instance.StopSeek(true, true);
+			TianyuBattle.Instance.StopSeek(true, true);
 		}
 	}
 

@@ -29,10 +29,10 @@ public class TaskLuaStory : StoryManager {
             luaFunction.Instance.doLuaFunction("ShowHUD", false);
             luaFunction.Instance.doLuaFunction("ShowMarryUI", false);
             // Players and pets are hidden only when a battle instance exists.
-            if (Client.TianyuBattle.TianyuBattle.Instance != null)
+            if (TianyuBattle.Instance != null)
             {
-                Client.TianyuBattle.TianyuBattle.Instance.ShowAllPlayer(false);
-                Client.TianyuBattle.TianyuBattle.Instance.ShowAllPet(false);
+                TianyuBattle.Instance.ShowAllPlayer(false);
+                TianyuBattle.Instance.ShowAllPet(false);
 
             }
 
@@ -58,7 +58,7 @@ public class TaskLuaStory : StoryManager {
         public override void ExitStory()
         {
             CameraManager.Instance.ResetCamera(true);
-            Client.TianyuBattle.TianyuBattle.Instance.SetCanOperate(true);
+            TianyuBattle.Instance.SetCanOperate(true);
             HudManager.Instance.HeroInfo.SetTouch(true);
             luaFunction.Instance.doLuaFunction("ShowHUD", true);
             luaFunction.Instance.doLuaFunction("ShowMarryUI", true);
@@ -70,8 +70,8 @@ public class TaskLuaStory : StoryManager {
                 // Main menu children and unit touch stay locked until the 0.5-second delay action
                 // ends, and FinishCallback unlocks both.
                 ui.EnableChildren = false;
-                if (Client.TianyuBattle.TianyuBattle.Instance != null)
-                    Client.TianyuBattle.TianyuBattle.Instance.SetCanTouchUnit(false);
+                if (TianyuBattle.Instance != null)
+                    TianyuBattle.Instance.SetCanTouchUnit(false);
                 UGUIAction.DelayAction demoAct = new UGUIAction.DelayAction();
                 demoAct.Duration = 0.5f;
                 demoAct.ActionFinishCallBack = FinishCallback;
@@ -80,16 +80,16 @@ public class TaskLuaStory : StoryManager {
 
             }
             base.ExitStory();
-            if (Client.TianyuBattle.TianyuBattle.Instance != null)
+            if (TianyuBattle.Instance != null)
             {
 
                 // The Lua exit hook, joystick delay, feature buttons and cached tutorial steps all
                 // run only when a battle instance exists.
                 luaFunction.Instance.doLuaFunction("onExitStory");
 
-                Client.TianyuBattle.TianyuBattle.Instance.DoDelayRocker(800);
+                TianyuBattle.Instance.DoDelayRocker(800);
                 HudManager.Instance.MainMenuInfo.openFunctionUI();
-                Client.TianyuBattle.TianyuBattle.Instance.DoNoviceGuideCache();
+                TianyuBattle.Instance.DoNoviceGuideCache();
             }
         }
         /// <summary>
@@ -98,8 +98,8 @@ public class TaskLuaStory : StoryManager {
         /// </summary>
         private void FinishCallback(UGUIAction.IActionCompment sender)
         {
-            if (Client.TianyuBattle.TianyuBattle.Instance != null)
-                Client.TianyuBattle.TianyuBattle.Instance.SetCanTouchUnit(true);
+            if (TianyuBattle.Instance != null)
+                TianyuBattle.Instance.SetCanTouchUnit(true);
             // The menu is re-enabled only when the sender is a DisplayNode.
             if (sender is DisplayNode)
                 (sender as DisplayNode).EnableChildren = true;

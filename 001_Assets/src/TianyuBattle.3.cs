@@ -44,7 +44,7 @@ public partial class TianyuBattle
             //播放是否需要指定目标 默认是指定目标 
             bool isExpectTarget = true;
             //设置指定目标的类型
-            UnitType tempUnitType = UnitType.MONSTER;
+            UnitType tempUnitType = UnitType.Monster;
             CastTarget target = skill.Data.ExpectTarget;
 
             //选择目标类型相关属性
@@ -61,13 +61,13 @@ public partial class TianyuBattle
             switch (target)//选择目标
             {
                 case CastTarget.ONLYSELF:
-                    tempUnitType = UnitType.MONSTER;
+                    tempUnitType = UnitType.Monster;
                     isIgnoreType = true;
                     break;
                 case CastTarget.ENEMY:
                 case CastTarget.ENEMYCHECKBUILDING://选中的敌人对象
                     isIgnoreType = true;
-                    tempUnitType = UnitType.PLAYER;
+                    tempUnitType = UnitType.Player;
                     isForceSelect = true;
                     // mCanChangeTarget is only set here. Every other case keeps whatever value it
                     // had from an earlier cast, so a fresh search may or may not run.
@@ -81,7 +81,7 @@ public partial class TianyuBattle
                 case CastTarget.ALLY://选中的队友对象
                     isIgnoreType = true;
                     isForceSelect = true;
-                    tempUnitType = UnitType.PLAYER;
+                    tempUnitType = UnitType.Player;
                     break;
                 case CastTarget.NONE:
                     isExpectTarget = false;
@@ -90,7 +90,7 @@ public partial class TianyuBattle
                 case CastTarget.ENEMYINNERHALL:
                 case CastTarget.ALLYINNERHALL:
                 default:
-                    tempUnitType = UnitType.MONSTER;
+                    tempUnitType = UnitType.Monster;
                     break;
             }
 
@@ -152,7 +152,7 @@ public partial class TianyuBattle
             // Restores the target the player had before the cast, so the auto-picked unit is only
             // used for this one cast. This only happens when the search type was PLAYER (the ENEMY
             // and ALLY cases) and that earlier target is still alive.
-            if (tempUnitType == UnitType.PLAYER && lastTargetUnit != null && lastTargetId != 0 && !lastTargetUnit.IsDead)
+            if (tempUnitType == UnitType.Player && lastTargetUnit != null && lastTargetId != 0 && !lastTargetUnit.IsDead)
             {
                 if (LastTarget != null)
                 {
@@ -173,7 +173,7 @@ public partial class TianyuBattle
     /// <param name="ignoreType"></param>
     /// <param name="toActor"></param>
     /// <param name="ignoreBuiding"></param>
-    public void LocalSelectTarget(UnitInfo.UnitType type = UnitInfo.UnitType.MONSTER, bool force = false, bool ignoreType = true, bool toActor = false, bool ignoreBuiding = true, TianyuSkillProperties tsp = null)
+    public void LocalSelectTarget(UnitInfo.UnitType type = UnitInfo.UnitType.Monster, bool force = false, bool ignoreType = true, bool toActor = false, bool ignoreBuiding = true, TianyuSkillProperties tsp = null)
     {
 
         if (LastTarget != null)
@@ -397,23 +397,23 @@ public partial class TianyuBattle
             TianyuAIUnit aiUnit = null;
             switch (unit.Info.UType)
             {
-                case UnitType.BUILDING:
+                case UnitType.Building:
                     aiUnit = new TianyuAIBuilding(this, unit);
                     break;
-                case UnitType.PET:
+                case UnitType.Pet:
                     aiUnit = new TianyuAIPet(this, unit);
                     break;
-                case UnitType.WITCH:
+                case UnitType.Witch:
                 case UnitType.NPC:
                     aiUnit = new TianyuAINPC(this, unit);
                     break;
-                case UnitType.MONSTER:
+                case UnitType.Monster:
                     aiUnit = new TianyuAIMonster(this, unit);
                     break;
-                case UnitType.SUMMON:
+                case UnitType.Summon:
                     aiUnit = new TianyuAISummon(this, unit);
                     break;
-                case UnitType.PLAYER:
+                case UnitType.Player:
                     {
                         // Player properties are cloned before the player wrapper is built from the
                         // unit.
@@ -421,7 +421,7 @@ public partial class TianyuBattle
                         aiUnit = new TianyuAIPlayer(this, unit, null);
                     }
                     break;
-                case UnitType.TRIGGER:
+                case UnitType.Trigger:
                     aiUnit = new TianyuAITrigger(this, unit);
                     break;
                 // Unknown unit types are logged and never registered.
@@ -1074,7 +1074,7 @@ public partial class TianyuBattle
     {
         // NULL always moves to BEGIN. UP goes back to BEGIN only when a buff is being added, and
         // any other state stays as it is.
-        if (IsSpeedUp == SpeedUpType.NULL)
+        if (IsSpeedUp == SpeedUpType.NONE)
         {
             Debugger.Log("IsSpeedUp 1");
             IsSpeedUp = SpeedUpType.BEGIN;

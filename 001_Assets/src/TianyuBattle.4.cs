@@ -153,7 +153,7 @@ public partial class TianyuBattle
         SeekOrgPoint = Vector2.zero;
         if (Battle != null)
         {
-            Battle.Actor.SendAction(new FendeLix.Message.AutoMoveSpeedUp(Actor.ObjectID, FendeLix.Message.AutoMoveSpeedUp.MoveSpeedState.SpeedNormal));
+            Battle.Actor.SendAction(new FendeLix.Message.AutoMoveSpeedUp(Actor.ObjectID, FendeLix.Message.AutoMoveSpeedUp.MoveSpeedState.Remove));
         }
 
         IsSpeedUp = SpeedUpType.NONE;
@@ -349,7 +349,7 @@ public partial class TianyuBattle
             {
                 mBattleStory = new BattleLuaStory(tempScriptName);
                 mBattleStory.onStory_event += new StoryManager.OnStoryHandler(onStory_event);
-                mBattleStory.StartStory();
+                mBattleStory.StartStory(null);
             }
         }
     }
@@ -978,7 +978,7 @@ public partial class TianyuBattle
                     ClearFaceUnit();
                 }
             };
-            task_story.StartStory();
+            task_story.StartStory(null);
         }
     }
 

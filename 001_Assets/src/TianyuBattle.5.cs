@@ -12,7 +12,6 @@ using CommonAI.ZoneClient;
 using gamecmd;
 using CommonUnity3D.UGUIEditor;
 using Debuger;
-using StoryManager;
 using Assets.Scripts.Game.Story;
 using Assets.Scripts.Setting;
 
@@ -22,6 +21,32 @@ public partial class TianyuBattle {
         public string Method;
         public List<int> Parameter = new List<int>();
         public List<string> Parameter_String = new List<string>();
+
+        // "method@1,name,2": the part before METHOD names the method; each comma-separated value
+        // that parses as an int goes to Parameter, any other to Parameter_String.
+        public bool InitMessage(string message) {
+            Clear();
+            int index = message.IndexOf(METHOD);
+            if(index < 0) {
+                return false;
+            }
+            Method = message.Substring(0, index);
+            foreach(string value in message.Substring(index + METHOD.Length).Split(',')) {
+                int number;
+                if(int.TryParse(value, out number)) {
+                    Parameter.Add(number);
+                } else {
+                    Parameter_String.Add(value);
+                }
+            }
+            return true;
+        }
+
+        public void Clear() {
+            Method = null;
+            Parameter.Clear();
+            Parameter_String.Clear();
+        }
     }
 	
 	//引导引用
@@ -417,7 +442,6 @@ public partial class TianyuBattle {
     // -----------------------------------剧情控制-------------------------------
     //首次进场景
     bool isRockerDelaying = false;
-    int mRockerDelayTime = 0;
 
     public bool FirstEntryScene() {
         if(this.IsDisposed) {
@@ -475,7 +499,7 @@ public partial class TianyuBattle {
         // Story NPC ids start at 50000.
         uint objid = 50000;//剧情用的NPC ， 从5万编号开始设置
         for(int i = 0; i < list.Count; i++) {
-            objid = (uint)(objid + i);
+            objid = (uint)(50000 + i);
             UnitData unitData = list[i];
             BattleStoryManager.GetInstance().AddStoryObject(unitData.UnitTemplateID, new Vector2(unitData.X, unitData.Y), unitData.Direction, objid);
         }

@@ -134,7 +134,6 @@ public partial class TianyuBattle
 
     private CommonLang.TimeExpire<int> mQuitTimer;
     private int mQuitIndex;
-    bool isRockerDelaying;
 
     // 禁止角色操作
     bool mCanOperate = true;
@@ -654,7 +653,6 @@ public partial class TianyuBattle
     bool isDoingDream = false;//战斗是否暂停
     protected string mObserverPlayerId = string.Empty;
     HashMap<string, GameObject> DreamCamera = new HashMap<string, GameObject>();
-    UELabel skipLabel;
     #endregion
 
     /// <summary>
@@ -716,7 +714,6 @@ public partial class TianyuBattle
     /// </summary>
     public PublicConst.EventActiveType mEventActiveType;
 
-    private List<EditorUIEff> mEditorUIEffList = new List<EditorUIEff>();
     #endregion
 
     private static bool gWeaponDataInited = false;

@@ -260,7 +260,6 @@ public partial class TianyuBattle
             RemovedObject cell = mRemovedObjects[i];
             cell.removedObject.Update(deltaTime);
             cell.delayTime -= deltaTime;
-            cell.removedObject.Update(deltaTime);
             if (cell.delayTime <= 0f)
             {
                 mRemovedObjects.RemoveAt(i);
@@ -326,7 +325,7 @@ public partial class TianyuBattle
             if (SeekOrgPoint != UnityEngine.Vector2.zero && UnityEngine.Vector2.Distance(curpos, SeekOrgPoint) >= SpeedUpDis)
             {
                 Debugger.Log("AutoMoveSpeedUp");
-                Battle.Actor.SendAction(new AutoMoveSpeedUp(Actor.ObjectID, AutoMoveSpeedUp.MoveSpeedState.MOVE_SPEED_DOWN));
+                Battle.Actor.SendAction(new AutoMoveSpeedUp(Actor.ObjectID, AutoMoveSpeedUp.MoveSpeedState.Add));
                 TianyuBattle.IsSpeedUp = SpeedUpType.UP;
             }
         }
@@ -720,7 +719,6 @@ public partial class TianyuBattle
             RemovedObject cell = mRemovedObjects[i];
             cell.removedObject.Update(deltaTime);
             cell.delayTime -= deltaTime;
-            cell.removedObject.Update(deltaTime);
             if (cell.delayTime <= 0f)
             {
                 mRemovedObjects.RemoveAt(i);

@@ -30,7 +30,7 @@ public class TianyuBattleFactory : BattleFactory
 		UI = 5,
 		IconGenerator = 9,
 		ColliderObject = 10,
-		STAGE_NAV = 13,
+		STAGE_NAV = 14,
 		ColliderValkyrie = 16,
 		ColliderValkyriePart = 17
 	}

@@ -185,9 +185,9 @@ public class TreasureBar : MonoBehaviour
                     // ex is set.
                     DataMgr.Instance.UserData.TreasureId = 0;
                     DataMgr.Instance.UserData.TreasurePoint = string.Empty;
-                    if (ZaldaraBattle.Instance != null)
+                    if (TianyuBattle.Instance != null)
                     {
-                        ZaldaraBattle.Instance.PlayEffectAnimation("/res/effect/item/ef_item_chest.assetbundles", delegate(AnimationInfo sender){ }, false, "foot_buff");
+                        TianyuBattle.Instance.PlayEffectAnimation("/res/effect/item/ef_item_chest.assetbundles", delegate(AnimationInfo sender){ }, false, "foot_buff");
                     }
 
                 }, null);

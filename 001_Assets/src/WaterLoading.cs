@@ -50,7 +50,7 @@ public class WaterLoading : MonoBehaviour
 
             // Fading waits for both the actor and the last second of run time. From 2.5 s that
             // means at least 1.5 s of hold.
-            if (ZaldaraBattle.Instance != null && ZaldaraBattle.Instance.Actor!=null && mRunTime <= 1.0f)
+            if (TianyuBattle.Instance != null && TianyuBattle.Instance.Actor!=null && mRunTime <= 1.0f)
             {
 
                 // Each frame lowers alpha by a fixed 0.03, so a full fade from 1 takes about 34

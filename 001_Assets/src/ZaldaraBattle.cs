@@ -40,7 +40,7 @@ using CommonAI.ZoneClient;
 using Debuger;
 using Metrics.Zone;
 
-public partial class ZaldaraBattle
+public partial class TianyuBattle
 {
     public bool IsNearNpcBySeekPoint(string pointName)
     {
@@ -197,9 +197,9 @@ public partial class ZaldaraBattle
         // Rocker touch stays off for the whole talk and is turned back on in ExitNpcTalkComplate.
         RockerHud.mCanTouchRocker = false;
 
-        if (unit is ZaldaraAINPC)
+        if (unit is TianyuAINPC)
         {
-            ZaldaraAINPC npcUnit = unit as ZaldaraAINPC;
+            TianyuAINPC npcUnit = unit as TianyuAINPC;
             // This plays the talk clip once, then restores the NPC's previous clip with its own
             // crossfade, wrap mode and speed, so it returns to what it was doing.
             SeqAnimExt anim = SeqAnimExt.CreateSeqAnim();
@@ -387,10 +387,10 @@ public partial class ZaldaraBattle
 
     public void OnUnitSelected(uint id)
     {
-        ZaldaraAICell atom = GetBattleObject(id);
+        TianyuAICell atom = GetBattleObject(id);
         if (atom != null)
         {
-            ZaldaraAINPC npc = atom as ZaldaraAINPC;
+            TianyuAINPC npc = atom as TianyuAINPC;
             if (npc != null)
             {
                 // The event notice closes before the follow check, so it closes even when the
@@ -415,7 +415,7 @@ public partial class ZaldaraBattle
             }
             // This is a separate cast, not an else branch. Player clicks are not blocked in follow
             // mode, unlike NPC and CG clicks.
-            ZaldaraAIPlayer go = atom as ZaldaraAIPlayer;
+            TianyuAIPlayer go = atom as TianyuAIPlayer;
             if (go != null)
             {
                 mClickUnit = go;
@@ -446,7 +446,7 @@ public partial class ZaldaraBattle
         }
     }
 
-    public virtual void LookPlayerInfo(ZaldaraAIPlayer player)
+    public virtual void LookPlayerInfo(TianyuAIPlayer player)
     {
         DoLookPlayerInfo(player);
     }
@@ -484,9 +484,9 @@ public partial class ZaldaraBattle
     {
         if (mClickUnit != null)
         {
-            if (mClickUnit is ZaldaraAINPC)
+            if (mClickUnit is TianyuAINPC)
             {
-                (mClickUnit as ZaldaraAINPC).ClickUp();
+                (mClickUnit as TianyuAINPC).ClickUp();
             }
             mClickUnit.ShowSelectCircle(false);
             mClickUnit = null;
@@ -494,7 +494,7 @@ public partial class ZaldaraBattle
     }
 
     //玩家点击其他人弹出个人信息界面
-    public void DoLookPlayerInfo(ZaldaraAIPlayer player)
+    public void DoLookPlayerInfo(TianyuAIPlayer player)
     {
         if (!ProjectSetting.IsStartWithBattleRun && player != null)
         {
@@ -550,9 +550,9 @@ public partial class ZaldaraBattle
     //添加天梯目标
     public void AddTiantiTarget()
     {
-        foreach (ZaldaraAICell unit in mBattleObjects.Values)
+        foreach (TianyuAICell unit in mBattleObjects.Values)
         {
-            ZaldaraAIPlayer player = unit as ZaldaraAIPlayer;
+            TianyuAIPlayer player = unit as TianyuAIPlayer;
             if (player != null)
             {
                 // The first player that qualifies becomes the target and the pending search is
@@ -600,10 +600,10 @@ public partial class ZaldaraBattle
         Debugger.LogError("rid=" + rid + " rid2=" + rid2);
         // This iterates a copy, so changes to mBattleObjects made while targets are set do not
         // break the enumeration.
-        var battleCopy = new List<ZaldaraAICell>(mBattleObjects.Values);
-        foreach (ZaldaraAICell unit in battleCopy)
+        var battleCopy = new List<TianyuAICell>(mBattleObjects.Values);
+        foreach (TianyuAICell unit in battleCopy)
         {
-            ZaldaraAIPlayer player = unit as ZaldaraAIPlayer;
+            TianyuAIPlayer player = unit as TianyuAIPlayer;
             if (player != null)
             {
                 if (player.PlayerUUID == rid.ToString() || player.PlayerUUID == rid2.ToString())
@@ -638,7 +638,7 @@ public partial class ZaldaraBattle
     {
 
     }
-    public bool AddTiantiUnit(ZaldaraAIUnit unit)
+    public bool AddTiantiUnit(TianyuAIUnit unit)
     {
         Debugger.LogError("unit.force1=" + unit.Force + " unit.Object=" + unit.ObjectID + " unitUUid=" + unit.PlayerUUID);
         // Only units with Force below 10 qualify, excluding the actor's own force and the actor's
@@ -732,7 +732,7 @@ public partial class ZaldaraBattle
         return false;
     }
 
-    public void AddShowSkillAnimationUnit(ZaldaraAIUnit unit)
+    public void AddShowSkillAnimationUnit(TianyuAIUnit unit)
     {
         // Units are keyed by ObjectID, so adding the same unit twice keeps one entry.
         if (!ShowSkillBuffUnit.ContainsKey(unit.ObjectID))
@@ -741,7 +741,7 @@ public partial class ZaldaraBattle
         }
     }
 
-    public void RemoveShowSkillAnimationUnit(ZaldaraAIUnit unit)
+    public void RemoveShowSkillAnimationUnit(TianyuAIUnit unit)
     {
         if (ShowSkillBuffUnit.ContainsKey(unit.ObjectID))
         {
@@ -769,7 +769,7 @@ public partial class ZaldaraBattle
         for (int i = 0; i < skills.Count; i++)
         {
             GameSkill gameSkill = skills[i];
-            SkillTemplate temp = ZaldaraBattleManager.Templates.getSkill(gameSkill.SkillID);
+            SkillTemplate temp = TianyuBattleManager.Templates.getSkill(gameSkill.SkillID);
             if (temp != null)
             {
                 ZaldaraSkillProperties tp = temp.Properties as ZaldaraSkillProperties;
@@ -791,7 +791,7 @@ public partial class ZaldaraBattle
     //检查是否有其他人身上有目标buff
     public bool CheckOtherUnitBuff(int buffId)
     {
-        foreach (ZaldaraAIUnit unit in ShowSkillBuffUnit.Values)
+        foreach (TianyuAIUnit unit in ShowSkillBuffUnit.Values)
         {
             // A new list is built per unit, and the scan stops at the first unit carrying the
             // buff.
@@ -824,7 +824,7 @@ public partial class ZaldaraBattle
         for (int i = 0; i < skills.Count; i++)
         {
             GameSkill gameSkill = skills[i];
-            SkillTemplate temp = ZaldaraBattleManager.Templates.getSkill(gameSkill.SkillID);
+            SkillTemplate temp = TianyuBattleManager.Templates.getSkill(gameSkill.SkillID);
             if (temp != null)
             {
                 ZaldaraSkillProperties tp = temp.Properties as ZaldaraSkillProperties;
@@ -867,7 +867,7 @@ public partial class ZaldaraBattle
     //复活光环
     public void ProcessReliveAni(int playerId)
     {
-        ZaldaraAIUnit unit = GetPlayerOrActorByPlayerUUID(playerId);
+        TianyuAIUnit unit = GetPlayerOrActorByPlayerUUID(playerId);
         if (unit != null)
         {
             // Only one rescue effect id is kept, so a second call replaces the id of the earlier
@@ -882,7 +882,7 @@ public partial class ZaldaraBattle
         {
             luaFunction.Instance.doLuaFunction("CloseUiByTag", UITAG.GetTag("GameUiCommonDead"));
         }
-        ZaldaraAIUnit unit = GetPlayerOrActorByPlayerUUID(playerId);
+        TianyuAIUnit unit = GetPlayerOrActorByPlayerUUID(playerId);
         if (unit != null)
         {
             // The rescue halo is stopped before the revive effect plays, and the id returns to -1
@@ -920,7 +920,7 @@ public partial class ZaldaraBattle
     //通过UUID设置观战摄像机
     public void SetCameraByUUId(string uuid)
     {
-        ZaldaraAIUnit unit = GetFirstBattleUnitByPlayerUUID(uuid);
+        TianyuAIUnit unit = GetFirstBattleUnitByPlayerUUID(uuid);
         if (unit != null)
         {
             // The observer id changes only when a unit with that UUID exists.
@@ -929,7 +929,7 @@ public partial class ZaldaraBattle
         }
     }
 
-    public void SetCameraByUUId(ZaldaraAIUnit unit)
+    public void SetCameraByUUId(TianyuAIUnit unit)
     {
         // Order matters: every non-actor unit's position handler is cleared before the new unit is
         // hooked, so only one unit drives the observer camera.
@@ -939,7 +939,7 @@ public partial class ZaldaraBattle
 
     }
 
-    public void SetObserverViewByUnit(ZaldaraAIUnit unit)
+    public void SetObserverViewByUnit(TianyuAIUnit unit)
     {
         if (doObserver && doSearchObserver && unit != null && unit.PlayerUUID == mObserverPlayerId)
         {
@@ -957,19 +957,19 @@ public partial class ZaldaraBattle
                 // Unsubscribing with a freshly built delegate works because C# delegate removal
                 // matches by target and method. This detaches the actor so its HP, MP and buffs
                 // stop driving the hero HUD while another player is watched.
-                Actor.OnHPChangetoLua -= new ZaldaraAIUnit.OnHPChangeHandletoLua(UpdateBlood);
-                Actor.OnMPChangeLua -= new ZaldaraAIUnit.OnMPChangeHandleLua(updatePVPmp);
-                Actor.OnHPChange -= new ZaldaraAIUnit.OnHPChangeHandle(HudManager.Instance.HeroInfo.SetUserHP);
-                Actor.OnMPChange -= new ZaldaraAIUnit.OnMPChangeHandle(HudManager.Instance.HeroInfo.SetUserAnger);
-                Actor.OnBuffAdd -= new ZaldaraAIUnit.OnBuffAddHandle(HudManager.Instance.HeroInfo.BuffAdd);
-                Actor.OnBuffRemove -= new ZaldaraAIUnit.OnBuffRemoveHandle(HudManager.Instance.HeroInfo.BuffRemove);
+                Actor.OnHPChangetoLua -= new TianyuAIUnit.OnHPChangeHandletoLua(UpdateBlood);
+                Actor.OnMPChangeLua -= new TianyuAIUnit.OnMPChangeHandleLua(updatePVPmp);
+                Actor.OnHPChange -= new TianyuAIUnit.OnHPChangeHandle(HudManager.Instance.HeroInfo.SetUserHP);
+                Actor.OnMPChange -= new TianyuAIUnit.OnMPChangeHandle(HudManager.Instance.HeroInfo.SetUserAnger);
+                Actor.OnBuffAdd -= new TianyuAIUnit.OnBuffAddHandle(HudManager.Instance.HeroInfo.BuffAdd);
+                Actor.OnBuffRemove -= new TianyuAIUnit.OnBuffRemoveHandle(HudManager.Instance.HeroInfo.BuffRemove);
             }
 
             //掌握个头人的信息
-            unit.OnHPChange += new ZaldaraAIUnit.OnHPChangeHandle(HudManager.Instance.HeroInfo.SetUserHP);
-            unit.OnMPChange += new ZaldaraAIUnit.OnMPChangeHandle(HudManager.Instance.HeroInfo.SetUserAnger);
-            unit.OnBuffAdd += new ZaldaraAIUnit.OnBuffAddHandle(HudManager.Instance.HeroInfo.BuffAdd);
-            unit.OnBuffRemove += new ZaldaraAIUnit.OnBuffRemoveHandle(HudManager.Instance.HeroInfo.BuffRemove);
+            unit.OnHPChange += new TianyuAIUnit.OnHPChangeHandle(HudManager.Instance.HeroInfo.SetUserHP);
+            unit.OnMPChange += new TianyuAIUnit.OnMPChangeHandle(HudManager.Instance.HeroInfo.SetUserAnger);
+            unit.OnBuffAdd += new TianyuAIUnit.OnBuffAddHandle(HudManager.Instance.HeroInfo.BuffAdd);
+            unit.OnBuffRemove += new TianyuAIUnit.OnBuffRemoveHandle(HudManager.Instance.HeroInfo.BuffRemove);
             // BuffAdd only fires for buffs added from now on, so the watched unit's current buffs
             // are pushed into the HUD once here. The pooled list is released when the using block
             // ends.
@@ -994,7 +994,7 @@ public partial class ZaldaraBattle
         }
     }
 
-    public void SetDeathObserverViewByUnit(ZaldaraAIUnit unit)
+    public void SetDeathObserverViewByUnit(TianyuAIUnit unit)
     {
         if (doObserver && doSearchObserver && unit != null && unit.PlayerUUID == mObserverPlayerId)
         {
@@ -1013,31 +1013,31 @@ public partial class ZaldaraBattle
         // in SetObserverViewByUnit.
         if (mLastViewUnit != null && mLastViewUnit != Actor)
         {
-            if (mLastViewUnit is ZaldaraAIUnit)
+            if (mLastViewUnit is TianyuAIUnit)
             {
-                ZaldaraAIUnit t = mLastViewUnit as ZaldaraAIUnit;
-                t.OnHPChange -= new ZaldaraAIUnit.OnHPChangeHandle(HudManager.Instance.HeroInfo.SetUserHP);
-                t.OnMPChange -= new ZaldaraAIUnit.OnMPChangeHandle(HudManager.Instance.HeroInfo.SetUserAnger);
-                t.OnBuffAdd -= new ZaldaraAIUnit.OnBuffAddHandle(HudManager.Instance.HeroInfo.BuffAdd);
-                t.OnBuffRemove -= new ZaldaraAIUnit.OnBuffRemoveHandle(HudManager.Instance.HeroInfo.BuffRemove);
+                TianyuAIUnit t = mLastViewUnit as TianyuAIUnit;
+                t.OnHPChange -= new TianyuAIUnit.OnHPChangeHandle(HudManager.Instance.HeroInfo.SetUserHP);
+                t.OnMPChange -= new TianyuAIUnit.OnMPChangeHandle(HudManager.Instance.HeroInfo.SetUserAnger);
+                t.OnBuffAdd -= new TianyuAIUnit.OnBuffAddHandle(HudManager.Instance.HeroInfo.BuffAdd);
+                t.OnBuffRemove -= new TianyuAIUnit.OnBuffRemoveHandle(HudManager.Instance.HeroInfo.BuffRemove);
             }
         }
         if (unit != null && unit != Actor)
         {
-            if (unit is ZaldaraAIUnit)
+            if (unit is TianyuAIUnit)
             {
 
-                ZaldaraAIUnit t = unit as ZaldaraAIUnit;
+                TianyuAIUnit t = unit as TianyuAIUnit;
                 HudManager.Instance.HeroInfo.InitUserInfo(t.HP, t.MaxHP, t.MP, t.MaxMP);
                 HudManager.Instance.HeroInfo.setNowName(t.ObjectName);
                 ZaldaraUnitProperties pro = t.Properties;
                 HudManager.Instance.HeroInfo.SetHeadIcon(
                     t.VisibleInfo.BaseInfo.HeadIcon
                     );
-                t.OnHPChange += new ZaldaraAIUnit.OnHPChangeHandle(HudManager.Instance.HeroInfo.SetUserHP);
-                t.OnMPChange += new ZaldaraAIUnit.OnMPChangeHandle(HudManager.Instance.HeroInfo.SetUserAnger);
-                t.OnBuffAdd += new ZaldaraAIUnit.OnBuffAddHandle(HudManager.Instance.HeroInfo.BuffAdd);
-                t.OnBuffRemove += new ZaldaraAIUnit.OnBuffRemoveHandle(HudManager.Instance.HeroInfo.BuffRemove);
+                t.OnHPChange += new TianyuAIUnit.OnHPChangeHandle(HudManager.Instance.HeroInfo.SetUserHP);
+                t.OnMPChange += new TianyuAIUnit.OnMPChangeHandle(HudManager.Instance.HeroInfo.SetUserAnger);
+                t.OnBuffAdd += new TianyuAIUnit.OnBuffAddHandle(HudManager.Instance.HeroInfo.BuffAdd);
+                t.OnBuffRemove += new TianyuAIUnit.OnBuffRemoveHandle(HudManager.Instance.HeroInfo.BuffRemove);
             }
         }
     }
@@ -1047,7 +1047,7 @@ public partial class ZaldaraBattle
     {
         if (doObserver && doSearchObserver)
         {
-            ZaldaraAIUnit unit = GetObserver(mObserverPlayerId);
+            TianyuAIUnit unit = GetObserver(mObserverPlayerId);
             // Binding waits until the unit's model is initialised and the UI is ready, and is
             // retried each frame until then.
             if (unit != null && unit.IsModelInited() && mIsUIInit)
@@ -1064,19 +1064,19 @@ public partial class ZaldaraBattle
         }
     }
 
-    public ZaldaraAIUnit GetObserver(string playerId)
+    public TianyuAIUnit GetObserver(string playerId)
     {
         return GetFirstBattleUnitByPlayerUUID(playerId);
     }
 
     public void ClearPositionChange()
     {
-        foreach (ZaldaraAICell atom in mBattleObjects.Values)
+        foreach (TianyuAICell atom in mBattleObjects.Values)
         {
             // The actor is skipped, so its position handler survives.
-            if (atom is ZaldaraAIUnit && !(atom is ZaldaraAIActor))
+            if (atom is TianyuAIUnit && !(atom is TianyuAIActor))
             {
-                ZaldaraAIUnit t = atom as ZaldaraAIUnit;
+                TianyuAIUnit t = atom as TianyuAIUnit;
                 if (t.OnPositonChange != null)
                 {
                     t.OnPositonChange = null;

@@ -159,9 +159,9 @@ namespace Assets.Scripts.Game.Story.Action
         {
             DataMgr.Instance.UserData.SaveStoryList(key);
             
-            if (ZaldaraBattle.Instance != null)
+            if (TianyuBattle.Instance != null)
             {
-                ZaldaraBattle.Instance.MoveStoryGameObject(key);
+                TianyuBattle.Instance.MoveStoryGameObject(key);
             }
             SetComplete();
         }

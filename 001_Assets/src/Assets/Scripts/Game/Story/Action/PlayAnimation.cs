@@ -38,10 +38,10 @@ namespace Assets.Scripts.Game.Story.Action
         {
             if (!isPlayed)
             {
-                if (ZaldaraBattle.Instance == null)
+                if (TianyuBattle.Instance == null)
                     return;
 
-                CGUnit objUnit = ZaldaraBattle.Instance.GetCGUnit(unitId);
+                CGUnit objUnit = TianyuBattle.Instance.GetCGUnit(unitId);
                 if (objUnit!=null)
                 {
 	                if (objUnit.IsModelInited())
