@@ -5,7 +5,7 @@ using FendeLix.Plugins;
 using UnityEngine.UI;
 using CommonUnity3D.UGUIEditor.UI;
 using CommonUnity3D.UGUI;
-using FendeLix.Plugins.TianyuVirtual;
+using FendeLix.Plugins.ZaldaraVirtual;
 using CommonLang;
 using CommonUnity3D.Utils;
 using CommonAIClient.Unity.Utils;

@@ -97,7 +97,7 @@ public class BattleNumberManagerU : MonoBehaviour {
         }
         else
         {
-            type = isActor ? BattleNumberType.SELF_HP_INT : BattleNumberType.ENEMY_HP_INT;
+            type = isActor ? BattleNumberType.SELF_HP : BattleNumberType.ENEMY_HP;
             item = UnityEngine.GameObject.Instantiate(hpint) as GameObject;
         }
         item.transform.SetParent(this.gameObject.transform);
@@ -149,7 +149,7 @@ public class BattleNumberManagerU : MonoBehaviour {
         // MP numbers use the miss template and differ only in the BattleNumberType passed to Init.
         item = UnityEngine.GameObject.Instantiate(missHint) as GameObject;
         item.transform.SetParent(this.gameObject.transform);
-        item.GetComponent<BattleNumber>().Init((int)_num, isActor ? BattleNumberType.SELF_MP_INT : BattleNumberType.ENEMY_MP_INT);
+        item.GetComponent<BattleNumber>().Init((int)_num, isActor ? BattleNumberType.SELF_MP : BattleNumberType.ENEMY_MP);
         item.transform.localPosition = screenPos;
     }
    

@@ -575,7 +575,7 @@ public class FloatingTipsU
         {
             if (DataMgr.Instance.UserData.Level <= RECEIVE_NOTICE_LEVEL)
             {
-                if (TianyuBattle.Instance != null && (TianyuBattle.Instance.GetSceneType() == FendeLix.Plugins.TianyuSceneProperties.SceneType.SINGLE_DUNGEON || TianyuBattle.Instance.GetSceneType() == FendeLix.Plugins.TianyuSceneProperties.SceneType.OFFLINE_PVP))
+                if (TianyuBattle.Instance != null && (TianyuBattle.Instance.GetSceneType() == FendeLix.Plugins.ZaldaraSceneProperties.SceneType.SINGLE_DUNGEON || TianyuBattle.Instance.GetSceneType() == FendeLix.Plugins.ZaldaraSceneProperties.SceneType.OFFLINE_PVP))
                 {
                     return true;
                 }

@@ -38,7 +38,7 @@ public class Lua_UIUnit : SLua.LuaObject {
   static public int LoadAvatar(System.IntPtr l) {
     try {
       UIUnit self = (UIUnit)checkSelf(l);
-      System.Collections.Generic.List<FendeLix.Plugins.TianyuAvatarInfo> a1;
+      System.Collections.Generic.List<FendeLix.Plugins.ZaldaraAvatarInfo> a1;
       checkType(l, 2, out a1);
       System.Action<UnityEngine.GameObject,object> a2;
       // The Lua function in slot 3 is wrapped as an Action<GameObject, object> before LoadAvatar

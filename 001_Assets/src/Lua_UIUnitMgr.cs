@@ -51,7 +51,7 @@ public class Lua_UIUnitMgr : SLua.LuaObject {
       checkType(l, 2, out a1);
       int a2;
       checkType(l, 3, out a2);
-      System.Collections.Generic.List<FendeLix.Plugins.TianyuAvatarInfo> a3;
+      System.Collections.Generic.List<FendeLix.Plugins.ZaldaraAvatarInfo> a3;
       checkType(l, 4, out a3);
       System.Action<UnityEngine.GameObject,object> a4;
       SLua.LuaDelegation.checkDelegate(l, 5, out a4);

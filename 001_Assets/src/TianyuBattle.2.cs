@@ -301,7 +301,7 @@ public partial class TianyuBattle
         GameGlobal.Instance.FGCtrl.OnKeyDown += OnKeyboardEvent;
 
         // If the config is not a TianyuConfig, both distances keep their previous values.
-        FendeLix.Plugins.TianyuConfig cfg = TianyuBattleSystem.Instance.Templates.Templates.ExtConfig as FendeLix.Plugins.TianyuConfig;
+        FendeLix.Plugins.ZaldaraConfig cfg = TianyuBattleSystem.Instance.Templates.Templates.ExtConfig as FendeLix.Plugins.ZaldaraConfig;
         if (cfg != null)
         {
             SpeedDownDis = cfg.SPEEDOVER_TASKDISTANCE;

@@ -156,7 +156,7 @@ public partial class TianyuBattle
     ComAIEffectPlayer EffectPlayer = new ComAIEffectPlayer(null);
 
     // 当前使用的武器类型
-    public FendeLix.Plugins.TianyuUnitData.WeaponType mCurrentWeaponType = FendeLix.Plugins.TianyuUnitData.WeaponType.one;
+    public FendeLix.Plugins.ZaldaraUnitData.WeaponType mCurrentWeaponType = FendeLix.Plugins.ZaldaraUnitData.WeaponType.one;
 
     // 攻击状态
     private ATKMODESTATE mAtkModeState;
@@ -718,11 +718,11 @@ public partial class TianyuBattle
 
     private static bool gWeaponDataInited = false;
 
-    public static HashMap<FendeLix.Plugins.TianyuUnitData.WeaponType, List<FendeLix.Plugins.WeaponChangeList>> FemaleWeaponList =
-        new HashMap<FendeLix.Plugins.TianyuUnitData.WeaponType, List<FendeLix.Plugins.WeaponChangeList>>();
+    public static HashMap<FendeLix.Plugins.ZaldaraUnitData.WeaponType, List<FendeLix.Plugins.WeaponChangeList>> FemaleWeaponList =
+        new HashMap<FendeLix.Plugins.ZaldaraUnitData.WeaponType, List<FendeLix.Plugins.WeaponChangeList>>();
 
-    public static HashMap<FendeLix.Plugins.TianyuUnitData.WeaponType, List<FendeLix.Plugins.WeaponChangeList>> MaleWeaponList =
-        new HashMap<FendeLix.Plugins.TianyuUnitData.WeaponType, List<FendeLix.Plugins.WeaponChangeList>>();
+    public static HashMap<FendeLix.Plugins.ZaldaraUnitData.WeaponType, List<FendeLix.Plugins.WeaponChangeList>> MaleWeaponList =
+        new HashMap<FendeLix.Plugins.ZaldaraUnitData.WeaponType, List<FendeLix.Plugins.WeaponChangeList>>();
 
     #endregion
 

@@ -19,7 +19,7 @@ using Debuger;
 
 using Message = CommonAI.Zone.Message;
 using Mathf = UnityEngine.Mathf;
-using TianyuSkillType = FendeLix.Plugins.GameSkill.TianyuSkillType;
+using TianyuSkillType = FendeLix.Plugins.GameSkill.ZaldaraSkillType;
 using CommonAIClient.Client;
 using Pomelo.DotNetClient;
 using System.Security.Cryptography.X509Certificates;
@@ -97,7 +97,7 @@ public partial class TianyuBattle
         {
             // Without scene properties or a drop list, the drop timings keep their previous
             // values.
-            foreach (FendeLix.Plugins.TIanyuSceneDropCfg sceneDropCfg in battleCfg.SceneDropConfigList)
+            foreach (FendeLix.Plugins.ZaldaRaSceneDropCfg sceneDropCfg in battleCfg.SceneDropConfigList)
             {
                 // There is no break, so if several entries match the scene type, the last one
                 // wins.
@@ -652,7 +652,7 @@ public partial class TianyuBattle
                 foreach (var state in skillStates)
                 {
                     var cfg = state.Data.Properties as TianyuSkillProperties;
-                    if (cfg.SkillType == TianyuSkillType.Roll)
+                    if (cfg.SkillType == TianyuSkillType.roll)
                     {
 
                         // Roll skills whose cooldown is tied to an action are skipped, so their
@@ -744,7 +744,7 @@ public partial class TianyuBattle
                 foreach (var state in skillStates)
                 {
                     var cfg = state.Data.Properties as TianyuSkillProperties;
-                    if (cfg.SkillType == TianyuSkillType.Roll)
+                    if (cfg.SkillType == TianyuSkillType.roll)
                     {
                         HudManager.Instance.RollSkill.OnEnableSkill(true);
                         if (state.IsCD)
@@ -797,7 +797,7 @@ public partial class TianyuBattle
                 var cfg = state.Data.Properties as TianyuSkillProperties;
                 if (state != null)
                 {
-                    if (cfg.SkillType == TianyuSkillType.Roll)
+                    if (cfg.SkillType == TianyuSkillType.roll)
                     {
                         HudManager.Instance.RollSkill.initRollSkillBtn(state.Data.TemplateID, cfg.AtlasId);
                     }
@@ -852,7 +852,7 @@ public partial class TianyuBattle
             {
                 return i;
             }
-            if ((skillTemp.Properties as TianyuSkillProperties).SkillType == TianyuSkillType.Active)
+            if ((skillTemp.Properties as TianyuSkillProperties).SkillType == TianyuSkillType.active)
             {
                 i++;
             }
@@ -890,7 +890,7 @@ public partial class TianyuBattle
             {
                 return i;
             }
-            if ((skillTemp.Properties as TianyuSkillProperties).SkillType == TianyuSkillType.Active)
+            if ((skillTemp.Properties as TianyuSkillProperties).SkillType == TianyuSkillType.active)
             {
                 i++;
             }
@@ -922,11 +922,11 @@ public partial class TianyuBattle
         foreach (var state in skillStates)
         {
             var cfg = state.Data.Properties as TianyuSkillProperties;
-            if (cfg.SkillType == TianyuSkillType.Roll)
+            if (cfg.SkillType == TianyuSkillType.roll)
             {
                 HudManager.Instance.RollSkill.initRollSkillBtn(state.Data.TemplateID, cfg.AtlasId);
             }
-            else if (cfg.SkillType != TianyuSkillType.Wspassive) //暂时去掉武器被动技能
+            else if (cfg.SkillType != TianyuSkillType.wspassive) //暂时去掉武器被动技能
             {
                 HudManager.Instance.SkillBar.InitSkill(getSkillIndex(state.Data.TemplateID), state.Data.TemplateID, cfg.AtlasId);
             }

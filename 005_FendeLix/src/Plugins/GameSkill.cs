@@ -44,6 +44,8 @@ namespace FendeLix.Plugins
 
             roll,//翻滚
 
+            wspassive,//武器被动 (the client leaves these off the skill bar)
+
         }
 
         /// <summary>

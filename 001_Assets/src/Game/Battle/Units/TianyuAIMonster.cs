@@ -1,0 +1,9 @@
+using CommonAI.ZoneClient;
+
+public class TianyuAIMonster : TianyuAIUnit
+{
+    public TianyuAIMonster(TianyuBattle battle, ZoneUnit unit)
+        : base(battle, unit)
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using CommonAI.ZoneClient;
+
+public class TianyuAISummon : TianyuAIUnit
+{
+    public TianyuAISummon(TianyuBattle battle, ZoneUnit unit)
+        : base(battle, unit)
+    {
+    }
+}

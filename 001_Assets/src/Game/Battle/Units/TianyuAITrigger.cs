@@ -1,0 +1,9 @@
+using CommonAI.ZoneClient;
+
+public class TianyuAITrigger : TianyuAIUnit
+{
+    public TianyuAITrigger(TianyuBattle battle, ZoneUnit unit)
+        : base(battle, unit)
+    {
+    }
+}
