@@ -34,18 +34,34 @@ public partial class BattleClientData
 
     public BattleClientLocalDrop Drop { get; private set; }
 
+    // what the slain monsters dropped so far
+    public RewardData Gained { get; private set; }
+
     // splits Reward over the monsters the scene lists; Drop then hands out one drop per monster
     public BattleClientLocalDrop InitDrop(IEnumerable<TianyuMonsterData> monsters)
     {
         Drop = new BattleClientLocalDrop();
         Drop.rewardData = Reward ?? new RewardData();
         Drop.CalculProbability(monsters);
+        Gained = new RewardData();
         return Drop;
+    }
+
+    public void AddGained(BattleClientLocalDrop.MonsterDropData drop)
+    {
+        if (drop == null || Gained == null)
+        {
+            return;
+        }
+        Gained.Gold += drop.RewardData.Gold;
+        Gained.AP += drop.RewardData.AP;
+        Gained.goodsList.AddRange(drop.RewardData.goodsList);
     }
 
     public void InitLocalData()
     {
         Reward = null;
         Drop = null;
+        Gained = null;
     }
 }
