@@ -236,7 +236,7 @@ namespace CommonAI.Zone
 
     // ---- events and actions ----
 
-    public abstract class ZoneEvent : ISNData { }
+    public abstract class ZoneEvent : ISNData, CommonLang.Protocol.IMessage { }
     public abstract class ClientEvent : ZoneEvent { }
 
     public abstract class ObjectEvent : ZoneEvent
@@ -287,7 +287,7 @@ namespace CommonAI.Zone
         public override void ReadExternal(IInputStream input) { base.ReadExternal(input); guard = input.GetBool(); }
     }
     [MessageType(0x1102)]
-    public class UnitLaunchSkillAction : ObjectAction { public int SkillID; }
+    public partial class UnitLaunchSkillAction : ObjectAction { public int SkillID; }
     [MessageType(0x1103)]
     public class UnitGetStatisticRequest : ActorRequest { }
 

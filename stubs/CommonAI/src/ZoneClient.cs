@@ -8,7 +8,7 @@ using CommonAI.Zone.ZoneEditor;
 
 namespace CommonAI.ZoneClient
 {
-    public interface ILayerClient { }
+    public partial interface ILayerClient { }
 
     public interface IUnitVisibleData : CommonLang.IO.IExternalizable { }
 
@@ -26,7 +26,7 @@ namespace CommonAI.ZoneClient
         public SceneData Data;
     }
 
-    public abstract class ZoneObject
+    public abstract partial class ZoneObject
     {
         public readonly ZoneLayer Parent;
         public float X, Y;
@@ -34,7 +34,7 @@ namespace CommonAI.ZoneClient
         public TemplateManager Templates { get { return Parent.Templates; } }
     }
 
-    public class ZoneUnit : ZoneObject
+    public partial class ZoneUnit : ZoneObject
     {
         public readonly UnitInfo Info;
         public readonly SyncUnitInfo SyncInfo;
@@ -60,13 +60,13 @@ namespace CommonAI.ZoneClient
         }
     }
 
-    public class ZoneActor : ZoneUnit
+    public partial class ZoneActor : ZoneUnit
     {
         public ZoneActor(UnitInfo info, LockActorEvent add, ZoneLayer parent) : base(info, null, parent, null) { }
     }
 
     /// <summary>The client's copy of a zone.</summary>
-    public class ZoneLayer
+    public partial class ZoneLayer
     {
         public readonly EditorTemplates DataRoot;
         public readonly ILayerClient Client;

@@ -16,7 +16,8 @@ namespace CommonLang
             return (key != null && TryGetValue(key, out v)) ? v : default(V);
         }
         public void Put(K key, V value) { this[key] = value; }
-        public bool RemoveByKey(K key) { return Remove(key); }
+        /// <summary>Removes the key; returns the value it held (default when none).</summary>
+        public V RemoveByKey(K key) { V v; return (key != null && TryGetValue(key, out v) && Remove(key)) ? v : default(V); }
     }
 
     public static class CUtils

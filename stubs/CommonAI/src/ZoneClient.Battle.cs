@@ -1,0 +1,372 @@
+// Stand-in for the maker's battle engine client layer (CommonAI.ZoneClient), the part the client's battle uses: layer events, the objects a layer holds, the actor's sends and requests, the per-frame update.
+using System;
+using System.Collections.Generic;
+using CommonLang;
+using CommonLang.IO;
+using CommonLang.IO.Attribute;
+using CommonAI.Zone;
+using CommonAI.Zone.Helper;
+using CommonAI.Zone.Instance;
+using CommonAI.Zone.ZoneEditor;
+using CommonAI.RTS.Manhattan;
+
+namespace CommonAI.ZoneClient
+{
+    /// <summary>How the actor's position follows the zone: Strict takes every zone position as is.</summary>
+    public enum SyncMode { Normal, Strict }
+
+    /// <summary>Where a layer's actor sends its actions (the zone in this process or the server).</summary>
+    public partial interface ILayerClient
+    {
+        void SendAction(ObjectAction action);
+    }
+
+    public abstract partial class ZoneObject : IDisposable
+    {
+        public uint ObjectID { get; set; }
+        public float Z;
+        public float Direction;
+        public bool IsEnable = true;
+        public bool IsDisposed { get; private set; }
+
+        public void Dispose()
+        {
+            if (!IsDisposed)
+            {
+                IsDisposed = true;
+                OnDispose();
+            }
+        }
+        protected virtual void OnDispose() { }
+        internal virtual void UpdateTime(int intervalMS) { }
+    }
+
+    public partial class ZoneUnit
+    {
+        public class SkillState
+        {
+            public readonly SkillTemplate Data;
+            public int PassTimeMS = int.MaxValue / 2;
+            public SkillState(SkillTemplate data) { Data = data; }
+            public int FullCDTimeMS { get { return Data.CoolDownMS; } }
+            public bool IsCD { get { return PassTimeMS < Data.CoolDownMS; } }
+            /// <summary>Share of the cooldown still to run, 1 just launched, 0 ready.</summary>
+            public float CDPercent { get { return IsCD ? 1f - PassTimeMS / (float)Data.CoolDownMS : 0f; } }
+        }
+
+        public class BuffState
+        {
+            public readonly BuffTemplate Data;
+            public int PassTimeMS;
+            public BuffState(BuffTemplate data) { Data = data; }
+        }
+
+        private readonly HashMap<int, SkillState> mSkillStates = new HashMap<int, SkillState>();
+        private readonly List<BuffState> mBuffStates = new List<BuffState>();
+
+        public byte Force;
+        public string PlayerUUID;
+        public string Name;
+        public int MaxHP;
+        public int MP;
+        public int MaxMP;
+        public bool IsGuard;
+        public bool IsSilent;
+        public float MoveSpeedSEC;
+        public UnitActionStatus CurrentActionStatus;
+        public SkillState CurrentSkillAction;
+        public bool IsDead { get { return HP <= 0; } }
+
+        public SkillState GetSkillState(int id)
+        {
+            SkillState s = mSkillStates.Get(id);
+            if (s == null)
+            {
+                SkillTemplate t = BaseSkill != null && BaseSkill.ID == id ? BaseSkill : Skills.Find(k => k.ID == id);
+                if (t != null)
+                {
+                    s = new SkillState(t);
+                    mSkillStates.Put(id, s);
+                }
+            }
+            return s;
+        }
+
+        public void GetSkillStatus(List<SkillState> list)
+        {
+            if (BaseSkill != null) list.Add(GetSkillState(BaseSkill.ID));
+            foreach (SkillTemplate t in Skills) list.Add(GetSkillState(t.ID));
+        }
+
+        public void GetBuffStatus(List<BuffState> list) { list.AddRange(mBuffStates); }
+        public BuffState GetBuff(int id) { return mBuffStates.Find(b => b.Data.ID == id); }
+
+        /// <summary>The buffs the zone reports on this unit now.</summary>
+        public void SyncBuffs(IEnumerable<BuffTemplate> buffs)
+        {
+            List<BuffState> now = new List<BuffState>();
+            foreach (BuffTemplate b in buffs) now.Add(GetBuff(b.ID) ?? new BuffState(b));
+            mBuffStates.Clear();
+            mBuffStates.AddRange(now);
+        }
+
+        /// <summary>A skill the zone started: its cooldown runs from now.</summary>
+        public void OnLaunchSkill(int id)
+        {
+            SkillState s = GetSkillState(id);
+            if (s != null)
+            {
+                s.PassTimeMS = 0;
+                CurrentSkillAction = s;
+            }
+        }
+
+        internal override void UpdateTime(int intervalMS)
+        {
+            foreach (SkillState s in mSkillStates.Values) if (s.PassTimeMS < int.MaxValue / 2) s.PassTimeMS += intervalMS;
+            foreach (BuffState b in mBuffStates) b.PassTimeMS += intervalMS;
+            if (CurrentSkillAction != null && !CurrentSkillAction.IsCD) CurrentSkillAction = null;
+        }
+    }
+
+    public partial class ZoneActor
+    {
+        private ILayerClient Sender { get { return Parent.Client; } }
+
+        public void SendAction(ObjectAction action)
+        {
+            action.ObjectID = ObjectID;
+            Sender.SendAction(action);
+        }
+        public void SendUnitAxis(float dx, float dy, bool keep) { SendAction(new UnitAxisAction(ObjectID, dx, dy, keep)); }
+        public void SendUnitStopMove() { SendAction(new UnitStopMoveAction(ObjectID)); }
+        public void SendUnitLaunchSkill(UnitLaunchSkillAction action) { SendAction(action); }
+        public void SendUnitGuard(bool guard) { SendAction(new UnitGuardAction(ObjectID, guard)); }
+        public void SendUnitFaceTo(float direction) { SendAction(new UnitFaceToAction(ObjectID, direction)); }
+        public void SendUnitPickObject(uint objectId) { SendAction(new UnitPickObjectAction(ObjectID, objectId)); }
+
+        /// <summary>Sends the request; callback gets it back with its response when the zone answers.</summary>
+        public void SendRequest(ActorRequest request, ZoneLayer.Request.Callback callback, object option)
+        {
+            Parent.AddRequest(new ZoneLayer.Request(request, callback));
+            SendAction(request);
+        }
+    }
+
+    public partial class ZoneLayer : IDisposable
+    {
+        public delegate void LayerInitHandler(ZoneLayer layer);
+        public delegate void GameOverHandler(ZoneLayer layer, bool win, string msg);
+        public delegate void ObjectHandler(ZoneLayer layer, ZoneObject obj);
+        public delegate void MessageHandler(ZoneLayer layer, CommonLang.Protocol.IMessage msg);
+        public delegate void DecorationChangedHandler(ZoneLayer layer, ZoneEditorDecoration ed);
+
+        public event LayerInitHandler LayerInit;
+        public event GameOverHandler GameOver;
+        public event ObjectHandler ObjectEnter;
+        public event ObjectHandler ObjectLeave;
+        public event MessageHandler MessageReceived;
+        public event DecorationChangedHandler DecorationChanged;
+
+        /// <summary>An actor request waiting for its response (matched by MessageID).</summary>
+        public class Request
+        {
+            public delegate void Callback(Request request);
+            public readonly ActorRequest RequestMessage;
+            public ActorResponse ResponseMessage { get; internal set; }
+            internal readonly Callback OnResponse;
+            public Request(ActorRequest request, Callback callback) { RequestMessage = request; OnResponse = callback; }
+        }
+
+        private readonly HashMap<uint, ZoneObject> mObjects = new HashMap<uint, ZoneObject>();
+        private readonly List<Request> mRequests = new List<Request>();
+        private int mNextMessageID = 1;
+        private int mIntervalMS;
+
+        public ZoneActor Actor { get; private set; }
+        public ZoneInfo Terrain { get { return TerrainSrc; } }
+        public int SceneID { get { return Data == null ? 0 : Data.ID; } }
+        public SyncMode ActorSyncMode { get; set; }
+        public int ServerTimeMS { get; private set; }
+        public bool IsLoaded { get; private set; }
+        public bool IsDisposed { get; private set; }
+        public IEnumerable<ZoneObject> Objects { get { return mObjects.Values; } }
+
+        /// <summary>Opens the scene and tells LayerInit.</summary>
+        public void InitLayer(ClientEnterScene msg)
+        {
+            EnterScene(msg);
+            IsLoaded = Data != null;
+            if (IsLoaded && LayerInit != null) LayerInit(this);
+        }
+
+        public ZoneObject GetObject(uint id) { return mObjects.Get(id); }
+
+        public void AddObject(ZoneObject obj)
+        {
+            mObjects.Put(obj.ObjectID, obj);
+            if (obj is ZoneActor) Actor = obj as ZoneActor;
+            if (ObjectEnter != null) ObjectEnter(this, obj);
+        }
+
+        public void RemoveObject(uint id)
+        {
+            ZoneObject obj = mObjects.RemoveByKey(id);
+            if (obj == null) return;
+            if (obj == Actor) Actor = null;
+            if (ObjectLeave != null) ObjectLeave(this, obj);
+        }
+
+        internal void AddRequest(Request request)
+        {
+            request.RequestMessage.MessageID = mNextMessageID++;
+            mRequests.Add(request);
+        }
+
+        /// <summary>An event from the zone: responses go to their requests, game over to GameOver, every event to MessageReceived.</summary>
+        public void ProcessEvent(ZoneEvent e)
+        {
+            ActorResponse response = e as ActorResponse;
+            if (response != null)
+            {
+                Request request = mRequests.Find(r => r.RequestMessage.MessageID == response.MessageID);
+                if (request != null)
+                {
+                    mRequests.Remove(request);
+                    request.ResponseMessage = response;
+                    if (request.OnResponse != null) request.OnResponse(request);
+                }
+            }
+            GameOverEvent over = e as GameOverEvent;
+            if (over != null && GameOver != null)
+            {
+                GameOver(this, Actor != null && Actor.Force == over.WinForce, "");
+            }
+            if (MessageReceived != null) MessageReceived(this, e);
+        }
+
+        public void ChangeDecoration(ZoneEditorDecoration ed)
+        {
+            if (DecorationChanged != null) DecorationChanged(this, ed);
+        }
+
+        /// <summary>A straight path from the start to the end point.</summary>
+        public AstarManhattan.MWayPoint FindPath(float sx, float sy, float dx, float dy)
+        {
+            AstarManhattan.MWayPoint start = new AstarManhattan.MWayPoint(sx, sy);
+            start.Next = new AstarManhattan.MWayPoint(dx, dy);
+            return start;
+        }
+
+        public void BeginUpdate(int intervalMS)
+        {
+            mIntervalMS = intervalMS;
+            ServerTimeMS += intervalMS;
+        }
+
+        public void Update()
+        {
+            foreach (ZoneObject obj in new List<ZoneObject>(mObjects.Values)) obj.UpdateTime(mIntervalMS);
+            mIntervalMS = 0;
+        }
+
+        public void Dispose()
+        {
+            if (IsDisposed) return;
+            foreach (uint id in new List<uint>(mObjects.Keys)) RemoveObject(id);
+            mRequests.Clear();
+            IsDisposed = true;
+            LayerInit = null; GameOver = null; ObjectEnter = null; ObjectLeave = null; MessageReceived = null; DecorationChanged = null;
+        }
+    }
+
+    /// <summary>A spell in flight (missile or field).</summary>
+    public class ZoneSpell : ZoneObject
+    {
+        public readonly SpellTemplate Info;
+        public ZoneSpell(SpellTemplate info, ZoneLayer parent) : base(parent) { Info = info; }
+    }
+
+    /// <summary>An item lying in the scene.</summary>
+    public class ZoneItem : ZoneObject
+    {
+        public readonly ItemTemplate Info;
+        public ZoneItem(ItemTemplate info, ZoneLayer parent) : base(parent) { Info = info; }
+    }
+}
+
+namespace CommonAI.Zone
+{
+    public class ItemTemplate : ITemplateData
+    {
+        public int ID;
+        public string Name = "";
+        public int TemplateID { get { return ID; } }
+    }
+
+    /// <summary>The stick: move along (dx, dy); keep asks to go on without further axes.</summary>
+    [MessageType(0x1120)]
+    public class UnitAxisAction : ObjectAction
+    {
+        public float dx, dy;
+        public bool keep;
+        public UnitAxisAction() { }
+        public UnitAxisAction(uint id, float dx, float dy, bool keep) : base(id) { this.dx = dx; this.dy = dy; this.keep = keep; }
+        public override void WriteExternal(IOutputStream output) { base.WriteExternal(output); output.PutF32(dx); output.PutF32(dy); output.PutBool(keep); }
+        public override void ReadExternal(IInputStream input) { base.ReadExternal(input); dx = input.GetF32(); dy = input.GetF32(); keep = input.GetBool(); }
+    }
+
+    [MessageType(0x1121)]
+    public class UnitStopMoveAction : ObjectAction
+    {
+        public UnitStopMoveAction() { }
+        public UnitStopMoveAction(uint id) : base(id) { }
+    }
+
+    [MessageType(0x1122)]
+    public class UnitFaceToAction : ObjectAction
+    {
+        public float direction;
+        public UnitFaceToAction() { }
+        public UnitFaceToAction(uint id, float direction) : base(id) { this.direction = direction; }
+        public override void WriteExternal(IOutputStream output) { base.WriteExternal(output); output.PutF32(direction); }
+        public override void ReadExternal(IInputStream input) { base.ReadExternal(input); direction = input.GetF32(); }
+    }
+
+    [MessageType(0x1123)]
+    public class UnitPickObjectAction : ObjectAction
+    {
+        public uint ItemID;
+        public UnitPickObjectAction() { }
+        public UnitPickObjectAction(uint id, uint itemId) : base(id) { ItemID = itemId; }
+        public override void WriteExternal(IOutputStream output) { base.WriteExternal(output); output.PutU32(ItemID); }
+        public override void ReadExternal(IInputStream input) { base.ReadExternal(input); ItemID = input.GetU32(); }
+    }
+
+    public partial class UnitLaunchSkillAction
+    {
+        public bool FaceToTarget;
+        public uint TargetObjID;
+        public CommonLang.Vector.Vector2 SpellTargetPos;
+        public UnitLaunchSkillAction() { }
+        public UnitLaunchSkillAction(uint id, int skillId, bool faceToTarget, uint targetId, CommonLang.Vector.Vector2 pos) : base(id)
+        {
+            SkillID = skillId;
+            FaceToTarget = faceToTarget;
+            TargetObjID = targetId;
+            SpellTargetPos = pos;
+        }
+        public override void WriteExternal(IOutputStream output) { base.WriteExternal(output); output.PutS32(SkillID); output.PutBool(FaceToTarget); output.PutU32(TargetObjID); }
+        public override void ReadExternal(IInputStream input) { base.ReadExternal(input); SkillID = input.GetS32(); FaceToTarget = input.GetBool(); TargetObjID = input.GetU32(); }
+    }
+}
+
+namespace CommonAI.Zone.ZoneEditor
+{
+    /// <summary>A scene decoration (a gate, a barrier) the triggers switch on and off.</summary>
+    public class ZoneEditorDecoration
+    {
+        public string Name;
+        public bool Enable;
+    }
+}

@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+using Battle;
+using CommonAI.Zone;
+using CommonAI.Zone.ZoneEditor;
+using CommonAI.ZoneClient;
+using FendeLix.Plugins;
+using Xunit;
+
+namespace Game.Tests.Battle
+{
+    public class BattleLocalTests
+    {
+        internal static UnitInfo Unit(int id, UnitInfo.UnitType type, ZaldaraUnitProperties.MonsterType monster = ZaldaraUnitProperties.MonsterType.NONE)
+        {
+            return new UnitInfo() { ID = id, Name = "u" + id, UType = type, MaxHP = 100, MoveSpeedSEC = 5, Properties = new ZaldaraUnitProperties() { UMonsterType = monster } };
+        }
+
+        internal static BattleLocal NewBattle()
+        {
+            TemplateManager templates = new TemplateManager();
+            SceneData scene = new SceneData() { ID = 220108, Properties = new ZaldaraSceneProperties() };
+            return new BattleLocal(new EditorTemplates("data", templates), scene);
+        }
+
+        [Fact]
+        public void LocalZoneUnitsEnterTheLayerTheStickMovesTheActorAndGameOverEnds()
+        {
+            BattleLocal battle = NewBattle();
+            List<ZoneObject> entered = new List<ZoneObject>();
+            List<ZoneObject> left = new List<ZoneObject>();
+            bool? won = null;
+            battle.Layer.ObjectEnter += (layer, obj) => entered.Add(obj);
+            battle.Layer.ObjectLeave += (layer, obj) => left.Add(obj);
+            battle.Layer.GameOver += (layer, win, msg) => won = win;
+            Assert.True(battle.Layer.IsLoaded);
+            Assert.Equal(220108, battle.Layer.SceneID);
+
+            ZoneActor actor = battle.AddActor(Unit(92301, UnitInfo.UnitType.Player), "hero", 1, 1, 10, 10, 0);
+            battle.Zone.AddUnit(Unit(2, UnitInfo.UnitType.Monster, ZaldaraUnitProperties.MonsterType.Normal), "wolf", 2, 1, 20, 10, 0);
+            Assert.NotNull(actor);
+            Assert.Same(actor, battle.Actor);
+            Assert.Equal(2, entered.Count);
+            Assert.IsType<ZoneUnit>(entered[1]);
+
+            actor.SendUnitAxis(1, 0, false);
+            battle.BeginUpdate(100);
+            battle.Update();
+            Assert.Equal(10.5f, actor.X, 3);
+            actor.SendUnitStopMove();
+            battle.BeginUpdate(100);
+            battle.Update();
+            Assert.Equal(10.5f, actor.X, 3);
+
+            battle.Zone.GameOver(1);
+            battle.BeginUpdate(100);
+            battle.Update();
+            Assert.True(won);
+
+            battle.Dispose();
+            Assert.True(battle.IsDisposed);
+            Assert.Equal(2, left.Count);
+        }
+    }
+}
