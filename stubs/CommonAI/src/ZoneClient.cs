@@ -1,14 +1,22 @@
-// Stand-in for the maker's battle engine client layer (CommonAI.ZoneClient): the client's copy of a zone and its units.
+// Stand-in for the maker's battle engine client layer (CommonAI.ZoneClient): the client's copy of a zone and its units; also the game server's GameServer.Common.Quality.
 using System;
 using System.Collections.Generic;
 using CommonLang;
 using CommonAI.Zone;
 using CommonAI.Zone.Helper;
 using CommonAI.Zone.ZoneEditor;
+using CommonLang.IO.Attribute;
 
 namespace CommonAI.ZoneClient
 {
     public partial interface ILayerClient { }
+
+    [MessageType(0x110B)]
+    public class LockActorEvent : ZoneEvent
+    {
+        public IUnitProperties GameServerProp;
+    }
+
 
     public interface IUnitVisibleData : CommonLang.IO.IExternalizable { }
 
