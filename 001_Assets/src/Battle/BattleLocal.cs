@@ -12,7 +12,8 @@ namespace Battle
     /// A battle whose zone runs in this process: the plug-in's editor scene (Zone) for the scene
     /// data, mirrored into the client layer. Units the zone adds enter the layer (the one added
     /// by AddActor as its actor), their state is copied each update, the actor's actions go
-    /// straight to its zone unit, and the zone's events go to the layer.
+    /// straight to its zone unit, and the zone's events go to the layer. The scene's own units
+    /// are placed at the start.
     /// </summary>
     public class BattleLocal : AbstractBattle, InstanceZoneListener
     {
@@ -33,6 +34,14 @@ namespace Battle
             mZone.OnUnitAdded += Zone_OnUnitAdded;
             mZone.OnUnitRemoved += Zone_OnUnitRemoved;
             Layer.InitLayer(new ClientEnterScene() { sender = mZone, Data = scene, spaceDiv = mZone.SpaceDivSize });
+            foreach (UnitData u in scene.Units)
+            {
+                UnitInfo info = dataRoot.Templates.GetUnit(u.UnitTemplateID);
+                if (info != null)
+                {
+                    mZone.AddUnit(info, u.Name, u.Force, u.Level, u.X, u.Y, u.Direction);
+                }
+            }
         }
 
         public EditorScene Zone { get { return mZone; } }

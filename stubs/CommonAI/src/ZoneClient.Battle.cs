@@ -77,12 +77,27 @@ namespace CommonAI.ZoneClient
         public SkillState CurrentSkillAction;
         public bool IsDead { get { return HP <= 0; } }
 
+        /// <summary>The skills the unit was given (InitSkills), else those of its template.</summary>
+        private List<SkillTemplate> UnitSkills()
+        {
+            List<SkillTemplate> list = new List<SkillTemplate>();
+            if (BaseSkill != null || Skills.Count > 0)
+            {
+                if (BaseSkill != null) list.Add(BaseSkill);
+                list.AddRange(Skills);
+                return list;
+            }
+            if (Info.BaseSkillID != null && Templates.getSkill(Info.BaseSkillID.SkillID) != null) list.Add(Templates.getSkill(Info.BaseSkillID.SkillID));
+            foreach (LaunchSkill ls in Info.Skills) if (Templates.getSkill(ls.SkillID) != null) list.Add(Templates.getSkill(ls.SkillID));
+            return list;
+        }
+
         public SkillState GetSkillState(int id)
         {
             SkillState s = mSkillStates.Get(id);
             if (s == null)
             {
-                SkillTemplate t = BaseSkill != null && BaseSkill.ID == id ? BaseSkill : Skills.Find(k => k.ID == id);
+                SkillTemplate t = UnitSkills().Find(k => k.ID == id);
                 if (t != null)
                 {
                     s = new SkillState(t);
@@ -94,8 +109,7 @@ namespace CommonAI.ZoneClient
 
         public void GetSkillStatus(List<SkillState> list)
         {
-            if (BaseSkill != null) list.Add(GetSkillState(BaseSkill.ID));
-            foreach (SkillTemplate t in Skills) list.Add(GetSkillState(t.ID));
+            foreach (SkillTemplate t in UnitSkills()) list.Add(GetSkillState(t.ID));
         }
 
         public void GetBuffStatus(List<BuffState> list) { list.AddRange(mBuffStates); }

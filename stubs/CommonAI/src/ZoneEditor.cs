@@ -86,7 +86,7 @@ namespace CommonAI.Zone.ZoneEditor
     }
 
     /// <summary>A data root: the templates and the folder they were read from.</summary>
-    public class EditorTemplates
+    public partial class EditorTemplates
     {
         public readonly string DataRoot;
         public readonly TemplateManager Templates;
@@ -99,7 +99,7 @@ namespace CommonAI.Zone.ZoneEditor
         public void InitPlugins() { TemplateManager.Factory.Formula.InitPluginsData(this); }
     }
 
-    public class PointData
+    public partial class PointData
     {
         public string Name;
         public float X, Y;
@@ -107,7 +107,7 @@ namespace CommonAI.Zone.ZoneEditor
         public object Properties;
     }
 
-    public class SceneData
+    public partial class SceneData
     {
         public int ID;
         public string Name = "";

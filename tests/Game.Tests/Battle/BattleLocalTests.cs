@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using Battle;
 using CommonAI.Zone;
 using CommonAI.Zone.ZoneEditor;
@@ -59,6 +60,37 @@ namespace Game.Tests.Battle
             battle.Dispose();
             Assert.True(battle.IsDisposed);
             Assert.Equal(2, left.Count);
+        }
+        [Fact]
+        public void TheShippedSceneLoadsItsUnitsEnterAndASkillKeyLaunches()
+        {
+            string dir = Directory.GetCurrentDirectory();
+            while (!Directory.Exists(Path.Combine(dir, "001_Assets")))
+            {
+                dir = Path.GetDirectoryName(dir);
+            }
+            BattleRun.DATAFOLDER = Path.Combine(dir, "001_Assets", "GameEditor", "data");
+            try
+            {
+                TianyuBattleSystem.InitInstance(true);
+                TianyuBattleManager.Init(BundlePath.PathXML, true, null);
+                SceneData scene = TianyuBattleManager.DataRoot.LoadScene(220108);
+                Assert.Equal(300, scene.TotalTimeLimitSEC);
+                BattleLocal battle = new BattleLocal(TianyuBattleManager.DataRoot, scene);
+                Assert.Equal(3, new List<ZoneObject>(battle.Layer.Objects).Count);
+
+                ZoneActor actor = battle.AddActor(TianyuBattleManager.Templates.GetUnit(92301), "hero", 1, 1, 10, 10, 0);
+                Assert.False(actor.GetSkillState(1002).IsCD);
+                actor.SendUnitLaunchSkill(new UnitLaunchSkillAction(actor.ObjectID, 1002, false, 0, null));
+                battle.BeginUpdate(100);
+                battle.Update();
+                Assert.True(actor.GetSkillState(1002).IsCD);
+                battle.Dispose();
+            }
+            finally
+            {
+                BattleRun.DATAFOLDER = string.Empty;
+            }
         }
     }
 }
