@@ -12,8 +12,9 @@ namespace Battle
     /// A battle whose zone runs in this process: the plug-in's editor scene (Zone) for the scene
     /// data, mirrored into the client layer. Units the zone adds enter the layer (the one added
     /// by AddActor as its actor), their state is copied each update, the actor's actions go
-    /// straight to its zone unit, and the zone's events go to the layer. The scene's own units
-    /// are placed at the start.
+    /// straight to its zone unit, and the zone's events go to the layer. The first update opens
+    /// the scene in the layer and places the scene's units and the actor, so a wrapper made
+    /// before it sees every unit enter.
     /// </summary>
     public class BattleLocal : AbstractBattle, InstanceZoneListener
     {
@@ -21,6 +22,9 @@ namespace Battle
         private const float AxisReach = 100f;
 
         private readonly EditorScene mZone;
+        private readonly SceneData mScene;
+        private AddUnit mActorAdd;
+        private bool mStarted;
         private readonly HashMap<uint, InstanceUnit> mUnits = new HashMap<uint, InstanceUnit>();
         private InstanceUnit mActorUnit;
         private bool mAddingActor;
@@ -30,35 +34,55 @@ namespace Battle
         public BattleLocal(EditorTemplates dataRoot, SceneData scene)
             : base(dataRoot)
         {
+            mScene = scene;
             mZone = TemplateManager.Factory.CreateEditorScene(dataRoot.Templates, this, scene);
             mZone.OnUnitAdded += Zone_OnUnitAdded;
             mZone.OnUnitRemoved += Zone_OnUnitRemoved;
-            Layer.InitLayer(new ClientEnterScene() { sender = mZone, Data = scene, spaceDiv = mZone.SpaceDivSize });
-            foreach (UnitData u in scene.Units)
+        }
+
+        public EditorScene Zone { get { return mZone; } }
+
+        /// <summary>The player's unit: enters the zone at (x, y) with the scene's units on the first update, as the layer's actor.</summary>
+        public void AddActor(UnitInfo info, string name, byte force, int level, float x, float y, float direction)
+        {
+            mActorAdd = new AddUnit(info, name, force, level, x, y, direction);
+            if (mStarted)
             {
-                UnitInfo info = dataRoot.Templates.GetUnit(u.UnitTemplateID);
+                AddActorUnit();
+            }
+        }
+
+        private void AddActorUnit()
+        {
+            mAddingActor = true;
+            try
+            {
+                mZone.AddUnit(mActorAdd.info, mActorAdd.name, mActorAdd.force, mActorAdd.level, mActorAdd.x, mActorAdd.y, mActorAdd.direction);
+            }
+            finally
+            {
+                mAddingActor = false;
+                mActorAdd = null;
+            }
+        }
+
+        // the layer opens the scene, then the scene's units and the actor enter
+        private void StartScene()
+        {
+            mStarted = true;
+            Layer.InitLayer(new ClientEnterScene() { sender = mZone, Data = mScene, spaceDiv = mZone.SpaceDivSize });
+            foreach (UnitData u in mScene.Units)
+            {
+                UnitInfo info = mZone.Templates.GetUnit(u.UnitTemplateID);
                 if (info != null)
                 {
                     mZone.AddUnit(info, u.Name, u.Force, u.Level, u.X, u.Y, u.Direction);
                 }
             }
-        }
-
-        public EditorScene Zone { get { return mZone; } }
-
-        /// <summary>The player's unit: enters the zone at (x, y) and becomes the layer's actor.</summary>
-        public ZoneActor AddActor(UnitInfo info, string name, byte force, int level, float x, float y, float direction)
-        {
-            mAddingActor = true;
-            try
+            if (mActorAdd != null)
             {
-                mZone.AddUnit(info, name, force, level, x, y, direction);
+                AddActorUnit();
             }
-            finally
-            {
-                mAddingActor = false;
-            }
-            return Layer.Actor;
         }
 
         private void Zone_OnUnitAdded(InstanceZone zone, InstanceUnit unit)
@@ -175,6 +199,10 @@ namespace Battle
         /// <summary>One step: the zone runs, the stick moves the actor's unit, the layer copies it.</summary>
         public override void Update()
         {
+            if (!mStarted)
+            {
+                StartScene();
+            }
             mZone.Update(mIntervalMS);
             if (mActorUnit != null && (mAxisX != 0 || mAxisY != 0))
             {

@@ -33,13 +33,17 @@ namespace Game.Tests.Battle
             battle.Layer.ObjectEnter += (layer, obj) => entered.Add(obj);
             battle.Layer.ObjectLeave += (layer, obj) => left.Add(obj);
             battle.Layer.GameOver += (layer, win, msg) => won = win;
+            battle.AddActor(Unit(92301, UnitInfo.UnitType.Player), "hero", 1, 1, 10, 10, 0);
+            Assert.False(battle.Layer.IsLoaded);
+            battle.BeginUpdate(0);
+            battle.Update();
             Assert.True(battle.Layer.IsLoaded);
             Assert.Equal(220108, battle.Layer.SceneID);
 
-            ZoneActor actor = battle.AddActor(Unit(92301, UnitInfo.UnitType.Player), "hero", 1, 1, 10, 10, 0);
+            ZoneActor actor = battle.Actor;
             battle.Zone.AddUnit(Unit(2, UnitInfo.UnitType.Monster, ZaldaraUnitProperties.MonsterType.Normal), "wolf", 2, 1, 20, 10, 0);
             Assert.NotNull(actor);
-            Assert.Same(actor, battle.Actor);
+            Assert.Same(actor, entered[0]);
             Assert.Equal(2, entered.Count);
             Assert.IsType<ZoneUnit>(entered[1]);
 
@@ -77,9 +81,12 @@ namespace Game.Tests.Battle
                 SceneData scene = TianyuBattleManager.DataRoot.LoadScene(220108);
                 Assert.Equal(300, scene.TotalTimeLimitSEC);
                 BattleLocal battle = new BattleLocal(TianyuBattleManager.DataRoot, scene);
-                Assert.Equal(3, new List<ZoneObject>(battle.Layer.Objects).Count);
+                battle.AddActor(TianyuBattleManager.Templates.GetUnit(92301), "hero", 1, 1, 10, 10, 0);
+                battle.BeginUpdate(0);
+                battle.Update();
+                Assert.Equal(4, new List<ZoneObject>(battle.Layer.Objects).Count);
 
-                ZoneActor actor = battle.AddActor(TianyuBattleManager.Templates.GetUnit(92301), "hero", 1, 1, 10, 10, 0);
+                ZoneActor actor = battle.Actor;
                 Assert.False(actor.GetSkillState(1002).IsCD);
                 actor.SendUnitLaunchSkill(new UnitLaunchSkillAction(actor.ObjectID, 1002, false, 0, null));
                 battle.BeginUpdate(100);
