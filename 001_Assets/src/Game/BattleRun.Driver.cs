@@ -1,0 +1,125 @@
+using System;
+using Battle;
+using CommonAI.Zone;
+using CommonAI.Zone.ZoneEditor;
+using CommonAIClient.Client;
+using CommonAIClient.Unity.Battle;
+using UnityEngine;
+
+/// <summary>
+/// The driver's part: when the scene starts it builds the battle — the battle data
+/// (TianyuBattleSystem), the battle factory, the zone (a BattleLocal run here by the plug-in
+/// when the game is not on the net, else the network battle) and the wrapper for
+/// BattleClientData's type — then pumps the wrapper every frame (paused while PauseClient),
+/// starts the battle once the wrapper is ready, and disposes it with the scene.
+/// </summary>
+public partial class BattleRun
+{
+    public static BattleRun Instance { get; private set; }
+
+    /// <summary>A recorded battle to play instead of the scene's (GameSceneMgr.StartBattleReplay), and what to do after it.</summary>
+    public static AbstractBattle ReplayBattle;
+    public static System.Action ReplayOver;
+
+    private TianyuBattle mClient;
+    private bool mBattleStarted;
+
+    public TianyuBattle Client { get { return mClient; } }
+
+    void Awake()
+    {
+        Instance = this;
+    }
+
+    void Start()
+    {
+        bool isLocal = !TianyuNetManage.Instance.IsNet || ReplayBattle != null;
+        TianyuBattleSystem.InitInstance(isLocal);
+        if (BattleFactory.Instance == null)
+        {
+            new TianyuBattleFactory();
+        }
+        AbstractBattle battle = ReplayBattle != null ? ReplayBattle
+            : isLocal ? CreateLocalBattle()
+            : TianyuNetManage.Instance.NetClient.CreateBattle() as AbstractBattle;
+        ReplayBattle = null;
+        mClient = CreateClient(battle, BattleClientData.Instance.BattleType);
+        mBattleStarted = false;
+    }
+
+    // the scene of UserDatas.SceneID, the actor (UserDatas.ActorTemplateID) at its "start" point
+    private static AbstractBattle CreateLocalBattle()
+    {
+        SceneData scene = TianyuBattleManager.DataRoot.LoadScene(UserDatas.SceneID);
+        BattleLocal battle = new BattleLocal(TianyuBattleManager.DataRoot, scene);
+        PointData start = scene.Points.Find(p => p.Name == "start");
+        UnitInfo actor = TianyuBattleManager.Templates.GetUnit(UserDatas.ActorTemplateID);
+        battle.AddActor(actor, actor.Name, 1, scene.DefaultUnitLevel, start == null ? 0 : start.X, start == null ? 0 : start.Y, 0);
+        return battle;
+    }
+
+    private static TianyuBattle CreateClient(AbstractBattle battle, BattleClientType type)
+    {
+        switch (type)
+        {
+            case BattleClientType.Local_4P:
+                return new BattleClientLocal_4P(battle);
+            case BattleClientType.CAICAICAI_LOCAL:
+                return new BattleClientLocal_CaiCaiCai(battle);
+            case BattleClientType.Local_Event:
+                return new BattleClientLocal_Event(battle);
+            case BattleClientType.Local_Fam:
+                return new BattleClientLocal_Fam(battle);
+            case BattleClientType.Local_Moba:
+                return new BattleClientLocal_Moba(battle);
+            case BattleClientType.Local_Replay:
+            case BattleClientType.Local_TeamReplay:
+                return new BattleClientLocal_Replay(battle, ReplayOver);
+        }
+        return battle is BattleLocal ? new BattleClientLocal(battle) : new TianyuBattle(battle);
+    }
+
+    void Update()
+    {
+        if (mClient == null || mClient.IsDisposed)
+        {
+            return;
+        }
+        if (PauseClient)
+        {
+            mClient.PauseUpdate(Time.deltaTime);
+            return;
+        }
+        mClient.Update(Time.deltaTime);
+        if (BattleFactory.Instance != null)
+        {
+            BattleFactory.Instance.Update(Time.deltaTime);
+        }
+        if (!mBattleStarted && mClient.IsReady())
+        {
+            mBattleStarted = true;
+            mClient.FBStart();
+            mClient.ChangeCityOrBattle();
+            mClient.InitStoryGameObject();
+            mClient.InitDreamCamera();
+            mClient.SceneEffect();
+            if (!mClient.FirstEntryScene())
+            {
+                mClient.GuideArriveMap();
+            }
+        }
+    }
+
+    void OnDestroy()
+    {
+        if (mClient != null)
+        {
+            mClient.Dispose();
+            mClient = null;
+        }
+        if (Instance == this)
+        {
+            Instance = null;
+        }
+    }
+}
