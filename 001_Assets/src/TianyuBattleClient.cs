@@ -981,7 +981,7 @@ public partial class TianyuBattle
                 // After sending, any transport is broken off and the mode is reset to normal.
                 mActor.SendUnitAxis(dx, dy, false);
 
-                if(UserDatas.TransPortMode != Enums.TransportState.NORMAL)
+                if(UserDatas.TransPortMode != UserDatas.TransPortType.TransPortNone)
                 {
                     UserDatas.breakTransPort();
                 }

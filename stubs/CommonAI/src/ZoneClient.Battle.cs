@@ -380,7 +380,8 @@ namespace CommonAI.Zone.ZoneEditor
     /// <summary>A scene decoration (a gate, a barrier) the triggers switch on and off.</summary>
     public class ZoneEditorDecoration
     {
-        public string Name;
-        public bool Enable;
+        public string Name = "";
+        public float X, Y;
+        public bool Enable = true;
     }
 }

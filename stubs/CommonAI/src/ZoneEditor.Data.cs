@@ -11,7 +11,9 @@ namespace CommonAI.Zone.ZoneEditor
     /// The data root's files: skills.txt, buffs.txt and units.txt (a header row of field names,
     /// then one template a row; a name the template lacks is looked up on its plug-in
     /// properties; an empty cell keeps the default; BaseSkill and Skills are skill ids, Skills
-    /// comma-separated) and scenes/ID.txt (Kind: scene, point or unit).
+    /// comma-separated) and scenes/ID.txt (Kind: scene, point, unit,
+    /// decoration or region; a region with a
+    /// NextSceneID leads to that scene).
     /// </summary>
     public partial class EditorTemplates
     {
@@ -57,6 +59,16 @@ namespace CommonAI.Zone.ZoneEditor
                 if (kind == "scene") Fill(scene, scene.Properties, row);
                 else if (kind == "point") { PointData p = new PointData(); Fill(p, null, row); scene.Points.Add(p); }
                 else if (kind == "unit") { UnitData u = new UnitData(); Fill(u, null, row); scene.Units.Add(u); }
+                else if (kind == "decoration") { ZoneEditorDecoration d = new ZoneEditorDecoration(); Fill(d, null, row); scene.Decorations.Add(d); }
+                else if (kind == "region")
+                {
+                    string next;
+                    RegionData r = new RegionData();
+                    if (row.TryGetValue("NextSceneID", out next) && next.Length > 0) r.Abilities.Add(new SceneTransportAbilityData() { NextSceneID = int.Parse(next) });
+                    row.Remove("NextSceneID");
+                    Fill(r, null, row);
+                    scene.Regions.Add(r);
+                }
             }
             return scene;
         }
@@ -114,6 +126,8 @@ namespace CommonAI.Zone.ZoneEditor
         public string BGM = "";
         public int DefaultUnitLevel = 1;
         public List<UnitData> Units = new List<UnitData>();
+        public List<RegionData> Regions = new List<RegionData>();
+        public List<ZoneEditorDecoration> Decorations = new List<ZoneEditorDecoration>();
     }
 
     public partial class PointData
@@ -129,5 +143,28 @@ namespace CommonAI.Zone.ZoneEditor
         public byte Force;
         public int Level = 1;
         public float X, Y, Direction;
+    }
+
+    /// <summary>A round area of the scene with what happens there (Abilities).</summary>
+    public class RegionData
+    {
+        public string Name = "";
+        public float X, Y;
+        public float Radius = 1;
+        public bool Enable = true;
+        public string[] Attributes;
+        public List<RegionAbilityData> Abilities = new List<RegionAbilityData>();
+    }
+
+    /// <summary>Entering the region takes the player to the scene NextSceneID.</summary>
+    public class SceneTransportAbilityData : RegionAbilityData
+    {
+        public int NextSceneID;
+    }
+
+    /// <summary>Entering the region moves the unit to the point NextPosition of this scene.</summary>
+    public class UnitTransportAbilityData : RegionAbilityData
+    {
+        public string NextPosition = "";
     }
 }
