@@ -237,9 +237,30 @@ namespace CommonAI.ZoneClient
             mRequests.Add(request);
         }
 
-        /// <summary>An event from the zone: responses go to their requests, game over to GameOver, every event to MessageReceived.</summary>
+        /// <summary>An event from the zone: a unit added enters the layer, an object removed leaves it, responses go to their requests, game over to GameOver, every event to MessageReceived.</summary>
         public void ProcessEvent(ZoneEvent e)
         {
+            AddUnitEvent add = e as AddUnitEvent;
+            if (add != null && add.Sync != null && GetObject(add.ObjectID) == null)
+            {
+                UnitInfo info = Templates.GetUnit(add.Sync.TemplateID);
+                if (info != null)
+                {
+                    ZoneUnit unit = TemplateManager.Factory.CreateClientUnit(this, info, add.Sync, add);
+                    unit.ObjectID = add.ObjectID;
+                    unit.X = add.Sync.x;
+                    unit.Y = add.Sync.y;
+                    unit.Direction = add.Sync.direction;
+                    unit.Force = add.Sync.Force;
+                    unit.Name = add.Sync.Name;
+                    unit.MaxHP = info.MaxHP;
+                    AddObject(unit);
+                }
+            }
+            if (e is RemoveObjectEvent)
+            {
+                RemoveObject((e as RemoveObjectEvent).ObjectID);
+            }
             ActorResponse response = e as ActorResponse;
             if (response != null)
             {
@@ -328,6 +349,14 @@ namespace CommonAI.Zone
         public UnitAxisAction(uint id, float dx, float dy, bool keep) : base(id) { this.dx = dx; this.dy = dy; this.keep = keep; }
         public override void WriteExternal(IOutputStream output) { base.WriteExternal(output); output.PutF32(dx); output.PutF32(dy); output.PutBool(keep); }
         public override void ReadExternal(IInputStream input) { base.ReadExternal(input); dx = input.GetF32(); dy = input.GetF32(); keep = input.GetBool(); }
+    }
+
+    /// <summary>The object left the zone.</summary>
+    [MessageType(0x1124)]
+    public class RemoveObjectEvent : ObjectEvent
+    {
+        public RemoveObjectEvent() { }
+        public RemoveObjectEvent(uint id) : base(id) { }
     }
 
     [MessageType(0x1121)]

@@ -45,7 +45,7 @@ public class TianyuAIActor : TianyuAIUnit
         }
     }
 
-    public void SendAction(CommonAI.Zone.Action act)
+    public void SendAction(ObjectAction act)
     {
         ZActor.SendAction(act);
     }

@@ -1,0 +1,27 @@
+// Stand-in for the namespaces of the maker's CommonAIClient the client's files import without using anything of them here.
+namespace CommonAIClient { internal class Placeholder { } }
+namespace CommonAIClient.AssetBundle { internal class Placeholder { } }
+namespace CommonAIClient.Service { internal class Placeholder { } }
+namespace CommonAIClient.Client.TianyuMessages { internal class Placeholder { } }
+namespace CommonAIClient.Zone { internal class Placeholder { } }
+namespace CommonAIClient.Zone.Handlers { internal class Placeholder { } }
+namespace CommonAIClient.Unity.Assets { internal class Placeholder { } }
+namespace CommonAIClient.Unity.UnityLoader { internal class Placeholder { } }
+namespace CommonAIClient.Unity.AI { internal class Placeholder { } }
+namespace CommonAIClient.Unity.View { internal class Placeholder { } }
+namespace CommonAIClient.Unity.Test { internal class Placeholder { } }
+namespace CommonAIClient.Unity.Resource { internal class Placeholder { } }
+namespace CommonAIClient.Unity.Renders { internal class Placeholder { } }
+namespace CommonAIClient.Unity.Plugins { internal class Placeholder { } }
+namespace CommonAIClient.Unity.Logic.Unit { internal class Placeholder { } }
+namespace CommonAIClient.Unity.Game { internal class Placeholder { } }
+namespace CommonAIClient.Unity.Extend { internal class Placeholder { } }
+namespace CommonAIClient.Unity.Combat { internal class Placeholder { } }
+namespace CommonAIClient.Unity.Combat.Movement { internal class Placeholder { } }
+namespace CommonAIClient.Unity.Combat.Handler.Event { internal class Placeholder { } }
+namespace CommonAIClient.Unity.Battle.Skill { internal class Placeholder { } }
+namespace CommonAIClient.Unity.Battle.Physics { internal class Placeholder { } }
+namespace CommonAIClient.Unity.Battle.Path { internal class Placeholder { } }
+namespace CommonAIClient.Unity.Battle.Diffuse { internal class Placeholder { } }
+namespace CommonAIClient.Unity.Battle.Buff { internal class Placeholder { } }
+namespace CommonAIClient.Unity.Battle.SeqAnim { internal class Placeholder { } }
