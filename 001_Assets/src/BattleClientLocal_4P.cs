@@ -1,5 +1,4 @@
 using CommonAIClient.Client;
-using Misc.Utils;
 using CommonAI.ZoneClient;
 using UnityEngine;
 

@@ -1,5 +1,4 @@
 using CommonAIClient.Client;
-using Misc.Utils;
 
 internal class BattleClientLocal_CaiCaiCai : BattleClientLocal
 {

@@ -1,6 +1,4 @@
-using Misc.Loaders;
 using UnityEngine;
-using Misc.Utils;
 using Battle;
 
 public class BattleClientLocal_Event : BattleClientLocal

@@ -4,7 +4,6 @@ using CommonAIClient.Client;
 using CommonAI.ZoneClient;
 using CommonAI.Zone;
 using UnityEngine;
-using Misc.Utils;
 using FendeLix.Plugins;
 using CommonAI.Zone.Instance;
 using Battle;

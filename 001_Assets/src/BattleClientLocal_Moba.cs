@@ -2,11 +2,8 @@ using CommonAIClient.Client;
 using FendeLix.Plugins;
 using System;
 using System.Collections.Generic;
-using Misc.Utils;
-using SampleZone;
 using CommonAI.ZoneClient;
 using Battle;
-using Battle.LuaProxy;
 
 /// <summary>
 /// Team arena mode: countdown timer, team scores, kill and building announcements, and the final

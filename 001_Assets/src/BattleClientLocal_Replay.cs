@@ -1,7 +1,5 @@
-using Misc.Utils;
 using UnityEngine;
 using CommonAIClient.Client;
-using SampleZone;
 using CommonAI.ZoneClient;
 using CommonAI.Zone;
 using System;

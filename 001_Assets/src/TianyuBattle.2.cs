@@ -15,7 +15,6 @@ using FendeLix;
 using FendeLix.Plugins;
 using pomelo.area;
 using Debuger;
-using org.selneren.client.proto;
 
 public partial class TianyuBattle
 {

@@ -9,7 +9,6 @@ using CommonAI;
 using CommonAI.Zone;
 using CommonAI.Zone.ZoneEditor;
 using CommonAI.ZoneClient;
-using gamecmd;
 using CommonUnity3D.UGUIEditor;
 using Debuger;
 using Assets.Scripts.Game.Story;

@@ -11,7 +11,6 @@ using CommonLang.Protocol;
 using CommonAI.Zone;
 using CommonAI.ZoneClient;
 
-using GameClient.Sytetia;
 using FendeLix.Message;
 using FendeLix.Plugins;
 

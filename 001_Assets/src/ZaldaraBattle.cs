@@ -18,17 +18,14 @@ using CommonAIClient.Unity.Battle.SeqAnim;
 using CommonAIClient.Zone;
 using CommonAIClient.Unity.Battle.Skill;
 using CommonAIClient.Unity.Battle.Physics;
-using NB;
 using CommonAIClient.Unity.Battle.Path;
 using CommonAIClient.Unity.Battle.Buff;
 using CommonAIClient.Unity.Battle.Diffuse;
 using CommonAIClient.Unity.AI;
 using FendeLix.Plugins;
-using CG;
 using CommonAIClient.Unity.Combat.Movement;
 using Assets.Scripts.Setting;
 using UnityEngine.UI;
-using ResourceManager;
 using CommonAIClient.Unity.Test;
 using CommonAIClient.Unity.Combat.Handler.Event;
 using CommonAI.ClientHandler.Event;
@@ -38,7 +35,6 @@ using CommonAI.Zone.Skill;
 using CommonAI.Option;
 using CommonAI.ZoneClient;
 using Debuger;
-using Metrics.Zone;
 
 public partial class TianyuBattle
 {
