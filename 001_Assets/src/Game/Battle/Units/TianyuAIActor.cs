@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using CommonAI.Zone;
 using CommonAI.Zone.Helper;
 using CommonAI.ZoneClient;
+using FendeLix.Message;
 using FendeLix.Plugins;
 using UnityEngine;
 
@@ -34,7 +35,18 @@ public class TianyuAIActor : TianyuAIUnit
     public bool isSlient { get { return ZActor.IsSilent; } }
     public float MoveSpeedSEC { get { return ZActor.MoveSpeedSEC; } }
     public int BaseSkillId { get { return Info.BaseSkillID == null ? 0 : Info.BaseSkillID.SkillID; } }
-    public ZaldaraVirtual.TeamStateType TeamState { get { return ZActor.Virtual is ZaldaraClientVirtual ? (ZActor.Virtual as ZaldaraClientVirtual).TeamState : ZaldaraVirtual.TeamStateType.None; } }
+    public ZaldaraVirtual.TeamStateType TeamState { get; private set; }
+
+    // the zone tells the actor's team state and whether it follows its leader
+    protected override void RegistAllObjectEvent()
+    {
+        base.RegistAllObjectEvent();
+        RegistObjectEvent<ZaldaraUnitTeamInfoChangeEvent>(e =>
+        {
+            TeamState = e.TeamState;
+            isFollow = e.isFollow;
+        });
+    }
 
     public override void OnCreate()
     {
