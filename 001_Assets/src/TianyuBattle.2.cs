@@ -15,7 +15,6 @@ using FendeLix;
 using FendeLix.Plugins;
 using pomelo.area;
 using Debuger;
-using org.selneren.client.proto;
 
 public partial class TianyuBattle
 {
@@ -301,7 +300,7 @@ public partial class TianyuBattle
         GameGlobal.Instance.FGCtrl.OnKeyDown += OnKeyboardEvent;
 
         // If the config is not a TianyuConfig, both distances keep their previous values.
-        FendeLix.Plugins.TianyuConfig cfg = TianyuBattleSystem.Instance.Templates.Templates.ExtConfig as FendeLix.Plugins.TianyuConfig;
+        FendeLix.Plugins.ZaldaraConfig cfg = TianyuBattleSystem.Instance.Templates.Templates.ExtConfig as FendeLix.Plugins.ZaldaraConfig;
         if (cfg != null)
         {
             SpeedDownDis = cfg.SPEEDOVER_TASKDISTANCE;

@@ -1,12 +1,10 @@
 using UnityEngine;
-using VeltaLiaGame.ZoneProtocol;
 using CommonLang;
 using FendeLix.Message;
 using CommonAIClient.Unity.AI;
 using CommonAI.Zone;
 using CommonAIClient.Unity.Game;
 using CommonAI.Zone.Game;
-using SendMessageManager;
 using CommonAIClient.Unity.Logic.Unit;
 using System.Collections.Generic;
 using CommonAIClient.Unity.Assets;
@@ -16,7 +14,6 @@ using CommonAI;
 using FendeLix.Plugins;
 using Debuger;
 using System;
-using AssetPipeline;
 using CommonMPQRuntime;
 using Assets.Scripts.Setting;
 using Assets.Scripts.Game.NewbieGuide;
@@ -153,7 +150,7 @@ public partial class TianyuBattle
         SeekOrgPoint = Vector2.zero;
         if (Battle != null)
         {
-            Battle.Actor.SendAction(new FendeLix.Message.AutoMoveSpeedUp(Actor.ObjectID, FendeLix.Message.AutoMoveSpeedUp.MoveSpeedState.SpeedNormal));
+            Battle.Actor.SendAction(new FendeLix.Message.AutoMoveSpeedUp(Actor.ObjectID, FendeLix.Message.AutoMoveSpeedUp.MoveSpeedState.Remove));
         }
 
         IsSpeedUp = SpeedUpType.NONE;
@@ -349,7 +346,7 @@ public partial class TianyuBattle
             {
                 mBattleStory = new BattleLuaStory(tempScriptName);
                 mBattleStory.onStory_event += new StoryManager.OnStoryHandler(onStory_event);
-                mBattleStory.StartStory();
+                mBattleStory.StartStory(null);
             }
         }
     }
@@ -978,7 +975,7 @@ public partial class TianyuBattle
                     ClearFaceUnit();
                 }
             };
-            task_story.StartStory();
+            task_story.StartStory(null);
         }
     }
 

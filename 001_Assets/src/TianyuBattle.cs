@@ -9,13 +9,11 @@ using CommonAI.Zone;
 using CommonAI.Constant;
 using Assets.Scripts.Game.Loader;
 using FendeLix;
-using AssetBundles;
 using FendeLix.Plugins;
 using CommonAI.Message;
 using Assets.Scripts.Platform;
 using Assets.Scripts.Setting;
 using Assets.Scripts.UTility;
-using Asset;
 using Assets.Scripts.Jump;
 using CommonUnity3D.UGUIEditor.UI;
 using Assets.Scripts.Game.Story;
@@ -134,7 +132,6 @@ public partial class TianyuBattle
 
     private CommonLang.TimeExpire<int> mQuitTimer;
     private int mQuitIndex;
-    bool isRockerDelaying;
 
     // 禁止角色操作
     bool mCanOperate = true;
@@ -157,7 +154,7 @@ public partial class TianyuBattle
     ComAIEffectPlayer EffectPlayer = new ComAIEffectPlayer(null);
 
     // 当前使用的武器类型
-    public FendeLix.Plugins.TianyuUnitData.WeaponType mCurrentWeaponType = FendeLix.Plugins.TianyuUnitData.WeaponType.one;
+    public FendeLix.Plugins.ZaldaraUnitData.WeaponType mCurrentWeaponType = FendeLix.Plugins.ZaldaraUnitData.WeaponType.one;
 
     // 攻击状态
     private ATKMODESTATE mAtkModeState;
@@ -654,7 +651,6 @@ public partial class TianyuBattle
     bool isDoingDream = false;//战斗是否暂停
     protected string mObserverPlayerId = string.Empty;
     HashMap<string, GameObject> DreamCamera = new HashMap<string, GameObject>();
-    UELabel skipLabel;
     #endregion
 
     /// <summary>
@@ -716,16 +712,15 @@ public partial class TianyuBattle
     /// </summary>
     public PublicConst.EventActiveType mEventActiveType;
 
-    private List<EditorUIEff> mEditorUIEffList = new List<EditorUIEff>();
     #endregion
 
     private static bool gWeaponDataInited = false;
 
-    public static HashMap<FendeLix.Plugins.TianyuUnitData.WeaponType, List<FendeLix.Plugins.WeaponChangeList>> FemaleWeaponList =
-        new HashMap<FendeLix.Plugins.TianyuUnitData.WeaponType, List<FendeLix.Plugins.WeaponChangeList>>();
+    public static HashMap<FendeLix.Plugins.ZaldaraUnitData.WeaponType, List<FendeLix.Plugins.WeaponChangeList>> FemaleWeaponList =
+        new HashMap<FendeLix.Plugins.ZaldaraUnitData.WeaponType, List<FendeLix.Plugins.WeaponChangeList>>();
 
-    public static HashMap<FendeLix.Plugins.TianyuUnitData.WeaponType, List<FendeLix.Plugins.WeaponChangeList>> MaleWeaponList =
-        new HashMap<FendeLix.Plugins.TianyuUnitData.WeaponType, List<FendeLix.Plugins.WeaponChangeList>>();
+    public static HashMap<FendeLix.Plugins.ZaldaraUnitData.WeaponType, List<FendeLix.Plugins.WeaponChangeList>> MaleWeaponList =
+        new HashMap<FendeLix.Plugins.ZaldaraUnitData.WeaponType, List<FendeLix.Plugins.WeaponChangeList>>();
 
     #endregion
 

@@ -11,7 +11,6 @@ using CommonLang.Protocol;
 using CommonAI.Zone;
 using CommonAI.ZoneClient;
 
-using GameClient.Sytetia;
 using FendeLix.Message;
 using FendeLix.Plugins;
 
@@ -19,7 +18,7 @@ using Debuger;
 
 using Message = CommonAI.Zone.Message;
 using Mathf = UnityEngine.Mathf;
-using TianyuSkillType = FendeLix.Plugins.GameSkill.TianyuSkillType;
+using TianyuSkillType = FendeLix.Plugins.GameSkill.ZaldaraSkillType;
 using CommonAIClient.Client;
 using Pomelo.DotNetClient;
 using System.Security.Cryptography.X509Certificates;
@@ -97,7 +96,7 @@ public partial class TianyuBattle
         {
             // Without scene properties or a drop list, the drop timings keep their previous
             // values.
-            foreach (FendeLix.Plugins.TIanyuSceneDropCfg sceneDropCfg in battleCfg.SceneDropConfigList)
+            foreach (FendeLix.Plugins.ZaldaRaSceneDropCfg sceneDropCfg in battleCfg.SceneDropConfigList)
             {
                 // There is no break, so if several entries match the scene type, the last one
                 // wins.
@@ -260,7 +259,6 @@ public partial class TianyuBattle
             RemovedObject cell = mRemovedObjects[i];
             cell.removedObject.Update(deltaTime);
             cell.delayTime -= deltaTime;
-            cell.removedObject.Update(deltaTime);
             if (cell.delayTime <= 0f)
             {
                 mRemovedObjects.RemoveAt(i);
@@ -326,7 +324,7 @@ public partial class TianyuBattle
             if (SeekOrgPoint != UnityEngine.Vector2.zero && UnityEngine.Vector2.Distance(curpos, SeekOrgPoint) >= SpeedUpDis)
             {
                 Debugger.Log("AutoMoveSpeedUp");
-                Battle.Actor.SendAction(new AutoMoveSpeedUp(Actor.ObjectID, AutoMoveSpeedUp.MoveSpeedState.MOVE_SPEED_DOWN));
+                Battle.Actor.SendAction(new AutoMoveSpeedUp(Actor.ObjectID, AutoMoveSpeedUp.MoveSpeedState.Add));
                 TianyuBattle.IsSpeedUp = SpeedUpType.UP;
             }
         }
@@ -653,7 +651,7 @@ public partial class TianyuBattle
                 foreach (var state in skillStates)
                 {
                     var cfg = state.Data.Properties as TianyuSkillProperties;
-                    if (cfg.SkillType == TianyuSkillType.Roll)
+                    if (cfg.SkillType == TianyuSkillType.roll)
                     {
 
                         // Roll skills whose cooldown is tied to an action are skipped, so their
@@ -720,7 +718,6 @@ public partial class TianyuBattle
             RemovedObject cell = mRemovedObjects[i];
             cell.removedObject.Update(deltaTime);
             cell.delayTime -= deltaTime;
-            cell.removedObject.Update(deltaTime);
             if (cell.delayTime <= 0f)
             {
                 mRemovedObjects.RemoveAt(i);
@@ -746,7 +743,7 @@ public partial class TianyuBattle
                 foreach (var state in skillStates)
                 {
                     var cfg = state.Data.Properties as TianyuSkillProperties;
-                    if (cfg.SkillType == TianyuSkillType.Roll)
+                    if (cfg.SkillType == TianyuSkillType.roll)
                     {
                         HudManager.Instance.RollSkill.OnEnableSkill(true);
                         if (state.IsCD)
@@ -799,7 +796,7 @@ public partial class TianyuBattle
                 var cfg = state.Data.Properties as TianyuSkillProperties;
                 if (state != null)
                 {
-                    if (cfg.SkillType == TianyuSkillType.Roll)
+                    if (cfg.SkillType == TianyuSkillType.roll)
                     {
                         HudManager.Instance.RollSkill.initRollSkillBtn(state.Data.TemplateID, cfg.AtlasId);
                     }
@@ -854,7 +851,7 @@ public partial class TianyuBattle
             {
                 return i;
             }
-            if ((skillTemp.Properties as TianyuSkillProperties).SkillType == TianyuSkillType.Active)
+            if ((skillTemp.Properties as TianyuSkillProperties).SkillType == TianyuSkillType.active)
             {
                 i++;
             }
@@ -892,7 +889,7 @@ public partial class TianyuBattle
             {
                 return i;
             }
-            if ((skillTemp.Properties as TianyuSkillProperties).SkillType == TianyuSkillType.Active)
+            if ((skillTemp.Properties as TianyuSkillProperties).SkillType == TianyuSkillType.active)
             {
                 i++;
             }
@@ -924,11 +921,11 @@ public partial class TianyuBattle
         foreach (var state in skillStates)
         {
             var cfg = state.Data.Properties as TianyuSkillProperties;
-            if (cfg.SkillType == TianyuSkillType.Roll)
+            if (cfg.SkillType == TianyuSkillType.roll)
             {
                 HudManager.Instance.RollSkill.initRollSkillBtn(state.Data.TemplateID, cfg.AtlasId);
             }
-            else if (cfg.SkillType != TianyuSkillType.Wspassive) //暂时去掉武器被动技能
+            else if (cfg.SkillType != TianyuSkillType.wspassive) //暂时去掉武器被动技能
             {
                 HudManager.Instance.SkillBar.InitSkill(getSkillIndex(state.Data.TemplateID), state.Data.TemplateID, cfg.AtlasId);
             }
@@ -983,7 +980,7 @@ public partial class TianyuBattle
                 // After sending, any transport is broken off and the mode is reset to normal.
                 mActor.SendUnitAxis(dx, dy, false);
 
-                if(UserDatas.TransPortMode != Enums.TransportState.NORMAL)
+                if(UserDatas.TransPortMode != UserDatas.TransPortType.TransPortNone)
                 {
                     UserDatas.breakTransPort();
                 }
