@@ -6,20 +6,12 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 
 using Assets.Scripts.GameSystem;
-using Assets.Scripts.UI.Tips;
-using Assets.Scripts.UI;
 
 using Debuger = Assets.Scripts.GameSystem.Debuger;
 using Assets.Scripts.Setting;
 using MPQ;
-using MPQ.Utility;
 using MPQ.Updater;
-using MessageID;
 using UnityEngine.UI;
-using Assets.GameSystem.Core.QCloud;
-using UnityEngine.Networking;
-using Assets.GameSystem.Core.SdkServer.Lib;
-using Assets.Scripts.Core.non_mono;
 
 
 public class GameUpdater : MonoBehaviour

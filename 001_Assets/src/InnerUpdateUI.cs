@@ -68,6 +68,7 @@ public class InnerUpdateUI : MPQUpdaterListener
         {
             return;
         }
+        chapterIndex = chapter;
 
         // Wi-Fi and wired ("有线") start at once, and so does mobile data once the player has
         // accepted it.

@@ -8,7 +8,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Text;
-using TianyuNewNetClient;
 using UnityEngine;
 using CommonUnity3D.UGUI;
 
@@ -433,7 +432,7 @@ public class LoginController : MonoBehaviour
         string clientUA = PlatformMgr.GetUserAgent();
 
         int isLogin = AccountData.Instance.isLogin;
-        GameAlertManager.Instance.ShowLoading();//转圈圈 
+        GameAlertManager.Instance.ShowLoading(true);//转圈圈 
 
         // The ServerID attribute takes the zone id, not ServerId.
         DataMgr.Instance.UserData.SetAttribute(UserDatas.NotiFyStatus.ServerID, server.ZoneId, false);
@@ -479,7 +478,7 @@ public class LoginController : MonoBehaviour
                     {
                         // Only s2c_code 200 enters. The bookkeeping repeats the direct-entry
                         // callback so the last-login prefs and CurSrvInfo match either way.
-                        if (response1.s2c_code == 200)
+                        if (exception1 == null && response1.s2c_code == 200)
                         {
                             PlayerPrefs.SetString("lastLoginAccount", Convert.ToBase64String(Encoding.Default.GetBytes(AccountData.Instance.Account)));
                             PlayerPrefs.SetInt("lastLoginZoneId", server.ZoneId);

@@ -35,7 +35,7 @@ public class SoulDraw : MonoBehaviour
         {
             if (_instance == null)
             {
-                GameObject tObj = GameObject.Find("soulDarw");
+                GameObject tObj = GameObject.Find("soulDraw");
                 if (tObj == null)
                     tObj = new GameObject("soulDraw");
                 _instance = tObj.AddComponent<SoulDraw>();

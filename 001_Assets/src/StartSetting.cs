@@ -1,6 +1,5 @@
 using UnityEngine;
 using Assets.Scripts.Setting;
-using CmdEditor;
 
 /// <summary>
 /// Copies these inspector values into the static settings when the component wakes.
@@ -46,7 +45,7 @@ public class StartSetting : MonoBehaviour
 
         // Command-line overrides apply only in a Windows standalone player, with IsNet false and
         // battle mode on.
-        if (Application.platform == RuntimePlatform.WindowsPlayer && !ZaldaraNetManage.Instance.IsNet&& ProjectSetting.IsStartWithBattleRun)
+        if (Application.platform == RuntimePlatform.WindowsPlayer && !TianyuNetManage.Instance.IsNet&& ProjectSetting.IsStartWithBattleRun)
         {
             this.Command();
         }

@@ -263,7 +263,7 @@ public class UserDatas : ISubject<UserDatas>
 
 	/// <summary>
 	/// Random.Range(int, int) excludes its upper bound, so these values fall in 100..998. STR
-	/// through PARRY are stored as strings, so TryToGetIntAttribute on them throws.
+	/// through PARRY are stored as strings.
 	/// </summary>
 	void InitMocks()
 	{
@@ -335,9 +335,8 @@ public class UserDatas : ISubject<UserDatas>
 		object val = GetAttribute(s);
 		if(val != null)
 		{
-			// This is an unboxing cast. The stored object must be a boxed int; a string or any
-			// other boxed type throws InvalidCastException.
-			result = (int)val;
+			// Numbers stored as text (the mock STR..PARRY) convert as well as boxed ints.
+			result = System.Convert.ToInt32(val);
 		}
 		return result;
 	}

@@ -37,6 +37,16 @@ namespace UnityEngine
         public string error { get; private set; }
         public byte[] bytes { get { return data; } }
         public string text { get { return Encoding.UTF8.GetString(data); } }
+        /// <summary>The fetched image: no decoding here, a blank texture (missing art is a blank placeholder).</summary>
+        public Texture2D texture
+        {
+            get
+            {
+                Texture2D tex = new Texture2D(1, 1) { name = url };
+                tex.LoadImage(data);
+                return tex;
+            }
+        }
         public override bool keepWaiting { get { return !done; } }
         public void Dispose() { }
     }

@@ -51,6 +51,13 @@ namespace CommonLang
         {
             return RandomPercent(random, (float)pct);
         }
+            /// <summary>Seconds in fmt: "dd", "hh", "mm", "ss" become two-digit days, hours (all hours when fmt has no "dd"), minutes, seconds.</summary>
+        public static string FormatTime(int seconds, string fmt)
+        {
+            TimeSpan t = TimeSpan.FromSeconds(Math.Max(0, seconds));
+            int hours = fmt.Contains("dd") ? t.Hours : (int)t.TotalHours;
+            return fmt.Replace("dd", t.Days.ToString("00")).Replace("hh", hours.ToString("00")).Replace("mm", t.Minutes.ToString("00")).Replace("ss", t.Seconds.ToString("00"));
+        }
     }
 
     public static class CMath
@@ -126,6 +133,8 @@ namespace CommonLang
             public void Dispose() { Clear(); }
         }
         public static AutoReleaseList AllocAutoRelease() { return new AutoReleaseList(); }
+        /// <summary>A pooled copy of items (to change the source while walking the copy).</summary>
+        public static AutoReleaseList AllocAutoRelease(IEnumerable<T> items) { AutoReleaseList l = new AutoReleaseList(); l.AddRange(items); return l; }
     }
 }
 
