@@ -72,7 +72,7 @@ namespace Start
                 if (line.Length == 0 || line.StartsWith("#") || colon < 0) continue;
                 string objName = line.Substring(0, colon).Trim();
                 int slash = objName.LastIndexOf('/');
-                GameObject go = new GameObject(slash < 0 ? objName : objName.Substring(slash + 1));
+                GameObject go = new GameObject(slash < 0 ? objName : objName.Substring(slash + 1), typeof(RectTransform));
                 // inactive while it is put together, as a loading scene's objects are
                 go.SetActive(false);
                 if (slash >= 0) go.transform.SetParent(objects[objName.Substring(0, slash)].transform, false);
@@ -84,6 +84,12 @@ namespace Start
                 foreach (string comp in SplitComponents(p.Value)) AddComponent(p.Key, comp, objects, assign);
             foreach (Action a in assign) a();
             foreach (KeyValuePair<GameObject, string> p in parts) p.Key.SetActive(true);
+        }
+
+        /// <summary>A reference to another object: the object itself, or its component of the field's type.</summary>
+        private static object Reference(GameObject go, Type type)
+        {
+            return type == typeof(GameObject) ? (object)go : go.GetComponent(type);
         }
 
         private static IEnumerable<string> SplitComponents(string s)
@@ -106,7 +112,7 @@ namespace Start
         {
             int paren = spec.IndexOf('(');
             string typeName = paren < 0 ? spec : spec.Substring(0, paren);
-            Type type = game.GetType(typeName);
+            Type type = game.GetType(typeName) ?? typeof(GameObject).Assembly.GetType(typeName);
             if (type == null)
             {
                 Debug.LogWarning("start: " + go.name + ": component " + typeName + " is not in the build");
@@ -120,8 +126,11 @@ namespace Start
                 string[] kv = pair.Split('=');
                 string field = kv[0].Trim(), value = kv[1].Trim();
                 FieldInfo f = type.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                if (value.StartsWith("@")) assign.Add(() => f.SetValue(c, objects[value.Substring(1)]));
-                else f.SetValue(c, Convert.ChangeType(value, f.FieldType, CultureInfo.InvariantCulture));
+                PropertyInfo p = f == null ? type.GetProperty(field) : null;
+                Type valueType = f != null ? f.FieldType : p.PropertyType;
+                Action<object> set = v => { if (f != null) f.SetValue(c, v); else p.SetValue(c, v); };
+                if (value.StartsWith("@")) assign.Add(() => set(Reference(objects[value.Substring(1)], valueType)));
+                else set(Convert.ChangeType(value, valueType, CultureInfo.InvariantCulture));
                 shown.Add(field + "=" + value);
             }
             Debug.Log("start: " + go.name + "." + typeName + " " + string.Join(", ", shown));

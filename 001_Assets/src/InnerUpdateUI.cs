@@ -3,14 +3,12 @@ using System.IO;
 using System.Collections.Generic;
 
 using Assets.Scripts.GameSystem;
-using Assets.Scripts.Common.UI;
 
 
 using MPQ.Updater;
 using CommonUI_Unity3D.Impl;
 using System.Diagnostics;
 using Assets.Scripts.Setting;
-using GPCurrency;
 using System.Collections;
 using UnityEngine;
 

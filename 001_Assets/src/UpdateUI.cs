@@ -12,7 +12,7 @@ using UnityEngine.SceneManagement;
 /// loads the login scene. Later, CheckChapter names the chapter whose resources download in the
 /// background (InnerUpdateUI).
 /// </summary>
-public class UpdateUI : MPQUpdaterListener
+public partial class UpdateUI : MPQUpdaterListener
 {
     public const string LOGIN_SCENE = "Login";
 
@@ -54,9 +54,31 @@ public class UpdateUI : MPQUpdaterListener
         luaFunction.Init(ProjectSetting.GetLUAResPath());
     }
 
+    /// <summary>
+    /// The launcher's start: the version service's notices (setting noticeUrl; none set: no
+    /// notice) go to UpdateNotice, then the resources are checked.
+    /// </summary>
     public void StartUpdate()
     {
-        Debug.Log("UpdateUI.StartUpdate version=" + mVersionUrl + " update=" + mUpdateUrl);
+        string noticeUrl = StreamingGameConfig.Instance.GetConfigVaule("noticeUrl");
+        Debug.Log("UpdateUI.StartUpdate notice=" + noticeUrl);
+        if (string.IsNullOrEmpty(noticeUrl))
+        {
+            OnNotice("{}");
+            return;
+        }
+        HttpRequest.Instance.RequestGet(noticeUrl, 0, rsp => OnNotice(rsp.Result == HttpRequest.ResultType.Success ? rsp.Content : "{}"));
+    }
+
+    private void OnNotice(string content)
+    {
+        UpdateNotice.Instance.YHTContent = content;
+        CheckUpdate();
+    }
+
+    private void CheckUpdate()
+    {
+        Debug.Log("UpdateUI.CheckUpdate version=" + mVersionUrl + " update=" + mUpdateUrl);
         if (string.IsNullOrEmpty(mVersionUrl) || string.IsNullOrEmpty(mUpdateUrl))
         {
             Debug.Log("UpdateUI: no update server set, launcher update done");
@@ -105,7 +127,7 @@ public class UpdateUI : MPQUpdaterListener
     private IEnumerator RetryLater()
     {
         yield return new WaitForSeconds(3f);
-        StartUpdate();
+        CheckUpdate();
     }
 
     public void onEvent(MPQUpdater sender, MPQUpdaterEvent e)

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using UnityEngine;
 
 namespace SDK
@@ -33,12 +32,6 @@ namespace SDK
         public void SDKReLogin()
         {
             SdkController.Instance.Login();
-        }
-
-        private static string Text(Dictionary<string, object> d, string key)
-        {
-            object v;
-            return d.TryGetValue(key, out v) && v != null ? v.ToString() : string.Empty;
         }
     }
 }

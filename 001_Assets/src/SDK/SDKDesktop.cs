@@ -105,11 +105,6 @@ namespace SDK
         public void Pay(SDKPayParams data)
         {
             Debug.Log("SDK pay refused (no payment service): " + data.toJSON());
-            GameObject go = GameObject.Find("SDKCallback");
-            if (go != null)
-            {
-                go.SendMessage("OnPayFail", data.orderID ?? string.Empty);
-            }
         }
 
         public void SessionOpen() { }
