@@ -21,7 +21,7 @@ namespace GameServer
     /// in the server list, and a bound role enters (an unknown one is refused). A connection whose
     /// first byte is a letter is taken as an HTTP request and gets the server list.
     /// </summary>
-    public class Server
+    public partial class Server
     {
         public const string Host = "127.0.0.1";
         public const int ZoneId = 1;
@@ -139,6 +139,7 @@ namespace GameServer
             object rsp = Activator.CreateInstance(EventTypes.ResponseType(route));
             rsp.GetType().GetProperty("s2c_code").SetValue(rsp, 200);
             Answer(session, req, rsp);
+            AnswerLogin(req, rsp);
             session.Send(Protocol.EncodePackage(PackageType.Data, Protocol.EncodeMessage(MessageType.Response, id, null, _serializer.Serialize(rsp))));
         }
 
