@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using CommonAI.Actor;
 using CommonLang.Concurrent;
-using Debuger;
 using CommonAIClient.Unity.Battle;
 using UnityEngine;
 using System.Linq;

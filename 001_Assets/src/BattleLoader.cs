@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections.Generic;
 using Assets.Scripts.Game;
 using CommonUnity3D.MFUnity.LoadUtil;
-using Debuger;
 using CommonAI.Zone;
 using System;
 using CommonAI.TableAI.bin;

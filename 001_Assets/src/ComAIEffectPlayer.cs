@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using UnityEngine;
 using CommonLang;
-using Debuger;
 using CommonAI;
 
 public partial class ComAIEffectPlayer : IDisposable

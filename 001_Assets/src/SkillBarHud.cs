@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using AssetPipeline;
 using common;
-using Debuger;
 using audio;
 using BehaviorLogicAction;
 using ResourceManager;

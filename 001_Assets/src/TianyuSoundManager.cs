@@ -1,7 +1,6 @@
 using CommonUI;
 using CommonUI.Sound;
 using CommonUnity3D.MFUnity.LoadUtil;
-using Debuger;
 using System;
 using System.Collections;
 using System.Collections.Generic;

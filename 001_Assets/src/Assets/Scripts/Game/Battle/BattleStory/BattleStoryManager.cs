@@ -1,3 +1,4 @@
+global using Assets.Scripts.Game.Battle.BattleStory;
 using System;
 using System.Collections.Generic;
 using CommonAI.Zone;

@@ -1,10 +1,8 @@
-using Assets.Scripts.Game.Story.UI;
 using System;
 using CommonLang;
 using UnityEngine;
-using CommonLang.Debuger;
 using System.Collections.Generic;
-using StoryEngineBase;
+using static Assets.Scripts.Game.Story.StoryEngineBase;
 
 #region 遮罩动画相关（包括黑边、黑色背景）
 namespace Assets.Scripts.Game.Story.Action

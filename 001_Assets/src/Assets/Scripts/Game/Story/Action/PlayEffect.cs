@@ -1,5 +1,4 @@
 using System;
-using Game.Fight;
 using UnityEngine;
 
 namespace Assets.Scripts.Game.Story.Action

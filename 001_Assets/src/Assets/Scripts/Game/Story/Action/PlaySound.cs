@@ -18,11 +18,11 @@ namespace Assets.Scripts.Game.Story.Action
             // waiting for playback.
             if (type == 0)
             {
-                ZaldaraSoundManager.GetZaldaraInstance().PlayVoice(name);
+                TianyuSoundManager.GetTianyuInstance().PlayVoice(name);
             }
             else
             {
-                ZaldaraSoundManager.GetZaldaraInstance().PlaySound(name, false, false);
+                TianyuSoundManager.GetTianyuInstance().PlaySound(name, false, false);
             }
 
             SetComplete();

@@ -3,8 +3,7 @@ using UnityEngine;
 
 using System.Text.RegularExpressions;
 using FendeLix;
-using CommonLang.Debuger;
-using StoryEngineBase;
+using static Assets.Scripts.Game.Story.StoryEngineBase;
 
 
 namespace Assets.Scripts.Game.Story.Action

@@ -5,7 +5,6 @@ using Assets.Scripts.Game.Combat;
 using FendeLix.Plugins;
 using Assets.Scripts.Game;
 using Assets.Scripts.Game.Battle.BattleStory;
-using Debuger;
 using Assets.Scripts.Util;
 using CommonUnity3D;
 using Assets.Scripts.Game.Story.Action;
