@@ -1,5 +1,5 @@
 using UnityEngine;
-using CommonAIClient.Unity.Battle.SeqAnim;
+using static CommonAIClient.Unity.Battle.SeqAnim;
 
 
 public class AnimDataExt : AnimData

@@ -9,9 +9,9 @@ public class SeqAnimExt : SeqAnim
     public Func<string, bool> IsAnimPlaying;
     private AnimDataExt mLastData = null;
 
-    private static ObjectPool<SeqAnimExt> gSeqAnimPool = new ObjectPool<SeqAnimExt>(null, null, null);
+    private static CommonLang.ObjectPool<SeqAnimExt> gSeqAnimPool = new CommonLang.ObjectPool<SeqAnimExt>(null, null, null);
 
-    private static ObjectPool<AnimDataExt> gAnimDataPool = new ObjectPool<AnimDataExt>(null, null, null);
+    private static CommonLang.ObjectPool<AnimDataExt> gAnimDataPool = new CommonLang.ObjectPool<AnimDataExt>(null, null, null);
 
     public static SeqAnimExt CreateSeqAnim()
     {
