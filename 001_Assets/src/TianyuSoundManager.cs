@@ -1,5 +1,6 @@
 using CommonUI;
 using CommonUI.Sound;
+using CommonUnity3D.MFUnity;
 using CommonUnity3D.MFUnity.LoadUtil;
 using System;
 using System.Collections;

@@ -1,5 +1,4 @@
 using CommonAIClient.Unity;
-using CommonNetwork;
 using LuaInterface;
 using UnityEngine;
 

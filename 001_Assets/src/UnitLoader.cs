@@ -3,8 +3,6 @@ using System;
 using System.Collections.Generic;
 using CommonUnity3D;
 using CommonUnity3D.MFUnity.LoadUtil;
-using CommonAIClient.Unity.Assets;
-using CommonAIClient.Unity.UnityLoader;
 using CommonAIClient.Unity.Battle;
 using CommonAIClient.Unity.Utils;
 

@@ -4,8 +4,6 @@ using System.IO;
 using CommonUnity3D;
 using CommonUnity3D.MFUnity.LoadUtil;
 using CommonAIClient.Unity.Battle;
-using CommonAIClient.Unity.Assets;
-using CommonAIClient.Unity.UnityLoader;
 using CommonAIClient.Unity.Utils;
 
 namespace ResourceManager
