@@ -1,7 +1,7 @@
 using CommonUI;
 using CommonUI.Sound;
+using CommonUnity3D.MFUnity;
 using CommonUnity3D.MFUnity.LoadUtil;
-using Debuger;
 using System;
 using System.Collections;
 using System.Collections.Generic;
