@@ -15,6 +15,19 @@ public class MFUISystem : MFMonoBehaviour
     protected override void MFStart()
     {
         base.MFStart();
+        // The UI system object starts the UI: the driver's data paths, then the UI root and its layers.
+        InitDriver();
+        if (NewUGuiManger.Instance == null)
+        {
+            new NewUGuiManger(name).initRoot();
+        }
+    }
+
+    // Advances the UI's per-frame managers: toasts and the busy spinner, the countdown tip.
+    void Update()
+    {
+        GameAlertManager.Instance.Update(Time.deltaTime);
+        CountDownMgr.Instance.Update(Time.deltaTime);
     }
 
     public void InitDriver()

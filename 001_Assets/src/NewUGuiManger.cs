@@ -451,7 +451,7 @@ public class NewUGuiManger : UIEditor
     }
 
     /// <summary>
-    /// Attaches menu.mRoot to the chosen layer. A menu whose display node has no game object is
+    /// Attaches the menu, with its layout root, to the chosen layer. A menu whose layout root has no game object is
     /// logged and skipped: nothing is attached, LastAddMenu keeps its old value and
     /// OnMenuListChange is not called.
     /// </summary>
@@ -481,7 +481,7 @@ public class NewUGuiManger : UIEditor
             Debug.LogErrorFormat("addMenu error!menu{0}没有有效的UI,请先解析界面XML", menu.name);
             return;
         }
-        LayerAddChild(menu.mRoot, Layer);
+        LayerAddChild(menu, Layer);
 
         LastAddMenu = menu;
 

@@ -10,6 +10,9 @@ namespace CommonUnity3D.UGUI
     public class DisplayNodeBehaviour : MonoBehaviour, IPointerClickHandler, IPointerDownHandler, IPointerUpHandler, IDragHandler
     {
         public DisplayNode Node;
+        /// <summary>Input switches live on the object, so every wrapper of it sees the same.</summary>
+        public bool Enable = true;
+        public bool EnableChildren = true;
         public void OnPointerClick(PointerEventData e) { if (Node != null) Node.DoPointerClick(e); }
         public void OnPointerDown(PointerEventData e) { if (Node != null && Node.event_PointerDown != null && Node.IsInteractive) Node.event_PointerDown(Node, e); }
         public void OnPointerUp(PointerEventData e) { if (Node != null && Node.event_PointerUp != null && Node.IsInteractive) Node.event_PointerUp(Node, e); }
@@ -25,8 +28,7 @@ namespace CommonUnity3D.UGUI
 
         private readonly GameObject mGameObject;
         private readonly RectTransform mTransform;
-        private bool mEnable = true;
-        private bool mEnableChildren = true;
+        private readonly DisplayNodeBehaviour mBehaviour;
         private bool mDisposed;
 
         public PointerEventHandler event_PointerClick;
@@ -52,6 +54,7 @@ namespace CommonUnity3D.UGUI
             DisplayNodeBehaviour b = mGameObject.GetComponent<DisplayNodeBehaviour>();
             if (b == null) b = mGameObject.AddComponent<DisplayNodeBehaviour>();
             if (b.Node == null) b.Node = this;
+            mBehaviour = b;
             AliveCount++;
             RefCount++;
         }
@@ -82,19 +85,19 @@ namespace CommonUnity3D.UGUI
         public void setVisible(bool visible) { Visible = visible; }
 
         /// <summary>Whether this node itself takes pointer input.</summary>
-        public bool Enable { get { return mEnable; } set { mEnable = value; } }
+        public bool Enable { get { return mBehaviour.Enable; } set { mBehaviour.Enable = value; } }
         /// <summary>Whether the nodes below this one take pointer input.</summary>
-        public bool EnableChildren { get { return mEnableChildren; } set { mEnableChildren = value; } }
+        public bool EnableChildren { get { return mBehaviour.EnableChildren; } set { mBehaviour.EnableChildren = value; } }
         /// <summary>True when the node and every node above it let input through and all are shown.</summary>
         public bool IsInteractive
         {
             get
             {
-                if (!mEnable || !mGameObject.activeInHierarchy) return false;
-                for (DisplayNode p = Parent; p != null; p = p.Parent) if (!p.mEnableChildren) return false;
+                if (!Enable || !mGameObject.activeInHierarchy) return false;
+                for (DisplayNode p = Parent; p != null; p = p.Parent) if (!p.EnableChildren) return false;
                 return true;
             }
-            set { mEnable = value; }
+            set { Enable = value; }
         }
 
         public float Alpha
