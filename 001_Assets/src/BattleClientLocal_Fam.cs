@@ -4,7 +4,6 @@ using CommonAIClient.Client;
 using CommonAI.ZoneClient;
 using CommonAI.Zone;
 using UnityEngine;
-using Misc.Utils;
 using FendeLix.Plugins;
 using CommonAI.Zone.Instance;
 using Battle;
@@ -53,7 +52,7 @@ public class BattleClientLocal_Fam : BattleClientLocal
 
     public override void SetActorLocalMove(Vector2 pos, float angle)
     {
-        if (Actor != null)
+        if (mActor != null)
         {
             m_NextTargetList.Clear();
             m_CurTarget = pos;
