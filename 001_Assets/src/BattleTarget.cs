@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 using pomelo.area;
-using pomelo.bag;
 
 public class BattleTarget
 {
