@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using CommonLang;
-using CommonLang.Extensions;
 using CommonAI.ZoneClient;
 using CommonAI.Zone.ZoneEditor;
 using CommonAIClient.Client;

@@ -5,7 +5,6 @@ using UnitType = CommonAI.Zone.UnitInfo.UnitType;
 using CastTarget = CommonAI.Zone.SkillTemplate.CastTarget;
 using CommonAI.ZoneClient;
 using FendeLix.Plugins;
-using CommonAI.Client;
 using CommonAIClient.Client;
 using CommonNetwork.NetInterface;
 using CommonAI.Zone;

@@ -4,7 +4,6 @@ using FendeLix.Message;
 using CommonAIClient.Unity.AI;
 using CommonAI.Zone;
 using CommonAIClient.Unity.Game;
-using CommonAI.Zone.Game;
 using CommonAIClient.Unity.Logic.Unit;
 using System.Collections.Generic;
 using CommonAIClient.Unity.Assets;
@@ -14,14 +13,8 @@ using CommonAI;
 using FendeLix.Plugins;
 using Debuger;
 using System;
-using CommonMPQRuntime;
 using Assets.Scripts.Setting;
-using Assets.Scripts.Game.NewbieGuide;
 using System.Linq;
-using Assets.Scripts.Game.AttributeStatus;
-using Assets.Scripts.Game.CharDecorate;
-using Assets.Scripts.Game.FubenData;
-using Assets.Scripts.Network;
 
 public partial class TianyuBattle
 {
