@@ -8,16 +8,8 @@ using CommonAIClient.Unity.Battle;
 using CommonAIClient.Unity.Utils;
 using CommonAIClient.Unity.View;
 using CommonLang;
-using CommonLang.Common;
-using CommonMPQ;
-using CommonNetwork;
-using CommonNetwork.Message;
-using CommonNetwork.Message.UserMsg;
-using CommonUnity3D.Util;
-using CommonUnity3D.Util.Common;
 using LuaInterface;
 using UnityEngine;
-using UnityEngine.Rendering;
 using UnityEngine.SceneManagement;
 
 public class TianyuBattleFactory : BattleFactory

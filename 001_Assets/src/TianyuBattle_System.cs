@@ -6,7 +6,6 @@ using CommonAI.Zone.ZoneEditor;
 using CommonAIClient.Client;
 using CommonAIClient.Unity.Utils;
 using CommonAIClient.AssetBundle;
-using CommonMPQ;
 using CommonAI.RTS;
 using CommonAI.RTS.Manhattan;
 using UnityEngine;

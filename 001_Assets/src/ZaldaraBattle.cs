@@ -5,7 +5,6 @@ using CommonAI.Zone.Unit;
 using System.Collections.Generic;
 using CommonAIClient.Client;
 using FendeLix;
-using CommonMPQ.Save;
 using CommonAI;
 using CommonAI.Client.Unit;
 using CommonAI.Zone.ZoneEditor;
