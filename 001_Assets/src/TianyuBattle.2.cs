@@ -8,6 +8,7 @@ using CommonAIClient.Unity.Utils;
 using CommonAIClient.AssetBundle;
 using CommonAI.RTS;
 using CommonAI.RTS.Manhattan;
+using CommonAI.Zone.Helper;
 using UnityEngine;
 using FendeLix;
 using FendeLix.Plugins;

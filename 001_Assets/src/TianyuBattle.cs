@@ -5,6 +5,8 @@ using UnityEngine;
 using CommonLang;
 using CommonAIClient.Client;
 using CommonAI.Zone;
+using CommonAI.Zone.Helper;
+using CommonAI.Zone.EventTrigger;
 using CommonAI.Constant;
 using FendeLix;
 using FendeLix.Plugins;

@@ -162,6 +162,8 @@ namespace CommonAI.Zone.Helper
     public class ZoneInfo
     {
         public int XCount = 1, YCount = 1, GridCellW = 1, GridCellH = 1;
+        public int TotalWidth { get { return XCount * GridCellW; } }
+        public int TotalHeight { get { return YCount * GridCellH; } }
     }
     public class ZoneManhattanMap
     {
