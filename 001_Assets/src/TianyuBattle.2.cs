@@ -1,15 +1,14 @@
 using System;
 using System.Collections.Generic;
 using CommonLang;
-using CommonLang.Extensions;
 using CommonAI.ZoneClient;
 using CommonAI.Zone.ZoneEditor;
 using CommonAIClient.Client;
 using CommonAIClient.Unity.Utils;
 using CommonAIClient.AssetBundle;
-using CommonMPQ;
 using CommonAI.RTS;
 using CommonAI.RTS.Manhattan;
+using CommonAI.Zone.Helper;
 using UnityEngine;
 using FendeLix;
 using FendeLix.Plugins;
