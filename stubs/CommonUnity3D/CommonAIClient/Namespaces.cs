@@ -24,4 +24,3 @@ namespace CommonAIClient.Unity.Battle.Physics { internal class Placeholder { } }
 namespace CommonAIClient.Unity.Battle.Path { internal class Placeholder { } }
 namespace CommonAIClient.Unity.Battle.Diffuse { internal class Placeholder { } }
 namespace CommonAIClient.Unity.Battle.Buff { internal class Placeholder { } }
-namespace CommonAIClient.Unity.Battle.SeqAnim { internal class Placeholder { } }
