@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using CommonAI.Actor;
 using CommonLang.Concurrent;
 using CommonAIClient.Unity.Battle;
 using UnityEngine;

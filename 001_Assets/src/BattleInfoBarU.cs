@@ -5,9 +5,8 @@ using FendeLix.Plugins;
 using UnityEngine.UI;
 using CommonUnity3D.UGUIEditor.UI;
 using CommonUnity3D.UGUI;
-using FendeLix.Plugins.ZaldaraVirtual;
+using static FendeLix.Plugins.ZaldaraVirtual;
 using CommonLang;
-using CommonUnity3D.Utils;
 using CommonAIClient.Unity.Utils;
 using Assets.Scripts.Game.Story;
 

@@ -4,15 +4,10 @@ using Assets.Scripts.Game;
 using CommonUnity3D.MFUnity.LoadUtil;
 using CommonAI.Zone;
 using System;
-using CommonAI.TableAI.bin;
 using CommonAI.Zone.ZoneEditor;
-using Assets.Scripts.Game.Battle.BattleClient;
-using CommonAI.ResManage;
 using System.IO;
 using FendeLix.Plugins;
 using Assets.Scripts.Game.Battle;
-using CommonAI.StoryPlayer.Utility;
-using CommonAI.Template;
 
 /// <summary>
 /// Per-load state lives on the instance, but the map object and its file name are static, so a

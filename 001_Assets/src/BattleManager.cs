@@ -1,16 +1,11 @@
 using UnityEngine;
 using System.Collections;
 using FendeLix.Plugins;
-using CommonLang.Math;
 using Hashtable = System.Collections.IDictionary;
 using ArrayList = System.Collections.IList;
-using CommonAI.Math;
 using CommonAI.Zone;
 using CommonAI.Zone.ZoneEditor;
-using CommonAI.Map;
-using CommonAI.Block;
 using CommonAIClient;
-using CommonUnity3D.Math;
 /// <summary>
 /// Converts between server zone coordinates, whose y runs opposite to Unity's z, and world
 /// positions.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using DataCenter;
 
 /// <summary>
 /// Creates floating number objects under this transform, choosing the template and BattleNumberType

@@ -1,8 +1,5 @@
 using UnityEngine;
 using CommonAI.Zone;
-using CommonAI.Domain;
-using Game.Tianyu;
-using Game.JH;
 using CommonAIClient.Unity.Utils;
 using CommonAI;
 

@@ -2,12 +2,8 @@ using UnityEngine;
 using CommonUnity3D.UGUI;
 using CommonUnity3D.UGUIEditor.UI;
 using Assets.Scripts.Setting;
-using AiCommon;
-using CommonUnity3D.Vector;
 using CommonUnity3D.UGUIEditor;
-using Assets.Scripts.GSkillData;
 using CommonUnity3D;
-using proto.common;
 using FendeLix;
 
 /// <summary>

@@ -10,8 +10,6 @@ using CommonUnity3D.UGUI;
 using CommonUnity3D.UGUIAction;
 using CommonUnity3D.UGUIEditor;
 using CommonUnity3D.UGUIEditor.UI;
-using CommonUnity3D.UGUINotifyer;
-using pb = global::Google.ProtocolBuffers;
 using CommonLang;
 using UnityEngine;
 using FendeLix.Message;

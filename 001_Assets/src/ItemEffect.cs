@@ -1,9 +1,6 @@
 using UnityEngine;
-using Game.JH;
 using CommonAIClient.Unity.Utils;
 using System.IO;
-using PCustomDataType;
-using CommonAI.Domain;
 using CommonAI.Zone;
 
 /// <summary>

@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using Assets.Scripts.sLua;
 
 /// <summary>
 /// Dodge-skill button. Script flags for showing and enabling override the game-side calls until

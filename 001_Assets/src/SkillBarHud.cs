@@ -1,9 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using AssetPipeline;
-using common;
-using audio;
-using BehaviorLogicAction;
 using ResourceManager;
 
 /// <summary>

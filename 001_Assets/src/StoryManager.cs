@@ -1,6 +1,5 @@
 using System;
 using Assets.Scripts.Game.Battle.BattleStory.Action;
-using Assets.Scripts.Game.EventSystem;
 using Assets.Scripts.Game.Story;
 using Assets.Scripts.Game.Story.Action;
 using CommonLang;

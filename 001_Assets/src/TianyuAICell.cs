@@ -2,6 +2,7 @@ using UnityEngine;
 using CommonAI.Zone;
 
 using CommonAI.ZoneClient;
+using CommonAI.Zone.ZoneEditor;
 using CommonLang;
 using System;
 

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using pomelo.area;
-using CommonUI.Cell.Manager;
 using CommonUnity3D;
 using Pomelo.DotNetClient;
 

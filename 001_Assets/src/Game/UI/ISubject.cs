@@ -1,7 +1,11 @@
-/// <summary>Observers of a data object: Notify(key, subject) tells one that the value under key changed.</summary>
+/// <summary>Observers of a data object: Notify(key, subject) tells one that the value under key changed (true when it took it); the Before hooks run as it is attached or detached.</summary>
 public interface IObserver<T>
 {
-    void Notify(long key, T subject);
+    bool Notify(long key, T subject);
+
+    void BeforeAttach(T subject);
+
+    void BeforeDetach(T subject);
 }
 
 /// <summary>A data object observers attach to; Notify tells them all.</summary>

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Game.UI.Tips;
 using Assets.Scripts.Game.Story.Action;
 
 using CommonUnity3D;

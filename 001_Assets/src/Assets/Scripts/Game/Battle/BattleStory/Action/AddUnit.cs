@@ -1,11 +1,9 @@
 using UnityEngine;
 using System;
 using Assets.Scripts.Game.Story;
-using Assets.Scripts.Game.Combat;
 using FendeLix.Plugins;
 using Assets.Scripts.Game;
 using Assets.Scripts.Game.Battle.BattleStory;
-using Assets.Scripts.Util;
 using CommonUnity3D;
 using Assets.Scripts.Game.Story.Action;
 
