@@ -136,6 +136,15 @@ namespace UnityEngine
         public void Rebind() { current = new AnimatorStateInfo(); }
 
         private void Update() { current.time += Time.deltaTime * speed; }
+    
+        public AnimatorTransitionInfo GetAnimatorTransitionInfo(int layerIndex) { return new AnimatorTransitionInfo(); }
+    }
+
+    /// <summary>A state-to-state blend; the stand-in never blends, so there is none in progress.</summary>
+    public struct AnimatorTransitionInfo
+    {
+        public float normalizedTime { get { return 0f; } }
+        public int nameHash { get { return 0; } }
     }
 
     public enum AnimatorCullingMode { AlwaysAnimate = 0, CullUpdateTransforms = 1, CullCompletely = 2 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
+    [System.Flags] public enum DepthTextureMode { None = 0, Depth = 1, DepthNormals = 2 }
     public enum CameraClearFlags { Skybox = 1, SolidColor = 2, Depth = 3, Nothing = 4 }
 
     public class Camera : Behaviour
@@ -80,5 +81,7 @@ namespace UnityEngine
 
         /// <summary>Nothing draws; a render is a no-op.</summary>
         public void Render() { }
+    
+        public DepthTextureMode depthTextureMode { get; set; }
     }
 }

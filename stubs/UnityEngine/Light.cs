@@ -18,8 +18,17 @@ namespace UnityEngine
         public int cullingMask { get; set; } = -1;
     }
 
+    public sealed class LightmapData
+    {
+        public Texture2D lightmapFar { get; set; }
+        public Texture2D lightmapNear { get; set; }
+        public Texture2D lightmapColor { get { return lightmapFar; } set { lightmapFar = value; } }
+        public Texture2D lightmapDir { get { return lightmapNear; } set { lightmapNear = value; } }
+    }
+
     public static class LightmapSettings
     {
+        public static LightmapData[] lightmaps { get; set; } = new LightmapData[0];
                 public static LightmapsMode lightmapsMode { get; set; }
     }
 

@@ -53,6 +53,10 @@ namespace UnityEngine
         public void DisableKeyword(string k) { keywords.Remove(k); }
         public bool IsKeywordEnabled(string k) { return keywords.Contains(k); }
         public void CopyPropertiesFromMaterial(Material m) { foreach (KeyValuePair<string, object> p in m.props) props[p.Key] = p.Value; }
+    
+        public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
+        public void SetTexture(string n, Texture t) { props[n] = t; }
+        public Texture GetTexture(string n) { object v; return props.TryGetValue(n, out v) ? v as Texture : null; }
     }
 
     public class Mesh : Object
@@ -104,6 +108,8 @@ namespace UnityEngine
             instanced = true;
             for (int i = 0; i < shared.Length; i++) if (shared[i] != null) shared[i] = new Material(shared[i]);
         }
+    
+        public bool castShadows { get; set; } = true;
     }
 
     public class MeshRenderer : Renderer { }

@@ -206,4 +206,6 @@ public class iTween : MonoBehaviour
         GameObject target = args[name + "target"] as GameObject ?? gameObject;
         target.SendMessage((string)m, param);
     }
+
+    public static void DrawPath(Transform[] path, Color color) { }
 }
