@@ -141,7 +141,7 @@ public class BattleNumberBarU: MonoBehaviour
         {
             mCacheNode = new GameObject("NumberBarCacheNode").transform;
             mCacheNode.SetParent(prefab.transform.parent);
-            mShowNode.transform.localPosition = new Vector3(1000, 1000, 0);
+            mCacheNode.transform.localPosition = new Vector3(1000, 1000, 0);
             mCacheNode.localScale = Vector3.one;
         }
 

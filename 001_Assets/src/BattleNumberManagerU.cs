@@ -145,8 +145,7 @@ public class BattleNumberManagerU : MonoBehaviour {
     {
         GameObject item = null;
 
-        // MP numbers use the miss template and differ only in the BattleNumberType passed to Init.
-        item = UnityEngine.GameObject.Instantiate(missHint) as GameObject;
+        item = UnityEngine.GameObject.Instantiate(mpHint) as GameObject;
         item.transform.SetParent(this.gameObject.transform);
         item.GetComponent<BattleNumber>().Init((int)_num, isActor ? BattleNumberType.SELF_MP : BattleNumberType.ENEMY_MP);
         item.transform.localPosition = screenPos;

@@ -263,7 +263,7 @@ public class CameraManager : MonoBehaviour
         if (mDoShaking)     // 摄像机抖动
         {
             mShakeTime += (int)(Time.deltaTime * 1000);
-            if (mShakeTime >= dur1)
+            if (mShakeTime >= mKeepShakeTime)
             {
                 mDoShaking = false;
                 if (Camera.main != null)
