@@ -7,7 +7,6 @@ using CommonUnity3D.UGUIEditor;
 using UnityEngine;
 using UnityEngine.Events;
 using SLua;
-using TCPNetwork;
 using Assets.Scripts.Setting;
 
 /// <summary>

@@ -1,9 +1,7 @@
 using UnityEngine;
 using System;
-using game.main;
 using LuaInterface;
 using SLua;
-using proto;
 
 /// <summary>
 /// Exposes GateMgr.TeamPlayer to Lua as "TeamPlayer". Each wrapper returns how many values it

@@ -1,6 +1,4 @@
 using UnityEngine;
-using proto;
-using game.main;
 using LuaInterface;
 using SLua;
 using System;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using SLua;
 using CommonAIClient.Unity.Plugins;
 using UnityEngine;
-using CUINew;
 using LuaInterface;
 using CommonAIClient.Unity.Utils;
 using CommonAIClient.Unity.Battle;

@@ -5,7 +5,6 @@ using Object = System.Object;
 using CommonUI;
 using CommonUI.Display;
 using UnityEngine;
-using CommonUI.Innate;
 
 
 
