@@ -14,6 +14,8 @@ namespace CommonUI.Data
         NULL = 0, COLOR = 1, IMAGE = 2, STRETCH = 3, IMAGE_STRETCH_TO_FIT = 4, IMAGE_NINE_PART_STRETCHING = 5,
         IMAGE_STRETCH2FILL = 6, IMAGE_STYLE_BACK_5 = 7, IMAGE_STYLE_H_012 = 8, IMAGE_STYLE_V_012 = 9, IMAGE_STYLE_BACK_4 = 10,
     }
+
+    public enum FontStyle { Normal = 0, Bold = 1, Italic = 2, BoldAndItalic = 3 }
 }
 
 namespace CommonUI.Gemo

@@ -14,6 +14,27 @@ namespace CommonUI.Display
         public virtual bool IsEmpty { get { return Width <= 0 || Height <= 0; } }
         public int getWidth() { return Width; }
         public int getHeight() { return Height; }
+
+        /// <summary>Images made, and images made and not yet disposed.</summary>
+        public static int RefCount { get; private set; }
+        public static int AliveCount { get; private set; }
+        private bool mDisposed;
+        protected Image() { RefCount++; AliveCount++; }
+        public string name { get { return Uri; } set { Uri = value; } }
+        /// <summary>The part of the texture the picture fills (1 = all).</summary>
+        public virtual float MaxU { get { return 1f; } }
+        public virtual float MaxV { get { return 1f; } }
+        /// <summary>No pixels are kept here, so copies and flushes change nothing.</summary>
+        public virtual void CopyPixels(Image src, int srcX, int srcY, int width, int height, int dstX, int dstY) { }
+        public virtual void Flush() { }
+        public virtual void ReleaseTexture() { }
+        public void Dispose()
+        {
+            if (mDisposed) return;
+            mDisposed = true;
+            AliveCount--;
+            ReleaseTexture();
+        }
     }
 
     public class Color
@@ -21,6 +42,33 @@ namespace CommonUI.Display
         public float R, G, B, A;
         public Color() { A = 1f; }
         public Color(float r, float g, float b, float a) { R = r; G = g; B = b; A = a; }
+
+        private static uint Pack(int x, int y, int z, int w) { return (uint)((x & 0xff) << 24 | (y & 0xff) << 16 | (z & 0xff) << 8 | (w & 0xff)); }
+        private static int Byte(float f) { return (int)System.Math.Round(System.Math.Clamp(f, 0f, 1f) * 255f); }
+
+        /// <summary>0xRRGGBBAA to 0xAARRGGBB; or the parts packed as ARGB.</summary>
+        public static uint toARGB(uint rgba) { return rgba >> 8 | rgba << 24; }
+        public static uint toARGB(int r, int g, int b, int a) { return Pack(a, r, g, b); }
+        public static uint toARGB(float r, float g, float b, float a) { return Pack(Byte(a), Byte(r), Byte(g), Byte(b)); }
+
+        /// <summary>0xAARRGGBB to 0xRRGGBBAA; 0xRRGGBB with an alpha; or the parts packed as RGBA.</summary>
+        public static uint toRGBA(uint argb) { return argb << 8 | argb >> 24; }
+        public static uint toRGBA(uint rgb, int alpha) { return (rgb & 0xffffff) << 8 | (uint)(alpha & 0xff); }
+        public static uint toRGBA(int r, int g, int b, int a) { return Pack(r, g, b, a); }
+        public static uint toRGBA(float r, float g, float b, float a) { return Pack(Byte(r), Byte(g), Byte(b), Byte(a)); }
+
+        public static void toRGBAF(uint rgba, out float r, out float g, out float b, out float a)
+        {
+            r = (rgba >> 24 & 0xff) / 255f; g = (rgba >> 16 & 0xff) / 255f; b = (rgba >> 8 & 0xff) / 255f; a = (rgba & 0xff) / 255f;
+        }
+        public static void toARGBF(uint argb, out float a, out float r, out float g, out float b)
+        {
+            a = (argb >> 24 & 0xff) / 255f; r = (argb >> 16 & 0xff) / 255f; g = (argb >> 8 & 0xff) / 255f; b = (argb & 0xff) / 255f;
+        }
+
+        /// <summary>The four bytes in the order the name gives.</summary>
+        public static byte[] fromRGBA(uint rgba) { return new[] { (byte)(rgba >> 24), (byte)(rgba >> 16), (byte)(rgba >> 8), (byte)rgba }; }
+        public static byte[] fromARGB(uint argb) { return new[] { (byte)(argb >> 24), (byte)(argb >> 16), (byte)(argb >> 8), (byte)argb }; }
     }
 }
 
@@ -87,10 +135,8 @@ namespace CommonUI.Display.Text
     public enum RichTextAlignment { taNA = 0, taLEFT = 1, taCENTER = 2, taRIGHT = 3 }
 
     /// <summary>Lays text out in lines; with no font metrics here, a character is half the font size wide and a line one font size high.</summary>
-    public class BaseRichTextLayer
+    public partial class BaseRichTextLayer
     {
-        public class Line { }
-        public class Region { }
 
         public const float FontSize = 18f;
         private bool mMultiline = true;
@@ -118,7 +164,7 @@ namespace CommonUI.Display.Text
         }
     }
 
-    public class RichTextLayer : BaseRichTextLayer
+    public partial class RichTextLayer : BaseRichTextLayer
     {
         /// <summary>Folder the rich-text images are found under (a start setting).</summary>
         public static string DefaultImageRoot { get; set; }
@@ -128,7 +174,7 @@ namespace CommonUI.Display.Text
 namespace CommonUI.Cell.Game
 {
     /// <summary>Names a sprite animation: its kind, folder and name.</summary>
-    public class CSpriteMeta
+    public partial class CSpriteMeta
     {
         public string Type { get; set; }
         public string Root { get; set; }

@@ -25,7 +25,7 @@ namespace CommonUI_Unity3D.Impl
         }
     }
 
-    public class UnityImage : CommonUI.Display.Image
+    public partial class UnityImage : CommonUI.Display.Image
     {
         private Texture2D texture;
 
@@ -34,6 +34,7 @@ namespace CommonUI_Unity3D.Impl
         {
             texture = tex;
             Uri = name;
+            ResourceStr = userData as string;
             if (tex != null) { Width = tex.width; Height = tex.height; }
         }
         public UnityImage(string uri, int width, int height)

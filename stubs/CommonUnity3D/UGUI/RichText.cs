@@ -2,11 +2,11 @@
 using System.Xml;
 using CommonUI.Display;
 using CommonUI.Display.Text;
-using CommonUI.Display.Text;
+using UnityEngine;
 
 namespace CommonUnity3D.UGUI
 {
-    public class RichTextBox : DisplayNode
+    public class RichTextBox : DisplayText
     {
         private readonly RichTextLayer mLayer = new RichTextLayer();
         private string mXml;
@@ -23,7 +23,7 @@ namespace CommonUnity3D.UGUI
         }
 
         /// <summary>The plain text shown.</summary>
-        public string Text
+        public override string Text
         {
             get { return mLayer.Text; }
             set { AText = new AttributedString(value ?? ""); }
@@ -52,6 +52,22 @@ namespace CommonUnity3D.UGUI
         {
             RichTextLayer.SetEnableMultiline(multiline);
             Text = text;
+        }
+
+        public bool AutoScrollToCaret { get; set; }
+        public Vector2 ContentSize { get { return new Vector2(RichTextLayer.ContentWidth, RichTextLayer.ContentHeight); } }
+        public override Vector2 PreferredSize { get { return ContentSize; } }
+
+        /// <summary>Text in Unity's rich-text markup; the tags are dropped and the plain text shows.</summary>
+        public string UnityRichText
+        {
+            set { Text = System.Text.RegularExpressions.Regex.Replace(value ?? "", "<[^>]*>", ""); }
+        }
+
+        /// <summary>The text region under a point of the node (x right, y down), if any.</summary>
+        public bool TestClick(Vector2 point, out RichTextClickInfo info)
+        {
+            return RichTextLayer.TestClick(point.x - TextOffset.x, point.y - TextOffset.y, out info);
         }
     }
 }

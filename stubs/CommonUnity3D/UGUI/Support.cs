@@ -68,11 +68,14 @@ namespace CommonUnity3D
 
 namespace CommonUnity3D.UGUI
 {
-    /// <summary>An image source the sprite nodes show.</summary>
-    public class ImageSprite
+    /// <summary>An image node: shows a UnityImage through its ImageGraphics.</summary>
+    public class ImageSprite : DisplayNode
     {
-        public string Name { get; private set; }
-        public ImageSprite(string name) { Name = name; }
+        private readonly ImageGraphics mGraphics;
+        public ImageSprite(string name) : base(name) { mGraphics = UnityObject.AddComponent<ImageGraphics>(); }
+        public ImageGraphics Graphics { get { return mGraphics; } }
+        public void SetImage(CommonUI_Unity3D.Impl.UnityImage image) { mGraphics.SetImage(image); }
+        public void SetImage(CommonUI_Unity3D.Impl.UnityImage image, Rect clip, Vector2 offset) { mGraphics.SetImage(image, clip, offset); }
     }
 
     /// <summary>Pinch gestures on the UI root.</summary>

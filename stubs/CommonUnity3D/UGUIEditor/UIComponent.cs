@@ -122,3 +122,12 @@ namespace CommonUnity3D.UGUIEditor
         }
     }
 }
+
+namespace CommonUnity3D.UGUIEditor
+{
+    /// <summary>The component that draws a node's layout (fill colour or image); nothing draws here.</summary>
+    public class UILayoutGraphics : UnityEngine.UI.MaskableGraphic
+    {
+        public UILayout Layout { get; set; }
+    }
+}

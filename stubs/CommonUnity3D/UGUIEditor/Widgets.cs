@@ -110,7 +110,12 @@ namespace CommonUnity3D.UGUIEditor.UI
         public UEToggleButton(string name) : base(name)
         {
             event_PointerClick += (s, e) => { IsChecked = !IsChecked; if (event_ValueChanged != null) event_ValueChanged(this, IsChecked); };
+            event_PointerDown += (s, e) => IsPressDown = true;
+            event_PointerUp += (s, e) => IsPressDown = false;
         }
+        public UEToggleButton(bool isChecked) : this("UEToggleButton") { IsChecked = isChecked; }
+        /// <summary>True while a pointer holds the button down.</summary>
+        public bool IsPressDown { get; private set; }
     }
 
     public class UETextInput : UETextComponent
@@ -131,6 +136,24 @@ namespace CommonUnity3D.UGUIEditor.UI
         public bool IsMultiLines { get; private set; }
         public UnityEngine.UI.InputField Input { get { return mInput; } }
         public override string Text { get { return mInput.text; } set { mInput.text = value; } }
+
+        private TextSprite mTextSprite;
+        private TextSprite mPlaceHolder;
+        /// <summary>The text the input shows, and the grey text shown while it is empty.</summary>
+        public TextSprite TextSprite { get { return mTextSprite ?? (mTextSprite = AddText("text")); } }
+        public TextSprite PlaceHolder { get { return mPlaceHolder ?? (mPlaceHolder = AddText("placeholder")); } }
+        public string PlaceHolderText { get { return PlaceHolder.Text; } set { PlaceHolder.Text = value; } }
+        public float BorderSize { get; set; }
+        public CommonUI.Data.FontStyle Style { get; set; }
+        public void SetFont(Font font) { TextSprite.SetFont(font); PlaceHolder.SetFont(font); }
+
+        private TextSprite AddText(string name)
+        {
+            TextSprite t = new TextSprite(name);
+            AddChild(t);
+            if (name == "text") mInput.textComponent = t.Binding;
+            return t;
+        }
     }
 
     public class UEGauge : UIComponent

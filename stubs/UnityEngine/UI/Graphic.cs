@@ -20,7 +20,6 @@ namespace UnityEngine.UI
         public bool maskable { get; set; } = true;
     }
 
-    public enum FontStyle { Normal = 0, Bold = 1, Italic = 2, BoldAndItalic = 3 }
     public enum HorizontalWrapMode { Wrap = 0, Overflow = 1 }
     public enum VerticalWrapMode { Truncate = 0, Overflow = 1 }
 
@@ -157,4 +156,9 @@ namespace UnityEngine.UI
     public class Outline : Shadow
     {
     }
+}
+
+namespace UnityEngine
+{
+    public enum FontStyle { Normal = 0, Bold = 1, Italic = 2, BoldAndItalic = 3 }
 }
