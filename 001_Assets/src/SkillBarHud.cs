@@ -1,10 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using AssetPipeline;
-using common;
-using Debuger;
-using audio;
-using BehaviorLogicAction;
 using ResourceManager;
 
 /// <summary>
