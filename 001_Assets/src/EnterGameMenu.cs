@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using CommonUnity3D.UGUIEditor.UI;
-using CommonUnity3D.UGUI.DisplayNode;
+using CommonUnity3D.UGUI;
 using Assets.Scripts.Setting;
 using CommonUnity3D.UGUIEditor;
 using ResourceManager;

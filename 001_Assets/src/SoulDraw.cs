@@ -3,7 +3,6 @@ using CommonUnity3D.UGUIEditor.UI;
 using CommonLang.IO;
 using CommonLang.XCSV;
 using System.Collections.Generic;
-using DataTable;
 using CommonUnity3D;
 using Assets.Scripts.Setting;
 using FendeLix;
