@@ -216,7 +216,7 @@ public class UserDatas : ISubject<UserDatas>
         // calls before a reply both send a request and both add the key.
         if (!mStoryList.Contains(key))
         {
-            (TianyuNetManage.Instance.NetClient as TianyuBattleClient)
+            (TianyuNetManage.Instance.NetClient as TianyuNetClient)
                 .GameSocket.taskHandler.saveUnitRequest(key, delegate(PomeloException ex, SaveUnitResponse resp)
             {
                 if (ex != null)

@@ -73,6 +73,19 @@ public class GameSceneMgr
         SceneManager.LoadSceneAsync(UpdateUI.LOGIN_SCENE);
     }
 
+    /// <summary>Asks the server to carry the player to scene sceneId (the scene change then comes from the server).</summary>
+    public void ChangeSceneByTransport(string sceneId)
+    {
+        Debug.Log("GameSceneMgr.ChangeSceneByTransport " + sceneId);
+        TianyuNetManage.Instance.NetClient.GameSocket.playerHandler.transmitRequest(int.Parse(sceneId), (ex, rsp) =>
+        {
+            if (ex != null)
+            {
+                GameAlertManager.Instance.ShowNotify(ex.Message);
+            }
+        });
+    }
+
     /// <summary>The game's time speed (1 normal).</summary>
     public void TimeScale(float scale)
     {
