@@ -13,7 +13,7 @@ namespace Start
     public static class Program
     {
         private static readonly Assembly game = typeof(GameGlobal).Assembly;
-        private static string sceneFolder;
+        private static readonly string sceneFolder = Path.Combine(AppContext.BaseDirectory, "scenes");
 
         /// <summary>
         /// Arguments are "key=value": data=FOLDER (the data folder; default: beside the program),
@@ -26,7 +26,6 @@ namespace Start
             string data = Setting("data", AppContext.BaseDirectory);
             float seconds = float.Parse(Setting("seconds", "120"), CultureInfo.InvariantCulture);
             int fps = int.Parse(Setting("fps", "30"), CultureInfo.InvariantCulture);
-            sceneFolder = Path.Combine(AppContext.BaseDirectory, "scenes");
 
             Application.DataRoot = Path.Combine(data, "player");
             Assets.Scripts.Setting.ProjectSetting.DataFolder = data;

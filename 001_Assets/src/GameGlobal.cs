@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// The boot scene's persistent object: it outlives scene loads, so coroutines that must survive a
 /// scene change run on it; on start it reads the game's text config (GameConfig.IsInitWord
-/// then tells GameUpdater the texts are ready), and each frame it updates the network state.
+/// then tells GameUpdater the texts are ready), and each frame it updates the network state and runs the voice tasks other threads queued.
 /// </summary>
 public class GameGlobal : MonoBehaviour
 {
@@ -41,5 +41,6 @@ public class GameGlobal : MonoBehaviour
     void Update()
     {
         TianyuNetManage.Instance.Update();
+        VoiceDataManger.UpdateTask();
     }
 }

@@ -1,0 +1,53 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+
+// The engine stand-in is one process-wide frame loop: tests that step it must not run side by side.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Game.Tests.Login
+{
+    /// <summary>The host's part for the login tests: the data folder beside the tests, the frame loop, the log.</summary>
+    internal static class Host
+    {
+        public static readonly List<string> Log = new List<string>();
+
+        static Host()
+        {
+            Application.DataRoot = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "game-tests-login");
+            Assets.Scripts.Setting.ProjectSetting.DataFolder = AppContext.BaseDirectory;
+            Debug.logged += (type, text) => { lock (Log) Log.Add(text); };
+            EngineLoop.Begin();
+            EngineLoop.SceneBuilder = Start.Program.Build;
+        }
+
+        /// <summary>Sets up the host (the static constructor does the work).</summary>
+        public static void Init()
+        {
+        }
+
+        public static void Boot()
+        {
+            Start.Program.Build("boot");
+        }
+
+        /// <summary>Steps frames (with a little real time for sockets) until done answers true; false after seconds.</summary>
+        public static bool RunUntil(Func<bool> done, float seconds = 10f)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (DateTime.Now < end)
+            {
+                EngineLoop.Step(0.05f);
+                if (done()) return true;
+                System.Threading.Thread.Sleep(5);
+            }
+            return false;
+        }
+
+        public static int Count(string start)
+        {
+            lock (Log) return Log.FindAll(l => l.StartsWith(start)).Count;
+        }
+    }
+}
