@@ -36,10 +36,12 @@ namespace Start
             EngineLoop.SceneBuilder = Build;
             Build("boot");
 
+            Player player = new Player(Path.Combine(sceneFolder, Setting("input", "player.input")));
             float dt = 1f / fps;
             while (Time.realtimeSinceStartup < seconds && !Application.isQuitting)
             {
                 EngineLoop.Step(dt);
+                player.Step();
                 Thread.Sleep((int)(dt * 1000));
             }
             Debug.Log("start: stopped after " + Time.frameCount + " frames");
