@@ -106,7 +106,8 @@ namespace Start
         {
             int paren = spec.IndexOf('(');
             string typeName = paren < 0 ? spec : spec.Substring(0, paren);
-            Type type = game.GetType(typeName);
+            // a game type, or an engine one (UnityEngine.UI.Button …) named in full
+            Type type = game.GetType(typeName) ?? typeof(GameObject).Assembly.GetType(typeName);
             if (type == null)
             {
                 Debug.LogWarning("start: " + go.name + ": component " + typeName + " is not in the build");
@@ -120,7 +121,8 @@ namespace Start
                 string[] kv = pair.Split('=');
                 string field = kv[0].Trim(), value = kv[1].Trim();
                 FieldInfo f = type.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                if (value.StartsWith("@")) assign.Add(() => f.SetValue(c, objects[value.Substring(1)]));
+                // "@Name" gives the object, or its component when the field holds a component
+                if (value.StartsWith("@")) assign.Add(() => f.SetValue(c, typeof(Component).IsAssignableFrom(f.FieldType) ? (object)objects[value.Substring(1)].GetComponent(f.FieldType) : objects[value.Substring(1)]));
                 else f.SetValue(c, Convert.ChangeType(value, f.FieldType, CultureInfo.InvariantCulture));
                 shown.Add(field + "=" + value);
             }

@@ -15,7 +15,13 @@ public class MFUISystem : MFMonoBehaviour
     protected override void MFStart()
     {
         base.MFStart();
-        // The UI system object starts the UI: the driver's data paths, then the UI root and its layers.
+    }
+
+    // The UI system object starts the UI as it wakes, before the scene's panels enable: it outlives
+    // scene loads, sets the driver's data paths, then makes the UI root and its layers.
+    void Awake()
+    {
+        DontDestroyOnLoad(gameObject);
         InitDriver();
         if (NewUGuiManger.Instance == null)
         {

@@ -80,5 +80,6 @@ namespace UnityEngine
 
         /// <summary>Nothing draws; a render is a no-op.</summary>
         public void Render() { }
+        public RenderTexture targetTexture { get; set; }
     }
 }

@@ -8,6 +8,7 @@ namespace UnityEngine.UI
     {
         public virtual Color color { get; set; } = Color.white;
         public bool raycastTarget { get; set; } = true;
+        public virtual Material material { get; set; }
         public RectTransform rectTransform { get { return transform as RectTransform; } }
         public Canvas canvas { get { return gameObject.GetComponentInParent<Canvas>(); } }
         public virtual void SetAllDirty() { }

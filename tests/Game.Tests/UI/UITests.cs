@@ -18,9 +18,9 @@ namespace Game.Tests.UI
             ProjectSetting.DataFolder = AppContext.BaseDirectory;
             GameConfig.Init(ProjectSetting.GetRootPath() + GameConfig.FILE_NAME);
             luaFunction.Init(ProjectSetting.GetLUAResPath());
-            GameObject root = new GameObject("MFClientRoot");
-            new GameObject("UICamera").transform.SetParent(root.transform, false);
-            root.AddComponent<MFUISystem>();
+            GameObject camera = new GameObject("UICamera");
+            camera.transform.SetParent(new GameObject("MFClientRoot").transform, false);
+            camera.AddComponent<MFUISystem>();
             box = PopupCanvas();
             EngineLoop.Step(0.02f);
         }
