@@ -1963,7 +1963,7 @@ public class MainMenuHud
         // with false keeps the effect's local values under the button.
         foreach (Transform item in obj.GetComponentsInChildren<Transform>())
         {
-            item.gameObject.layer = PublicConst.LayerSetting.UI;
+            item.gameObject.layer = (int)PublicConst.LayerSetting.UI;
         }
         obj.transform.localPosition = new Vector3(28, -27, 0);
         NewUGuiManger.Instance.SetEffectLocalDepth(obj, mRoot.mRoot.UnityObject, 1);

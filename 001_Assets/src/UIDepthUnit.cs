@@ -166,6 +166,10 @@ public class UIDepthUnit
         return depth;
     }
 
+    public static void SetLayer(GameObject go, PublicConst.LayerSetting layer)
+    {
+        SetLayer(go, (int)layer);
+    }
     public static void SetLayer(GameObject go, int layer)
     {
         if (null != go)

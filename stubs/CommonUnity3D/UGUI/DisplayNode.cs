@@ -37,7 +37,7 @@ namespace CommonUnity3D.UGUI
         public PointerEventHandler event_PointerMove;
 
         public object UserData { get; set; }
-        public object UserTag { get; set; }
+        public int UserTag { get; set; }
         public DisplayNode mFather;
 
         public DisplayNode(string name = "DisplayNode")
