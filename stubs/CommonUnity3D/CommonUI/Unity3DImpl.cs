@@ -47,7 +47,6 @@ namespace CommonUI_Unity3D.Impl
 
         public string Name { get { return Uri; } }
         public Texture2D getTextrue() { return texture; }
-        public Material TextureMaterial { get; set; }
         public override bool IsEmpty { get { return texture == null; } }
 
         /// <summary>Drops the texture; the image stays registered but empty.</summary>
