@@ -20,11 +20,20 @@ namespace CommonUI.Display
 
 namespace CommonUI.Cell
 {
-    /// <summary>A loaded CPJ resource file, known by name.</summary>
-    public class CPJResource
+    /// <summary>A loaded CPJ resource file, known by name: a texture atlas; ClearAtlas releases its images.</summary>
+    public class CPJResource : CommonFont.UITextureAtlas
     {
         public string Name { get; private set; }
-        public CPJResource(string name) { Name = name; }
+        public bool Loaded { get; private set; } = true;
+        public CPJResource(string name) : base(name) { Name = name; CPJResourceManager.Add(this); }
+        public void ClearAtlas() { Loaded = false; }
+    }
+
+    public static class CPJResourceManager
+    {
+        private static readonly List<CPJResource> all = new List<CPJResource>();
+        internal static void Add(CPJResource r) { all.Add(r); }
+        public static List<CPJResource> getAllCPJResource() { return new List<CPJResource>(all); }
     }
 
     /// <summary>An image cut into numbered tiles, some also named by key.</summary>

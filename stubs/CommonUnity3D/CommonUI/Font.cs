@@ -1,4 +1,4 @@
-// Stand-in for the UI library's CommonFont: fonts by name, CPJ texture atlases and their registry.
+// Stand-in for the UI library's CommonFont: fonts by name and texture atlases (the CPJ ones are CommonUI.Cell.CPJResource).
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -28,21 +28,6 @@ namespace CommonFont
         public string Path { get; private set; }
         public UITextureAtlas(string path) { Path = path; }
     }
-
-    /// <summary>A texture atlas loaded from a CPJ resource; ClearAtlas releases its images.</summary>
-    public class CPJResource : UITextureAtlas
-    {
-        public bool Loaded { get; private set; } = true;
-        public CPJResource(string path) : base(path) { CPJResourceManager.Add(this); }
-        public void ClearAtlas() { Loaded = false; }
-    }
-
-    public static class CPJResourceManager
-    {
-        private static readonly List<CPJResource> all = new List<CPJResource>();
-        internal static void Add(CPJResource r) { all.Add(r); }
-        public static List<CPJResource> getAllCPJResource() { return new List<CPJResource>(all); }
-    }
 }
 
 namespace CommonFont.FontText
@@ -51,7 +36,7 @@ namespace CommonFont.FontText
     {
         public static CommonFont.UITextureAtlas LoadTextureAtlas(string path, CommonFont.FontUtils.CPJResourceType type)
         {
-            return new CommonFont.CPJResource(path);
+            return new CommonUI.Cell.CPJResource(path);
         }
     }
 }
