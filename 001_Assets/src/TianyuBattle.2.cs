@@ -13,7 +13,6 @@ using UnityEngine;
 using FendeLix;
 using FendeLix.Plugins;
 using pomelo.area;
-using Debuger;
 
 public partial class TianyuBattle
 {

@@ -6,15 +6,12 @@ using CastTarget = CommonAI.Zone.SkillTemplate.CastTarget;
 using CommonAI.ZoneClient;
 using FendeLix.Plugins;
 using CommonAIClient.Client;
-using CommonNetwork.NetInterface;
 using CommonAI.Zone;
 using CommonAI.Zone.ZoneEditor;
-using pomelo.object_fields.player;
 using pomelo.area;
 using FendeLix.PlayerVisibleData;
 using CommonLang;
 using Pomelo.DotNetClient;
-using pomelo.result.route;
 using pomelo.connector;
 
 public partial class TianyuBattle

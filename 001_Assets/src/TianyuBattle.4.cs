@@ -11,7 +11,6 @@ using CommonAI.ZoneClient;
 using CommonAIClient.Unity.Utils;
 using CommonAI;
 using FendeLix.Plugins;
-using Debuger;
 using System;
 using Assets.Scripts.Setting;
 using System.Linq;

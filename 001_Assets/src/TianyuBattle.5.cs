@@ -10,7 +10,6 @@ using CommonAI.Zone;
 using CommonAI.Zone.ZoneEditor;
 using CommonAI.ZoneClient;
 using CommonUnity3D.UGUIEditor;
-using Debuger;
 using Assets.Scripts.Game.Story;
 using Assets.Scripts.Setting;
 

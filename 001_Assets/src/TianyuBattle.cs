@@ -7,7 +7,6 @@ using CommonAIClient.Client;
 using CommonAI.Zone;
 using CommonAI.Zone.Helper;
 using CommonAI.Zone.EventTrigger;
-using CommonAI.Constant;
 using FendeLix;
 using FendeLix.Plugins;
 using Assets.Scripts.Setting;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using CommonLang;
-using CommonLang.Threads;
 using CommonLang.Protocol;
 
 using CommonAI.Zone;
@@ -14,7 +13,6 @@ using CommonAI.ZoneClient;
 using FendeLix.Message;
 using FendeLix.Plugins;
 
-using Debuger;
 
 using Message = CommonAI.Zone.Message;
 using Mathf = UnityEngine.Mathf;

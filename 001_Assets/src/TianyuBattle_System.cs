@@ -12,7 +12,6 @@ using UnityEngine;
 using FendeLix;
 using FendeLix.Plugins;
 using pomelo.area;
-using Debuger;
 
 public partial class TianyuBattle
 {

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using CommonAIClient.Client;
 using FendeLix;
 using CommonAI;
-using CommonAI.Client.Unit;
 using CommonAI.Zone.ZoneEditor;
 using System.Linq;
 using CommonLang;
@@ -27,13 +26,8 @@ using Assets.Scripts.Setting;
 using UnityEngine.UI;
 using CommonAIClient.Unity.Test;
 using CommonAIClient.Unity.Combat.Handler.Event;
-using CommonAI.ClientHandler.Event;
-using FendeLix.ClientEvent.Zone;
 using CommonAIClient.Zone.Handlers;
-using CommonAI.Zone.Skill;
-using CommonAI.Option;
 using CommonAI.ZoneClient;
-using Debuger;
 
 public partial class TianyuBattle
 {

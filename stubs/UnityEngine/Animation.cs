@@ -139,4 +139,11 @@ namespace UnityEngine
     }
 
     public enum AnimatorCullingMode { AlwaysAnimate = 0, CullUpdateTransforms = 1, CullCompletely = 2 }
+
+    /// <summary>A clip an animator plays and its weight (what an animation callback reports).</summary>
+    public struct AnimationInfo
+    {
+        public AnimationClip clip { get; set; }
+        public float weight { get; set; }
+    }
 }

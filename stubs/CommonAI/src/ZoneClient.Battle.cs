@@ -332,6 +332,14 @@ namespace CommonAI.ZoneClient
 
 namespace CommonAI.Zone
 {
+    /// <summary>A scene decoration (a gate, a barrier) the triggers switch on and off.</summary>
+    public class ZoneEditorDecoration
+    {
+        public string Name = "";
+        public float X, Y;
+        public bool Enable = true;
+    }
+
     public class ItemTemplate : ITemplateData
     {
         public int ID;
@@ -401,16 +409,5 @@ namespace CommonAI.Zone
         }
         public override void WriteExternal(IOutputStream output) { base.WriteExternal(output); output.PutS32(SkillID); output.PutBool(FaceToTarget); output.PutU32(TargetObjID); }
         public override void ReadExternal(IInputStream input) { base.ReadExternal(input); SkillID = input.GetS32(); FaceToTarget = input.GetBool(); TargetObjID = input.GetU32(); }
-    }
-}
-
-namespace CommonAI.Zone.ZoneEditor
-{
-    /// <summary>A scene decoration (a gate, a barrier) the triggers switch on and off.</summary>
-    public class ZoneEditorDecoration
-    {
-        public string Name = "";
-        public float X, Y;
-        public bool Enable = true;
     }
 }
