@@ -12,7 +12,7 @@ namespace Battle
     /// A battle whose zone runs in this process: the plug-in's editor scene (Zone) for the scene
     /// data, mirrored into the client layer. Units the zone adds enter the layer (the one added
     /// by AddActor as its actor), their state is copied each update, the actor's actions go
-    /// straight to its zone unit, and the zone's events go to the layer. The first update opens
+    /// straight to its zone unit, the zone's events (and a unit's death) go to the layer. The first update opens
     /// the scene in the layer and places the scene's units and the actor, so a wrapper made
     /// before it sees every unit enter.
     /// </summary>
@@ -105,11 +105,23 @@ namespace Battle
             }
             mUnits.Put(unit.ID, unit);
             SyncUnit(obj, unit);
+            unit.OnDead += Unit_OnDead;
             Layer.AddObject(obj);
+        }
+
+        private void Unit_OnDead(InstanceUnit unit, InstanceUnit attacker)
+        {
+            ZoneUnit obj = Layer.GetObject(unit.ID) as ZoneUnit;
+            if (obj != null)
+            {
+                SyncUnit(obj, unit);
+            }
+            Layer.ProcessEvent(new UnitDeadEvent(unit.ID, attacker == null ? 0 : attacker.ID));
         }
 
         private void Zone_OnUnitRemoved(InstanceZone zone, InstanceUnit unit)
         {
+            unit.OnDead -= Unit_OnDead;
             mUnits.RemoveByKey(unit.ID);
             if (unit == mActorUnit)
             {

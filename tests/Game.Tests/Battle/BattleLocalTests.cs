@@ -41,7 +41,9 @@ namespace Game.Tests.Battle
             Assert.Equal(220108, battle.Layer.SceneID);
 
             ZoneActor actor = battle.Actor;
-            battle.Zone.AddUnit(Unit(2, UnitInfo.UnitType.Monster, ZaldaraUnitProperties.MonsterType.Normal), "wolf", 2, 1, 20, 10, 0);
+            List<CommonLang.Protocol.IMessage> messages = new List<CommonLang.Protocol.IMessage>();
+            battle.Layer.MessageReceived += (layer, msg) => messages.Add(msg);
+            CommonAI.Zone.Instance.InstanceUnit wolf = battle.Zone.AddUnit(Unit(2, UnitInfo.UnitType.Monster, ZaldaraUnitProperties.MonsterType.Normal), "wolf", 2, 1, 20, 10, 0);
             Assert.NotNull(actor);
             Assert.Same(actor, entered[0]);
             Assert.Equal(2, entered.Count);
@@ -55,6 +57,11 @@ namespace Game.Tests.Battle
             battle.BeginUpdate(100);
             battle.Update();
             Assert.Equal(10.5f, actor.X, 3);
+
+            wolf.kill(null, false);
+            UnitDeadEvent dead = Assert.IsType<UnitDeadEvent>(messages.Find(m => m is UnitDeadEvent));
+            Assert.Equal(entered[1].ObjectID, dead.ObjectID);
+            Assert.True((entered[1] as ZoneUnit).IsDead);
 
             battle.Zone.GameOver(1);
             battle.BeginUpdate(100);

@@ -1,10 +1,11 @@
+using CommonAI.Zone;
 using CommonAI.ZoneClient;
 using CommonAIClient.Client;
 
 /// <summary>
 /// A battle run on this machine: the wrapper steps the local zone itself each frame, and the
 /// stage reward (BattleClientData.Reward) is split over the scene's monsters once the layer is
-/// in and handed out one drop per slain monster as it leaves.
+/// in and handed out one drop per monster as it dies.
 /// </summary>
 public class BattleClientLocal : TianyuBattle
 {
@@ -23,11 +24,12 @@ public class BattleClientLocal : TianyuBattle
         }
     }
 
-    protected override void OnObjectLeave(ZoneLayer layer, ZoneObject obj)
+    protected override void OnUnitDead(UnitDeadEvent e)
     {
-        ZoneUnit unit = obj as ZoneUnit;
+        base.OnUnitDead(e);
+        ZoneUnit unit = Battle == null ? null : Battle.Layer.GetObject(e.ObjectID) as ZoneUnit;
         BattleClientLocalDrop drop = BattleClientData.Instance.Drop;
-        if (drop != null && unit != null && unit.IsDead && unit.Info.UType == CommonAI.Zone.UnitInfo.UnitType.Monster)
+        if (drop != null && unit != null && unit.Info.UType == UnitInfo.UnitType.Monster)
         {
             TianyuUnitProperties properties = unit.Info.Properties as TianyuUnitProperties;
             if (properties != null)
@@ -35,7 +37,6 @@ public class BattleClientLocal : TianyuBattle
                 BattleClientData.Instance.AddGained(drop.GetDropItem(properties.UMonsterType));
             }
         }
-        base.OnObjectLeave(layer, obj);
     }
 
     protected override void OnUpdate(int delta)
