@@ -354,14 +354,24 @@ namespace CommonAI.Zone
         public string Name;
         public float x, y, direction;
         public object VisibleInfo;
-        public void WriteExternal(IOutputStream output) { output.PutU32(ObjectID); output.PutUTF(Name); }
-        public void ReadExternal(IInputStream input) { ObjectID = input.GetU32(); Name = input.GetUTF(); }
+        public void WriteExternal(IOutputStream output)
+        {
+            output.PutU32(ObjectID); output.PutUTF(Name);
+            output.PutS32(TemplateID); output.PutU8(Force); output.PutS32(Level); output.PutF32(x); output.PutF32(y); output.PutF32(direction);
+        }
+        public void ReadExternal(IInputStream input)
+        {
+            ObjectID = input.GetU32(); Name = input.GetUTF();
+            TemplateID = input.GetS32(); Force = input.GetU8(); Level = input.GetS32(); x = input.GetF32(); y = input.GetF32(); direction = input.GetF32();
+        }
     }
 
     [MessageType(0x110A)]
     public class AddUnitEvent : ObjectEvent
     {
         public SyncUnitInfo Sync;
+        public override void WriteExternal(IOutputStream output) { base.WriteExternal(output); output.PutExt(Sync); }
+        public override void ReadExternal(IInputStream input) { base.ReadExternal(input); Sync = input.GetExt<SyncUnitInfo>(); }
     }
 
 
