@@ -1,7 +1,6 @@
 using CommonUnity3D.UGUI;
 using CommonUnity3D.UGUIEditor.UI;
 using Pomelo.DotNetClient.NetClient;
-using TianyuBattleClient;
 using UnityEngine;
 using UnityEngine.EventSystems;
 
