@@ -33,6 +33,12 @@ public partial class BattleRun
 
     void Start()
     {
+        // a battle started straight into this scene may name its local mode: battleType=Local_Moba …
+        string type = CommandLineReader.GetCustomArgument("battleType");
+        if (Assets.Scripts.Setting.ProjectSetting.IsStartWithBattleRun && !string.IsNullOrEmpty(type))
+        {
+            BattleClientData.Instance.BattleType = (BattleClientType)Enum.Parse(typeof(BattleClientType), type);
+        }
         bool isLocal = !TianyuNetManage.Instance.IsNet || ReplayBattle != null;
         TianyuBattleSystem.InitInstance(isLocal);
         if (BattleFactory.Instance == null)
