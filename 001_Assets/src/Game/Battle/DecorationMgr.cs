@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using CommonAI.Zone;
 using CommonAI.Zone.ZoneEditor;
 using UnityEngine;
 
