@@ -150,7 +150,7 @@ namespace Battle
             obj.SyncBuffs(buffs);
         }
 
-        public void onEventHandler(ZoneEvent e)
+        public void onEventHandler(Event e)
         {
             Layer.ProcessEvent(e);
         }

@@ -14,7 +14,7 @@ namespace Battle
     /// </summary>
     public class BattleReplay : AbstractBattle
     {
-        private readonly Queue<KeyValuePair<int, ZoneEvent>> mEvents = new Queue<KeyValuePair<int, ZoneEvent>>();
+        private readonly Queue<KeyValuePair<int, Event>> mEvents = new Queue<KeyValuePair<int, Event>>();
         private readonly SceneData mScene;
         private int mTimeMS;
         private int mIntervalMS;
@@ -29,7 +29,7 @@ namespace Battle
             for (int i = 0; i < count; i++)
             {
                 int time = input.GetS32();
-                mEvents.Enqueue(new KeyValuePair<int, ZoneEvent>(time, input.GetExtAny() as ZoneEvent));
+                mEvents.Enqueue(new KeyValuePair<int, Event>(time, input.GetExtAny() as Event));
             }
         }
 

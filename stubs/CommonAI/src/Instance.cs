@@ -13,7 +13,7 @@ namespace CommonAI.Zone.Instance
 {
     public interface InstanceZoneListener
     {
-        void onEventHandler(ZoneEvent e);
+        void onEventHandler(CommonAI.Zone.Event e);
     }
 
     public class AddUnit
@@ -97,7 +97,7 @@ namespace CommonAI.Zone.Instance
             ID = nextID++;
         }
         public void setPos(float x, float y) { _X = x; _Y = y; }
-        public void queueEvent(ZoneEvent e) { Parent.queueEvent(e); }
+        public void queueEvent(CommonAI.Zone.Event e) { Parent.queueEvent(e); }
         internal void update() { if (!mDisposed) onUpdate(); }
         protected virtual void onAdded() { }
         protected virtual void onUpdate() { }

@@ -34,7 +34,7 @@ namespace CommonAI.Zone.Instance
         public IQuestAdapter QuestAdapter { get; private set; }
 
         private readonly List<InstanceZoneObject> objects = new List<InstanceZoneObject>();
-        private readonly Queue<ZoneEvent> events = new Queue<ZoneEvent>();
+        private readonly Queue<CommonAI.Zone.Event> events = new Queue<CommonAI.Zone.Event>();
         private readonly HashMap<string, object> envVars = new HashMap<string, object>();
         private readonly HashMap<string, InstanceFlag> flags = new HashMap<string, InstanceFlag>();
 
@@ -47,9 +47,9 @@ namespace CommonAI.Zone.Instance
         }
 
         /// <summary>Events wait here and go to the listener on the next update.</summary>
-        public void queueEvent(ZoneEvent evt, object tag = null) { lock (events) events.Enqueue(evt); }
+        public void queueEvent(CommonAI.Zone.Event evt, object tag = null) { lock (events) events.Enqueue(evt); }
         public int PendingEventCount { get { lock (events) return events.Count; } }
-        public ZoneEvent[] PeekEvents() { lock (events) return events.ToArray(); }
+        public CommonAI.Zone.Event[] PeekEvents() { lock (events) return events.ToArray(); }
 
         public InstanceUnit AddUnit(UnitInfo info, string name, byte force, int level, float x, float y, float direction, InstanceUnit summoner = null)
         {
@@ -197,7 +197,7 @@ namespace CommonAI.Zone.Instance
             foreach (InstanceZoneObject o in objects.ToArray()) o.update();
             while (true)
             {
-                ZoneEvent e;
+                CommonAI.Zone.Event e;
                 lock (events) { if (events.Count == 0) break; e = events.Dequeue(); }
                 if (Listener != null) Listener.onEventHandler(e);
             }

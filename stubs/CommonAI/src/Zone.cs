@@ -236,12 +236,15 @@ namespace CommonAI.Zone
 
     // ---- events and actions ----
 
-    public abstract class ZoneEvent : ISNData, CommonLang.Protocol.IMessage { }
+    /// <summary>What a zone sends its clients: a zone event, or an object event for one object.</summary>
+    public abstract class Event : ISNData, CommonLang.Protocol.IMessage { }
+    public abstract class ZoneEvent : Event { }
     public abstract class ClientEvent : ZoneEvent { }
 
-    public abstract class ObjectEvent : ZoneEvent
+    public abstract class ObjectEvent : Event
     {
         public uint ObjectID;
+        public uint object_id { get { return ObjectID; } }
         public ObjectEvent() { }
         public ObjectEvent(uint id) { ObjectID = id; }
         public override void WriteExternal(IOutputStream output) { output.PutU32(ObjectID); }

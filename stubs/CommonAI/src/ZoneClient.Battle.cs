@@ -238,7 +238,7 @@ namespace CommonAI.ZoneClient
         }
 
         /// <summary>An event from the zone: a unit added enters the layer, an object removed leaves it, responses go to their requests, game over to GameOver, every event to MessageReceived.</summary>
-        public void ProcessEvent(ZoneEvent e)
+        public void ProcessEvent(Event e)
         {
             AddUnitEvent add = e as AddUnitEvent;
             if (add != null && add.Sync != null && GetObject(add.ObjectID) == null)

@@ -44,7 +44,7 @@ public class TianyuBattleClient : AbstractBattle
         {
             return;
         }
-        ZoneEvent e = new InputStream(new MemoryStream(push.s2c_data)).GetExtAny() as ZoneEvent;
+        Event e = new InputStream(new MemoryStream(push.s2c_data)).GetExtAny() as Event;
         if (e != null)
         {
             Layer.ProcessEvent(e);
