@@ -171,6 +171,10 @@ namespace Battle
             else if (action is UnitStopMoveAction)
             {
                 mAxisX = mAxisY = 0;
+                if (unit.CurrentActionStatus == CommonAI.Zone.Helper.UnitActionStatus.Move)
+                {
+                    unit.startIdle();
+                }
             }
             else if (action is UnitFaceToAction)
             {
