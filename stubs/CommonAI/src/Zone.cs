@@ -52,7 +52,7 @@ namespace CommonAI.Zone
 
     public enum ChatMessageType : byte { SYSTEM, PLAYER, TEAM, WORLD, WHISPER }
 
-    public class UnitInfo : ICloneable, ITemplateData
+    public partial class UnitInfo : ICloneable, ITemplateData
     {
         public enum UnitType : byte
         {
@@ -87,7 +87,7 @@ namespace CommonAI.Zone
         }
     }
 
-    public class SkillTemplate : ICloneable, ITemplateData
+    public partial class SkillTemplate : ICloneable, ITemplateData
     {
         /// <summary>Whom a skill is cast at. The plug-in's files use two spellings; both stand here.</summary>
         public enum CastTarget : byte
@@ -104,7 +104,7 @@ namespace CommonAI.Zone
         public float AttackKeepRange = 0;
         public float AttackAngle = (float)Math.PI;
         public bool IsSingleAction = true;
-        public class UnitActionData { public float MoveToTargetSpeedSEC; public int TotalTimeMS; }
+        public partial class UnitActionData { public float MoveToTargetSpeedSEC; public int TotalTimeMS; }
         public List<UnitActionData> ActionQueue = new List<UnitActionData>();
         public int CoolDownMS = 0;
         public int TemplateID { get { return ID; } }

@@ -315,6 +315,12 @@ namespace CommonAI.ZoneClient
         }
     }
 
+    /// <summary>The actor's skills come with it.</summary>
+    public partial class LockActorEvent
+    {
+        public List<SkillTemplate> Skills = new List<SkillTemplate>();
+    }
+
     /// <summary>A spell in flight (missile or field).</summary>
     public class ZoneSpell : ZoneObject
     {

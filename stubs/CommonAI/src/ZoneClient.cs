@@ -12,7 +12,7 @@ namespace CommonAI.ZoneClient
     public partial interface ILayerClient { }
 
     [MessageType(0x110B)]
-    public class LockActorEvent : ZoneEvent
+    public partial class LockActorEvent : ZoneEvent
     {
         public IUnitProperties GameServerProp;
     }
