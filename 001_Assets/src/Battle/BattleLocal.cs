@@ -212,7 +212,7 @@ namespace Battle
             base.BeginUpdate(intervalMS);
         }
 
-        /// <summary>One step: the zone runs, the stick moves the actor's unit, the layer copies it.</summary>
+        /// <summary>One step: the zone runs, the stick moves the actor's unit, the layer copies its variables and units.</summary>
         public override void Update()
         {
             if (!mStarted)
@@ -224,6 +224,10 @@ namespace Battle
             {
                 mActorUnit.faceTo(mActorUnit.X + mAxisX, mActorUnit.Y + mAxisY);
                 mActorUnit.startMoveTo(mActorUnit.X + mAxisX * AxisReach, mActorUnit.Y + mAxisY * AxisReach);
+            }
+            foreach (string key in mZone.ListEnvironmentVars())
+            {
+                Layer.SetEnvironmentVar(key, mZone.GetEnvironmentVar(key));
             }
             foreach (ZoneObject obj in new List<ZoneObject>(Layer.Objects))
             {

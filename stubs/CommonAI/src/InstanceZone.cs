@@ -141,6 +141,7 @@ namespace CommonAI.Zone.Instance
 
         public void SetEnvironmentVar(string key, object value, bool syncToClient = false) { envVars.Put(key, value); }
         public object GetEnvironmentVar(string key) { return envVars.Get(key); }
+        public ICollection<string> ListEnvironmentVars() { return envVars.Keys; }
 
         public virtual bool IsAttackable(InstanceUnit src, InstanceUnit target, SkillTemplate.CastTarget expect, AttackReason reason, ITemplateData weapon)
         {

@@ -214,6 +214,13 @@ namespace CommonAI.ZoneClient
             if (IsLoaded && LayerInit != null) LayerInit(this);
         }
 
+        private readonly HashMap<string, object> mEnvironmentVars = new HashMap<string, object>();
+
+        /// <summary>The zone's variables sent to its clients.</summary>
+        public object GetEnvironmentVar(string key) { return mEnvironmentVars.Get(key); }
+        public ICollection<string> ListEnvironmentVars() { return mEnvironmentVars.Keys; }
+        public void SetEnvironmentVar(string key, object value) { mEnvironmentVars.Put(key, value); }
+
         public ZoneObject GetObject(uint id) { return mObjects.Get(id); }
 
         public void AddObject(ZoneObject obj)
