@@ -657,19 +657,19 @@ public partial class TianyuBattle
         if (IsDisposed)
         {
             Debug.LogError("this.IsDisposed");
-            return TianyuSceneProperties.SceneType.SceneType_Normal;
+            return TianyuSceneProperties.SceneType.Normal;
         }
         if (!mLayerInited)
         {
             Debug.LogError("!this.mLayerInited");
-            return TianyuSceneProperties.SceneType.SceneType_Normal;
+            return TianyuSceneProperties.SceneType.Normal;
         }
         TianyuSceneProperties prop = mSceneData.Properties as TianyuSceneProperties;
         if (prop != null)
         {
             return prop.mSceneType;
         }
-        return TianyuSceneProperties.SceneType.SceneType_Normal;
+        return TianyuSceneProperties.SceneType.Normal;
     }
     #endregion
     //获取当前Ping的值

@@ -149,7 +149,7 @@ public partial class TianyuBattle
     ComAIEffectPlayer EffectPlayer = new ComAIEffectPlayer(null);
 
     // 当前使用的武器类型
-    public FendeLix.Plugins.ZaldaraUnitData.WeaponType mCurrentWeaponType = FendeLix.Plugins.ZaldaraUnitData.WeaponType.one;
+    public FendeLix.Plugins.ZaldaraUnitData.WeaponType mCurrentWeaponType = FendeLix.Plugins.ZaldaraUnitData.WeaponType.Gloves;
 
     // 攻击状态
     private ATKMODESTATE mAtkModeState;

@@ -223,6 +223,10 @@ namespace FendeLix.Plugins
             /// </summary>
             [Desc("建筑物")]
             Building = 20,
+            [Desc("陷阱")]
+            TrapS = 21,
+            [Desc("外围")]
+            Peripheral = 22,
         }
 
         /// <summary>

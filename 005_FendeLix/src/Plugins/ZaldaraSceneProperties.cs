@@ -82,6 +82,10 @@ namespace FendeLix.Plugins
             Temporay13 = 38,
             Temporay14 = 39,
             Temporay15 = 40,
+            // the client's scene kinds (001)
+            COUNTRYPLUNDER = 41,
+            SINGLE_DUNGEON = 42,
+            OFFLINE_PVP = 43,
         }
 
         /// <summary>
