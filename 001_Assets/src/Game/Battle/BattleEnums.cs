@@ -58,3 +58,11 @@ public enum GoLayer
     // the layer of the story stand-ins the "peijing" camera shows
     GAMECAMERA_PEIJING = 15,
 }
+
+// the team mark over a unit's bar: none, the leader's, a member's
+public enum TeamStateType
+{
+    TeamNone,
+    TeamLeader,
+    TeamMember,
+}
