@@ -42,7 +42,8 @@ namespace UnityEngine
         public void Play(ulong delay) { Play(); }
         public void PlayDelayed(float delay) { Play(); }
         public void PlayOneShot(AudioClip c) { PlayOneShot(c, 1f); }
-        public void PlayOneShot(AudioClip c, float volumeScale) { if (c == null) return; if (clip == null) clip = c; playing = true; time = 0f; }
+        /// <summary>A one-shot leaves clip and isPlaying alone (as in Unity); nothing is heard.</summary>
+        public void PlayOneShot(AudioClip c, float volumeScale) { }
         public void Stop() { playing = false; time = 0f; }
         public void Pause() { playing = false; }
         public void UnPause() { if (clip != null) playing = true; }

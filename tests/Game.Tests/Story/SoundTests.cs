@@ -1,0 +1,33 @@
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests.Story
+{
+    public class SoundTests
+    {
+        // Job 11 (sound): a BGM loads through the bundle manager into the static map, plays on the BGM
+        // source, and the next BGM fades the first out before it takes the source.
+        [Fact]
+        public void BgmLoadsFromItsBundleAndTheNextFadesItOut()
+        {
+            TianyuSoundManager sound = TianyuSoundManager.GetTianyuInstance();
+            sound.PlayBGM("/res/sound/dynamic/bgm/music_zhucheng.assetBundles");
+            EngineLoop.Step(0.1f);
+            AudioSource bgm = GameObject.Find("BGM_Source").GetComponent<AudioSource>();
+            Assert.True(bgm.isPlaying);
+            Assert.Equal("music_zhucheng", bgm.clip.name);
+            Assert.Equal(TianyuSoundManager.Default_BGM_Value, bgm.volume, 3);
+
+            sound.PlayBGM("/res/sound/dynamic/BGM/MUSIC_ZHUCHENG.assetBundles");
+            Assert.Equal("music_zhucheng", bgm.clip.name);
+
+            sound.PlayBGM("/res/sound/dynamic/bgm/music_battle.assetBundles");
+            EngineLoop.Run(10, 0.1f);
+            Assert.Equal("music_zhucheng", bgm.clip.name);
+            Assert.True(bgm.volume < TianyuSoundManager.Default_BGM_Value);
+            EngineLoop.Run(15, 0.1f);
+            Assert.Equal("music_battle", bgm.clip.name);
+            Assert.True(bgm.isPlaying);
+        }
+    }
+}
