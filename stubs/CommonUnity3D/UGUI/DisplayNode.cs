@@ -230,5 +230,31 @@ namespace CommonUnity3D.UGUI
         }
 
         protected virtual void OnDispose() { }
+    
+        // actions (CommonUnity3D.UGUIAction) and the per-frame hook, run by a DisplayNodeUpdater on the node's object
+        private readonly List<CommonUnity3D.UGUIAction.IActionCompment> mActions = new List<CommonUnity3D.UGUIAction.IActionCompment>();
+        public void AddAction(CommonUnity3D.UGUIAction.IActionCompment action)
+        {
+            if (mGameObject.GetComponent<CommonUnity3D.UGUIAction.DisplayNodeUpdater>() == null)
+                mGameObject.AddComponent<CommonUnity3D.UGUIAction.DisplayNodeUpdater>().Node = this;
+            mActions.Add(action);
+            action.onStart(this);
+        }
+        public void RemoveAllAction(bool callback)
+        {
+            foreach (CommonUnity3D.UGUIAction.IActionCompment a in mActions.ToArray()) a.onStop(this, callback);
+            mActions.Clear();
+        }
+        public int ActionCount { get { return mActions.Count; } }
+        protected virtual void OnUpdate() { }
+        internal void DoUpdate(float deltaTime)
+        {
+            foreach (CommonUnity3D.UGUIAction.IActionCompment a in mActions.ToArray())
+            {
+                a.onUpdate(this, deltaTime);
+                if (a.IsEnd) { mActions.Remove(a); a.onStop(this, true); }
+            }
+            OnUpdate();
+        }
     }
 }
