@@ -23,7 +23,7 @@ public class ItemDropUnitManager
 
 	private static ItemDropUnitManager mInstance;
     static HashMap<string, ItemDropUnit> allDropItems = new HashMap<string, ItemDropUnit>();
-	private UGUIEditor.UIComponent mItemDropLayer;
+	private CommonUnity3D.UGUIEditor.UIComponent mItemDropLayer;
 	private DisplayNode mBagIcon;
 	private int mDefaultSceneItemDropDuration = 13;
 	private int mDefaultSceneMoneyDropDuration = 2;

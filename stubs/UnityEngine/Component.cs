@@ -37,6 +37,7 @@ namespace UnityEngine
             gameObject?.components.Remove(this);
             base.OnDestroyObject();
         }
+            public Component GetComponentInParent(Type type) { return gameObject.GetComponentInParent(type); }
     }
 
     public class Behaviour : Component

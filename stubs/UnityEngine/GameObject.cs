@@ -208,5 +208,15 @@ namespace UnityEngine
             if (p != null) { int i = old.GetSiblingIndex(); old.SetParent(null, false); r.SetParent(p, false); r.SetSiblingIndex(i); }
             return r;
         }
-    }
+    
+        public Component GetComponentInParent(Type type)
+        {
+            for (Transform t = transform; t != null; t = t.parent)
+            {
+                Component c = t.gameObject.GetComponent(type);
+                if (c != null) return c;
+            }
+            return null;
+        }
+}
 }

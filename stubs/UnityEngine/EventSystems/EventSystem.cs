@@ -56,6 +56,8 @@ namespace UnityEngine.EventSystems
         public void SetSelectedGameObject(GameObject selected) { currentSelectedGameObject = selected; }
         void OnEnable() { if (current == null) current = this; }
         void OnDisable() { if (current == this) current = null; }
+            /// <summary>As IsPointerOverGameObject: no pointer exists off-device, so a raycast hits nothing.</summary>
+        public void RaycastAll(PointerEventData eventData, System.Collections.Generic.List<RaycastResult> raycastResults) { raycastResults.Clear(); }
     }
 
 }
