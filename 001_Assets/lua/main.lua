@@ -81,6 +81,12 @@ function GetStoryNpc(npcId)
 	return story.story, story.task
 end
 
+-- The family board: the map position of a grid (textConfig/FamGrid), as a Vector2.
+function GetFamPosByGrid(grid)
+	local p = require("textConfig/FamGrid")[grid]
+	return UnityEngine.Vector2(p.x, p.y)
+end
+
 function isFollow()
 	return false
 end

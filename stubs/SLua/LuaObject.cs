@@ -35,6 +35,20 @@ local function path(name)
 	return t
 end
 R.path = path
+-- Unity's small value types are tables of their fields, made by UnityEngine.Vector2(x, y) and the like.
+local vts = {}
+R.vts = vts
+for _, d in ipairs({{'Vector2', 'x', 'y'}, {'Vector3', 'x', 'y', 'z'}, {'Vector4', 'x', 'y', 'z', 'w'},
+		{'Quaternion', 'x', 'y', 'z', 'w'}, {'Color', 'r', 'g', 'b', 'a'}}) do
+	local name = table.remove(d, 1)
+	local mt = {__vt = name, __name = 'UnityEngine.' .. name}
+	vts[name] = mt
+	setmetatable(path('UnityEngine.' .. name), {__call = function(_, ...)
+		local v, a = {}, {...}
+		for i, f in ipairs(d) do v[f] = a[i] or ((f == 'a' or f == 'w') and 1 or 0) end
+		return setmetatable(v, mt)
+	end})
+end
 local function wrapall(src)
 	local d = {}
 	for k, f in pairs(src) do d[k] = wrap(f) end
@@ -434,6 +448,13 @@ return R
 				case LuaType.String:
 					return L.ToString(p, false);
 				case LuaType.Table:
+					if (L.GetMetaField(p, "__vt") != LuaType.Nil)
+					{
+						Type vt = typeof(UnityEngine.Vector2).Assembly.GetType("UnityEngine." + L.ToString(-1, false));
+						L.Pop(1);
+						if (vt != null)
+							return toType(L, p, vt);
+					}
 					return new LuaTable(L, p);
 				case LuaType.Function:
 					return new LuaFunction(L, p);
@@ -535,7 +556,27 @@ return R
 				var.push(L);
 				return;
 			}
+			if (o is UnityEngine.Vector2 || o is UnityEngine.Vector3 || o is UnityEngine.Vector4 || o is UnityEngine.Quaternion || o is UnityEngine.Color)
+			{
+				pushValueType(L, o);
+				return;
+			}
 			pushObject(L, o);
+		}
+
+		// A Unity value type as a table of its fields with the type's metatable.
+		static void pushValueType(Lua L, object o)
+		{
+			L.NewTable();
+			foreach (FieldInfo f in o.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+			{
+				L.PushNumber(Convert.ToDouble(f.GetValue(o)));
+				L.SetField(-2, f.Name);
+			}
+			getRuntime(L, "vts");
+			L.GetField(-1, o.GetType().Name);
+			L.Remove(-2);
+			L.SetMetaTable(-2);
 		}
 
 		// A C# object as a userdata holding its handle, with the metatable of its nearest bound type;
