@@ -18,4 +18,5 @@ return {
 	qipao_hujiu = "Help!",
 	qipao_chongfeng = "Charge!",
 	qipao_fakuang = "Rage!",
+	qiangdilaixi = "A strong enemy approaches!",
 }
