@@ -1,13 +1,11 @@
 using System;
 using System.Linq;
 using CommonLang;
-using CommonLang.Extensions;
 using CommonAI.ZoneClient;
 using CommonAI.Zone.ZoneEditor;
 using CommonAIClient.Client;
 using CommonAIClient.Unity.Utils;
 using CommonAIClient.AssetBundle;
-using CommonMPQ;
 using CommonAI.RTS;
 using CommonAI.RTS.Manhattan;
 using UnityEngine;
