@@ -112,10 +112,7 @@ namespace Start
         {
             int paren = spec.IndexOf('(');
             string typeName = paren < 0 ? spec : spec.Substring(0, paren);
-<<<<<<< HEAD
-=======
             // a game type, or an engine one (UnityEngine.UI.Button …) named in full
->>>>>>> ui
             Type type = game.GetType(typeName) ?? typeof(GameObject).Assembly.GetType(typeName);
             if (type == null)
             {
@@ -130,17 +127,11 @@ namespace Start
                 string[] kv = pair.Split('=');
                 string field = kv[0].Trim(), value = kv[1].Trim();
                 FieldInfo f = type.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-<<<<<<< HEAD
                 PropertyInfo p = f == null ? type.GetProperty(field) : null;
                 Type valueType = f != null ? f.FieldType : p.PropertyType;
                 Action<object> set = v => { if (f != null) f.SetValue(c, v); else p.SetValue(c, v); };
                 if (value.StartsWith("@")) assign.Add(() => set(Reference(objects[value.Substring(1)], valueType)));
                 else set(Convert.ChangeType(value, valueType, CultureInfo.InvariantCulture));
-=======
-                // "@Name" gives the object, or its component when the field holds a component
-                if (value.StartsWith("@")) assign.Add(() => f.SetValue(c, typeof(Component).IsAssignableFrom(f.FieldType) ? (object)objects[value.Substring(1)].GetComponent(f.FieldType) : objects[value.Substring(1)]));
-                else f.SetValue(c, Convert.ChangeType(value, f.FieldType, CultureInfo.InvariantCulture));
->>>>>>> ui
                 shown.Add(field + "=" + value);
             }
             Debug.Log("start: " + go.name + "." + typeName + " " + string.Join(", ", shown));

@@ -1,9 +1,5 @@
 using CommonUnity3D.UGUI;
 using CommonUnity3D.UGUIEditor.UI;
-<<<<<<< HEAD
-=======
-using Pomelo.DotNetClient.NetClient;
->>>>>>> battle
 using UnityEngine;
 using UnityEngine.EventSystems;
 
