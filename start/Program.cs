@@ -113,6 +113,7 @@ namespace Start
         {
             int paren = spec.IndexOf('(');
             string typeName = paren < 0 ? spec : spec.Substring(0, paren);
+            // a game type, or an engine one (UnityEngine.UI.Button …) named in full
             Type type = game.GetType(typeName) ?? typeof(GameObject).Assembly.GetType(typeName);
             if (type == null)
             {

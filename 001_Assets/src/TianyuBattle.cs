@@ -7,7 +7,6 @@ using CommonAIClient.Client;
 using CommonAI.Zone;
 using CommonAI.Zone.Helper;
 using CommonAI.Zone.EventTrigger;
-using CommonAI.Constant;
 using FendeLix;
 using FendeLix.Plugins;
 using Assets.Scripts.Setting;
@@ -150,7 +149,7 @@ public partial class TianyuBattle
     ComAIEffectPlayer EffectPlayer = new ComAIEffectPlayer(null);
 
     // 当前使用的武器类型
-    public FendeLix.Plugins.ZaldaraUnitData.WeaponType mCurrentWeaponType = FendeLix.Plugins.ZaldaraUnitData.WeaponType.one;
+    public FendeLix.Plugins.ZaldaraUnitData.WeaponType mCurrentWeaponType = FendeLix.Plugins.ZaldaraUnitData.WeaponType.Gloves;
 
     // 攻击状态
     private ATKMODESTATE mAtkModeState;

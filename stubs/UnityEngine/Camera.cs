@@ -83,5 +83,6 @@ namespace UnityEngine
         public void Render() { }
     
         public DepthTextureMode depthTextureMode { get; set; }
+        public RenderTexture targetTexture { get; set; }
     }
 }

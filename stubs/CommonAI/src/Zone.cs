@@ -52,7 +52,7 @@ namespace CommonAI.Zone
 
     public enum ChatMessageType : byte { SYSTEM, PLAYER, TEAM, WORLD, WHISPER }
 
-    public class UnitInfo : ICloneable, ITemplateData
+    public partial class UnitInfo : ICloneable, ITemplateData
     {
         public enum UnitType : byte
         {
@@ -87,7 +87,7 @@ namespace CommonAI.Zone
         }
     }
 
-    public class SkillTemplate : ICloneable, ITemplateData
+    public partial class SkillTemplate : ICloneable, ITemplateData
     {
         /// <summary>Whom a skill is cast at. The plug-in's files use two spellings; both stand here.</summary>
         public enum CastTarget : byte
@@ -104,7 +104,7 @@ namespace CommonAI.Zone
         public float AttackKeepRange = 0;
         public float AttackAngle = (float)Math.PI;
         public bool IsSingleAction = true;
-        public class UnitActionData { public float MoveToTargetSpeedSEC; public int TotalTimeMS; }
+        public partial class UnitActionData { public float MoveToTargetSpeedSEC; public int TotalTimeMS; }
         public List<UnitActionData> ActionQueue = new List<UnitActionData>();
         public int CoolDownMS = 0;
         public int TemplateID { get { return ID; } }
@@ -236,12 +236,15 @@ namespace CommonAI.Zone
 
     // ---- events and actions ----
 
-    public abstract class ZoneEvent : ISNData, CommonLang.Protocol.IMessage { }
+    /// <summary>What a zone sends its clients: a zone event, or an object event for one object.</summary>
+    public abstract class Event : ISNData, CommonLang.Protocol.IMessage { }
+    public abstract class ZoneEvent : Event { }
     public abstract class ClientEvent : ZoneEvent { }
 
-    public abstract class ObjectEvent : ZoneEvent
+    public abstract class ObjectEvent : Event
     {
         public uint ObjectID;
+        public uint object_id { get { return ObjectID; } }
         public ObjectEvent() { }
         public ObjectEvent(uint id) { ObjectID = id; }
         public override void WriteExternal(IOutputStream output) { output.PutU32(ObjectID); }
@@ -354,14 +357,24 @@ namespace CommonAI.Zone
         public string Name;
         public float x, y, direction;
         public object VisibleInfo;
-        public void WriteExternal(IOutputStream output) { output.PutU32(ObjectID); output.PutUTF(Name); }
-        public void ReadExternal(IInputStream input) { ObjectID = input.GetU32(); Name = input.GetUTF(); }
+        public void WriteExternal(IOutputStream output)
+        {
+            output.PutU32(ObjectID); output.PutUTF(Name);
+            output.PutS32(TemplateID); output.PutU8(Force); output.PutS32(Level); output.PutF32(x); output.PutF32(y); output.PutF32(direction);
+        }
+        public void ReadExternal(IInputStream input)
+        {
+            ObjectID = input.GetU32(); Name = input.GetUTF();
+            TemplateID = input.GetS32(); Force = input.GetU8(); Level = input.GetS32(); x = input.GetF32(); y = input.GetF32(); direction = input.GetF32();
+        }
     }
 
     [MessageType(0x110A)]
     public class AddUnitEvent : ObjectEvent
     {
         public SyncUnitInfo Sync;
+        public override void WriteExternal(IOutputStream output) { base.WriteExternal(output); output.PutExt(Sync); }
+        public override void ReadExternal(IInputStream input) { base.ReadExternal(input); Sync = input.GetExt<SyncUnitInfo>(); }
     }
 
 
