@@ -27,6 +27,9 @@ public class GameGlobal : MonoBehaviour
         }
     }
 
+    /// <summary>The touch and key input of the scenes.</summary>
+    public FingerController FGCtrl = new FingerController();
+
     void Awake()
     {
         mInstance = this;
@@ -36,6 +39,12 @@ public class GameGlobal : MonoBehaviour
     void Start()
     {
         GameConfig.Init(ProjectSetting.GetRootPath() + GameConfig.FILE_NAME);
+    }
+
+    /// <summary>The shader of that name (materials made in code).</summary>
+    public Shader getShader(string name)
+    {
+        return Shader.Find(name);
     }
 
     void Update()

@@ -2,6 +2,11 @@ using SDK;
 
 public partial class SdkController
 {
+    public int GetOSType()
+    {
+        return PublicConst.OSType;
+    }
+
     /// <summary>Reports the current role to the platform (type 3: entered the game).</summary>
     public void SubmitGameData(int type, string extension1, string extension2)
     {

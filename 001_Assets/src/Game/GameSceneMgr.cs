@@ -1,3 +1,5 @@
+using System;
+using System.Collections;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
@@ -84,6 +86,49 @@ public class GameSceneMgr
                 GameAlertManager.Instance.ShowNotify(ex.Message);
             }
         });
+    }
+
+    /// <summary>
+    /// A scene change inside the offline game (a local battle's scene event): the player is carried to
+    /// scene sceneId of type sceneType and "BattleRun" starts again there.
+    /// </summary>
+    public void ChangeSceneById(int sceneId, int sceneType)
+    {
+        Debug.Log("GameSceneMgr.ChangeSceneById " + sceneId + " type " + sceneType);
+        UserDatas.SceneID = sceneId;
+        DataMgr.Instance.UserData.SceneId = sceneId;
+        DataMgr.Instance.UserData.mSceneType = (PublicConst.SceneType)sceneType;
+        isLoadingComplate = false;
+        SceneManager.LoadSceneAsync("BattleRun");
+    }
+
+    /// <summary>
+    /// Plays the battle recorded at url in "BattleRun"; once it is over, done gets the url.
+    /// </summary>
+    public void StartBattleReplay(string url, Action<string> done)
+    {
+        GameGlobal.Instance.StartCoroutine(LoadReplay(url, done));
+    }
+
+    private IEnumerator LoadReplay(string url, Action<string> done)
+    {
+        WWW www = new WWW(url);
+        yield return www;
+        if (!string.IsNullOrEmpty(www.error))
+        {
+            GameAlertManager.Instance.ShowNotify(www.error);
+            yield break;
+        }
+        BattleRun.ReplayBattle = new Battle.BattleReplay(TianyuBattleManager.DataRoot, www.bytes);
+        BattleRun.ReplayOver = () =>
+        {
+            if (done != null)
+            {
+                done(url);
+            }
+        };
+        isLoadingComplate = false;
+        SceneManager.LoadSceneAsync("BattleRun");
     }
 
     /// <summary>The game's time speed (1 normal).</summary>

@@ -9,10 +9,10 @@ public class BaseNetClient
     public GateSocket GateSocket { get; private set; }
     public GameSocket GameSocket { get; private set; }
 
-    public BaseNetClient()
+    public BaseNetClient(ISerializer serializer)
     {
-        GateSocket = new GateSocket(new ProtobufMessageSerializer());
-        GameSocket = new GameSocket(new ProtobufMessageSerializer());
+        GateSocket = new GateSocket(serializer);
+        GameSocket = new GameSocket(serializer);
     }
 
     public void Disconnect()

@@ -46,7 +46,7 @@ public class TianyuNetManage
 
     private TianyuNetManage()
     {
-        NetClient = new TianyuNetClient();
+        NetClient = new TianyuNetClient(new ProtobufMessageSerializer());
     }
 
     /// <summary>

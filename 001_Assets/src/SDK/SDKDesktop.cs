@@ -21,19 +21,9 @@ namespace SDK
             Debug.Log("SDK UpdateVersion " + updateType + " " + updateUrl);
         }
 
-        /// <summary>Also reports the device, as the native side does, to "IOSToUnity".</summary>
         public void InitSDK()
         {
             Debug.Log("SDK init (desktop) appId=" + GetAppID() + " channel=" + GetChannelID());
-            Dictionary<string, object> device = new Dictionary<string, object>();
-            device["model"] = SystemInfo.deviceModel;
-            device["os"] = SystemInfo.operatingSystem;
-            device["uuid"] = PlatformMgr.PluginGetUUID();
-            GameObject go = GameObject.Find("IOSToUnity");
-            if (go != null)
-            {
-                go.SendMessage("DeviceInfo", SDKMiniJSON.Json.Serialize(device));
-            }
         }
 
         public int GetChannelID() { return Config("channel", 0); }
