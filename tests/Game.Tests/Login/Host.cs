@@ -9,9 +9,12 @@ using Xunit;
 namespace Game.Tests.Login
 {
     /// <summary>The host's part for the login tests: the data folder beside the tests, the frame loop, the log.</summary>
-    internal static class Host
+    internal static partial class Host
     {
         public static readonly List<string> Log = new List<string>();
+
+        /// <summary>The game-server stand-in, in process on a free port (the settings point the client at it).</summary>
+        public static readonly GameServer.Server Server = new GameServer.Server();
 
         static Host()
         {
@@ -20,6 +23,14 @@ namespace Game.Tests.Login
             Debug.logged += (type, text) => { lock (Log) Log.Add(text); };
             EngineLoop.Begin();
             EngineLoop.SceneBuilder = Start.Program.Build;
+            Server.Start(0);
+            Account("20001");
+        }
+
+        /// <summary>The account the sign-in stand-in answers with from now on.</summary>
+        public static void Account(string uid)
+        {
+            CommandLineReader.Arguments = new[] { "serverPort=" + Server.Port, "sdkAccount=" + uid };
         }
 
         /// <summary>Sets up the host (the static constructor does the work).</summary>

@@ -1,0 +1,58 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+namespace Game.Tests.Login
+{
+    public class LoginTests
+    {
+        // Job 2: SDK sign-in, the server list over HTTP, entry through gate and connector, a new
+        // role created, then bound, and "BattleRun" loads.
+        [Fact]
+        public void SignInListEnterCreateBindLoadsBattleRun()
+        {
+            Host.Account("30001");
+            Host.ToLogin();
+            Assert.Equal(30001, AccountData.Instance.Uid);
+            Host.Click("bt_login");
+            Assert.True(Host.RunUntil(() => Host.Node("ti_name") != null));
+            Host.Type("ti_name", "Hero");
+            Host.Click("bt_create");
+            Assert.True(Host.RunUntil(() => SceneManager.GetActiveScene().name == "BattleRun", 20));
+            Assert.Equal("Hero", DataMgr.Instance.UserData.Name);
+            Assert.Equal(1, PlayerPrefs.GetInt("lastLoginServerId"));
+        }
+
+        // A full server: the gate puts the player in the queue, the queue panel counts down, and at
+        // 0 the entry goes through (no role yet: the create screen).
+        [Fact]
+        public void FullServerShowsTheQueueThenEnters()
+        {
+            Host.Account("30002");
+            Host.ToLogin();
+            Host.Server.QueueLength = 2;
+            Host.Click("bt_login");
+            Assert.True(Host.RunUntil(() => Host.Text("rs") == "1"));
+            Assert.True(Host.RunUntil(() => Host.Node("ti_name") != null));
+        }
+
+        // A refused entry shows the server's message in a popup and lets the player try again.
+        [Fact]
+        public void RefusedEntryShowsItsMessage()
+        {
+            Host.Account("30003");
+            Host.ToLogin();
+            Host.Server.RefuseEntry = "server full";
+            try
+            {
+                Host.Click("bt_login");
+                Assert.True(Host.RunUntil(() => Host.Popup() != null && Host.Popup().Contains("server full")));
+                Assert.Null(Host.Node("ti_name"));
+            }
+            finally
+            {
+                Host.Server.RefuseEntry = null;
+            }
+        }
+    }
+}
