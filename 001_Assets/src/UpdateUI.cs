@@ -46,12 +46,13 @@ public partial class UpdateUI : MPQUpdaterListener
     }
 
     /// <summary>
-    /// A battle run skips the launcher: the resources already present are used and Lua starts.
+    /// A battle run skips the launcher: the resources already present are used, and the login
+    /// scene (which goes straight on to "BattleRun") loads.
     /// </summary>
     public void InitMPQ()
     {
         Debug.Log("UpdateUI.InitMPQ: using local resources");
-        luaFunction.Init(ProjectSetting.GetLUAResPath());
+        Finish();
     }
 
     /// <summary>
