@@ -87,6 +87,7 @@ public class LoginData
                 }
                 if (gateEx != null)
                 {
+                    Debug.Log("LoginData: server full, waiting in its queue");
                     queue(gate);
                     err(gateEx);
                     return;
@@ -99,6 +100,7 @@ public class LoginData
                             err(ex);
                             return;
                         }
+                        Debug.Log("LoginData: entered, " + rsp.s2c_players.Count + " role(s)");
                         ok(rsp);
                     });
             });
@@ -117,6 +119,7 @@ public class LoginData
                 err(ex);
                 return;
             }
+            Debug.Log("LoginData: bound role " + rsp.s2c_player.rid + " " + rsp.s2c_player.name + ", scene type " + rsp.s2c_sceneType);
             ok(rsp);
         });
         return Net.GameSocket.entryHandler.lastBindPlayerResponse;
