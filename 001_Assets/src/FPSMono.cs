@@ -5,6 +5,7 @@ using CommonUnity3D.UGUI;
 using CommonUI.Display;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using Color = UnityEngine.Color;
 
 public class FPSMono : MonoBehaviour
 {
@@ -40,9 +41,9 @@ public class FPSMono : MonoBehaviour
     {
         string recvStr = string.Empty;
         string sentStr = string.Empty;
-        if (ZaldaraNetManage.Instance != null && ZaldaraNetManage.Instance.NetClient != null)
+        if (TianyuNetManage.Instance != null && TianyuNetManage.Instance.NetClient != null)
         {
-            ZaldaraNetClient client = ZaldaraNetManage.Instance.NetClient;
+            TianyuNetClient client = TianyuNetManage.Instance.NetClient;
             // Totals add game and gate socket bytes; both stay empty until a client exists.
             ulong recvBytes = client.GameSocket.TotalRecvBytes + client.GateSocket.TotalRecvBytes;
             recvStr = CUtils.ToBytesSizeString(recvBytes);

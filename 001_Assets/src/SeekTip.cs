@@ -3,9 +3,6 @@
 using CommonAI;
 using CommonUI.Cell.Game;
 using CommonUnity3D.UGUI;
-using HighlightingSystem;
-using Debuger;
-using nb.domain.user;
 using pomelo.area;
 using Pomelo.DotNetClient;
 using UnityEngine;
