@@ -599,6 +599,9 @@ public class MainMenuHud
         mClick.Visible = false;
         DataMgr.Instance.UserData.isOpenTeam = true;
         InitIconList();
+        // The server's module lists reach the icons: the modules not open yet, then each newly opened one.
+        TianyuNetManage.Instance.NetClient.GameSocket.playerHandler.onInitModuleListPush(push => InitOpenFunc(push.modules));
+        TianyuNetManage.Instance.NetClient.GameSocket.playerHandler.onNewModuleListPush(push => OpenFuncPush(push.modules));
 
         // Start state: the top icons are shown and the bottom bar is collapsed, both applied
         // without animation.
