@@ -214,6 +214,13 @@ namespace CommonAI.ZoneClient
             if (IsLoaded && LayerInit != null) LayerInit(this);
         }
 
+        private readonly HashMap<string, object> mEnvironmentVars = new HashMap<string, object>();
+
+        /// <summary>The zone's variables sent to its clients.</summary>
+        public object GetEnvironmentVar(string key) { return mEnvironmentVars.Get(key); }
+        public ICollection<string> ListEnvironmentVars() { return mEnvironmentVars.Keys; }
+        public void SetEnvironmentVar(string key, object value) { mEnvironmentVars.Put(key, value); }
+
         public ZoneObject GetObject(uint id) { return mObjects.Get(id); }
 
         public void AddObject(ZoneObject obj)
@@ -238,7 +245,7 @@ namespace CommonAI.ZoneClient
         }
 
         /// <summary>An event from the zone: a unit added enters the layer, an object removed leaves it, responses go to their requests, game over to GameOver, every event to MessageReceived.</summary>
-        public void ProcessEvent(ZoneEvent e)
+        public void ProcessEvent(Event e)
         {
             AddUnitEvent add = e as AddUnitEvent;
             if (add != null && add.Sync != null && GetObject(add.ObjectID) == null)
@@ -315,6 +322,12 @@ namespace CommonAI.ZoneClient
         }
     }
 
+    /// <summary>The actor's skills come with it.</summary>
+    public partial class LockActorEvent
+    {
+        public List<SkillTemplate> Skills = new List<SkillTemplate>();
+    }
+
     /// <summary>A spell in flight (missile or field).</summary>
     public class ZoneSpell : ZoneObject
     {
@@ -332,6 +345,14 @@ namespace CommonAI.ZoneClient
 
 namespace CommonAI.Zone
 {
+    /// <summary>A scene decoration (a gate, a barrier) the triggers switch on and off.</summary>
+    public class ZoneEditorDecoration
+    {
+        public string Name = "";
+        public float X, Y;
+        public bool Enable = true;
+    }
+
     public class ItemTemplate : ITemplateData
     {
         public int ID;
@@ -401,16 +422,5 @@ namespace CommonAI.Zone
         }
         public override void WriteExternal(IOutputStream output) { base.WriteExternal(output); output.PutS32(SkillID); output.PutBool(FaceToTarget); output.PutU32(TargetObjID); }
         public override void ReadExternal(IInputStream input) { base.ReadExternal(input); SkillID = input.GetS32(); FaceToTarget = input.GetBool(); TargetObjID = input.GetU32(); }
-    }
-}
-
-namespace CommonAI.Zone.ZoneEditor
-{
-    /// <summary>A scene decoration (a gate, a barrier) the triggers switch on and off.</summary>
-    public class ZoneEditorDecoration
-    {
-        public string Name = "";
-        public float X, Y;
-        public bool Enable = true;
     }
 }
