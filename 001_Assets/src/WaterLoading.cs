@@ -75,7 +75,7 @@ public class WaterLoading : MonoBehaviour
     {
         Visible=false;
         doLoading = false;
-        HudManager.Instance.expManager.Visible = true;
+        HudManager.Instance.expManager.gameObject.SetActive(true);
         BattleRun.PauseClient = false;
         GameSceneMgr.Instance.DoLoadingComplate();
 
@@ -143,7 +143,7 @@ public class WaterLoading : MonoBehaviour
         {
             InitWaterLoading();
         }
-        HudManager.Instance.expManager.Visible = false;
+        HudManager.Instance.expManager.gameObject.SetActive(false);
         CutImage();
 
         Visible = true;
