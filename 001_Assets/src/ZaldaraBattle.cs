@@ -13,7 +13,7 @@ using CommonLang;
 using CommonAIClient.Unity.Utils;
 using CommonAIClient.Unity.Resource;
 using CommonAIClient.Unity.Combat;
-using CommonAIClient.Unity.Battle.SeqAnim;
+using static CommonAIClient.Unity.Battle.SeqAnim;
 using CommonAIClient.Zone;
 using CommonAIClient.Unity.Battle.Skill;
 using CommonAIClient.Unity.Battle.Physics;
