@@ -127,7 +127,7 @@ public class BattleLoader : IDisposable
     {
         try
         {
-            Debuger.Debugger.Log("场景模板文件名" + mSceneData.FileName);
+            Debugger.Log("场景模板文件名" + mSceneData.FileName);
 
             //加载场景地图
             TianyuSceneProperties properties = mSceneData.Properties as TianyuSceneProperties;

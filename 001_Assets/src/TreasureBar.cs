@@ -176,7 +176,7 @@ public class TreasureBar : MonoBehaviour
         // non-empty.
         if (DataMgr.Instance.UserData.TreasureId > 0 && DataMgr.Instance.UserData.TreasurePoint!=string.Empty)
         {
-            ZaldaraNetManage.Instance.NetClient.GameSocket.rewardTaskHandler.completeFindItemTaskRequest(
+            TianyuNetManage.Instance.NetClient.GameSocket.rewardTaskHandler.completeFindItemTaskRequest(
                 DataMgr.Instance.UserData.TreasureId,
                 delegate(PomeloException ex, CompleteFindItemTaskResponse responce)
                 {

@@ -38,6 +38,8 @@ namespace UnityEngine
             base.OnDestroyObject();
         }
             public Component GetComponentInParent(Type type) { return gameObject.GetComponentInParent(type); }
+            public Component[] GetComponentsInChildren(Type type) { return gameObject.GetComponentsInChildren(type); }
+        public Component[] GetComponentsInChildren(Type type, bool includeInactive) { return gameObject.GetComponentsInChildren(type, includeInactive); }
     }
 
     public class Behaviour : Component

@@ -128,5 +128,6 @@ namespace UnityEngine
         public bool Contains(Vector2 p) { return p.x >= xMin && p.x < xMax && p.y >= yMin && p.y < yMax; }
         public bool Contains(Vector3 p) { return Contains(new Vector2(p.x, p.y)); }
         public override string ToString() { return string.Format("(x:{0:F2}, y:{1:F2}, width:{2:F2}, height:{3:F2})", x, y, width, height); }        public Rect(Vector2 position, Vector2 size) : this(position.x, position.y, size.x, size.y) { }
+            public Rect(Rect source) { x = source.x; y = source.y; width = source.width; height = source.height; }
     }
 }

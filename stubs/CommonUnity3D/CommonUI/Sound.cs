@@ -3,6 +3,13 @@ namespace CommonUI.Sound
 {
     public abstract class SoundManager
     {
+        private static SoundManager mInstance;
+
+        /// <summary>The game's sound manager (the last one made).</summary>
+        public static SoundManager GetInstance() { return mInstance; }
+
+        protected SoundManager() { mInstance = this; }
+
         public abstract void PlaySound(string name);
 
         public abstract void Play3DSound(string name, float x, float y, float z);

@@ -27,5 +27,18 @@ namespace CommonAIClient.Unity.Utils
 
         public static Vector3 Position(this GameObject go) { return go.transform.position; }
         public static void Position(this GameObject go, Vector3 pos) { go.transform.position = pos; }
+        public static Vector3 Forward(this GameObject go) { return go.transform.forward; }
+        public static void Forward(this GameObject go, Vector3 forward) { go.transform.forward = forward; }
+        public static Quaternion Rotation(this GameObject go) { return go.transform.rotation; }
+        public static void Rotation(this GameObject go, Quaternion rot) { go.transform.rotation = rot; }
+        public static void LookAt(this GameObject go, GameObject target) { go.transform.LookAt(target.transform); }
+        /// <summary>The child (at any depth) of that name, or null.</summary>
+        public static GameObject FindChild(this GameObject go, string name)
+        {
+            foreach (Transform t in go.GetComponentsInChildren<Transform>(true)) if (t != go.transform && t.name == name) return t.gameObject;
+            return null;
+        }
+        public static bool IsNaN(this Vector3 v) { return float.IsNaN(v.x) || float.IsNaN(v.y) || float.IsNaN(v.z); }
+        public static bool IsNaN(this Quaternion q) { return float.IsNaN(q.x) || float.IsNaN(q.y) || float.IsNaN(q.z) || float.IsNaN(q.w); }
     }
 }

@@ -194,6 +194,7 @@ namespace CommonAIClient.Unity.Utils
     {
         public string BundleName { get; private set; }
         public string AssetName { get; private set; }
+        public Rigidbody GetRigidbody() { return GetComponentInChildren<Rigidbody>(); }
         internal void Init(string bundle, string asset)
         {
             BundleName = bundle;

@@ -334,7 +334,7 @@ namespace Assets.Scripts.Game.Battle.BattleStory
                 return;
             }
             go.SetActive(true);
-            After(duration / 1000f, () => { go.SetActive(false); Invoke(callback); });
+            AfterDo(duration / 1000f, () => { go.SetActive(false); Invoke(callback); });
         }
 
         /// <summary>
@@ -406,7 +406,7 @@ namespace Assets.Scripts.Game.Battle.BattleStory
                 mEffects[key] = go;
                 if (time > 0)
                 {
-                    After(time / 1000f, () => { if (mEffects.ContainsKey(key) && mEffects[key] == go) RemoveEffectByKey(key); });
+                    AfterDo(time / 1000f, () => { if (mEffects.ContainsKey(key) && mEffects[key] == go) RemoveEffectByKey(key); });
                 }
             });
         }
@@ -433,10 +433,10 @@ namespace Assets.Scripts.Game.Battle.BattleStory
 
         private void After(float seconds, CameraMoveOK callback)
         {
-            After(seconds, () => Invoke(callback));
+            AfterDo(seconds, () => Invoke(callback));
         }
 
-        private void After(float seconds, System.Action done)
+        private void AfterDo(float seconds, System.Action done)
         {
             mTimers.Add(new Timed { Remain = seconds, Done = done });
         }
