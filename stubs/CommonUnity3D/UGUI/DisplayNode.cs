@@ -256,5 +256,11 @@ namespace CommonUnity3D.UGUI
             }
             OnUpdate();
         }
+            /// <summary>Place and size as one rectangle (x, y, width, height).</summary>
+        public Rect Bounds2D
+        {
+            get { return new Rect(X, Y, Width, Height); }
+            set { Position2D = new Vector2(value.x, value.y); Size2D = new Vector2(value.width, value.height); }
+        }
     }
 }

@@ -19,6 +19,8 @@ namespace CommonUnity3D.UGUIAction
     public interface IActionCompment
     {
         bool IsEnd { get; }
+        /// <summary>The node's alpha when the action stopped.</summary>
+        float Alpha { get; }
         void onStart(DisplayNode node);
         void onUpdate(DisplayNode node, float deltaTime);
         void onStop(DisplayNode node, bool finished);
@@ -33,6 +35,7 @@ namespace CommonUnity3D.UGUIAction
         private bool mEnd;
 
         public bool IsEnd { get { return mEnd; } }
+        public float Alpha { get; private set; }
 
         public virtual void onStart(DisplayNode node) { }
 
@@ -48,6 +51,7 @@ namespace CommonUnity3D.UGUIAction
         public void onStop(DisplayNode node, bool finished)
         {
             mEnd = true;
+            Alpha = node.Alpha;
             if (finished && ActionFinishCallBack != null) ActionFinishCallBack(this);
         }
 

@@ -39,6 +39,11 @@ namespace UnityEngine
             return data != null && data.Length > 0;
         }
         public byte[] EncodeToPNG() { return new byte[0]; }
+            /// <summary>No pixels are kept; a pixel write is checked against the size only.</summary>
+        public void SetPixel(int x, int y, Color color)
+        {
+            if (x < 0 || y < 0 || x >= width || y >= height) Debug.LogWarning("SetPixel outside the texture");
+        }
     }
 
     public class RenderTexture : Texture
