@@ -162,12 +162,30 @@ namespace UnityEngine
 
         internal GameObject Clone()
         {
-            GameObject copy = new GameObject(name + "(Clone)") { layer = layer, tag = tag, activeSelfValue = activeSelfValue };
-            CopyInto(copy);
+            // As in Unity: the copy's components are woken only after every reference into the copied
+            // hierarchy (fields naming its objects or components) points at the copy's counterpart.
+            Dictionary<Object, Object> map = new Dictionary<Object, Object>();
+            List<Component> added = new List<Component>();
+            GameObject copy = NewLike(this);
+            CopyInto(copy, map, added);
+            foreach (Component c in added) Remap(c, map);
+            foreach (Component c in added) EngineLoop.Added(c);
             return copy;
         }
-        private void CopyInto(GameObject copy)
+        private static GameObject NewLike(GameObject go)
         {
+            GameObject copy = go.transform is RectTransform ? new GameObject(go.name, typeof(RectTransform)) : new GameObject(go.name);
+            copy.layer = go.layer; copy.tag = go.tag; copy.activeSelfValue = go.activeSelfValue;
+            if (go.transform is RectTransform r && copy.transform is RectTransform cr)
+            {
+                cr.sizeDelta = r.sizeDelta; cr.anchorMin = r.anchorMin; cr.anchorMax = r.anchorMax; cr.pivot = r.pivot;
+            }
+            return copy;
+        }
+        private void CopyInto(GameObject copy, Dictionary<Object, Object> map, List<Component> added)
+        {
+            map[this] = copy;
+            map[transform] = copy.transform;
             copy.transform.localPosition = transform.localPosition;
             copy.transform.localRotation = transform.localRotation;
             copy.transform.localScale = transform.localScale;
@@ -175,13 +193,34 @@ namespace UnityEngine
             {
                 if (c is Transform) continue;
                 Component cc = c.CloneFor(copy);
-                EngineLoop.Added(cc);
+                map[c] = cc;
+                added.Add(cc);
             }
             foreach (Transform child in transform.children)
             {
-                GameObject cg = new GameObject(child.gameObject.name) { layer = child.gameObject.layer, tag = child.gameObject.tag, activeSelfValue = child.gameObject.activeSelfValue };
+                GameObject cg = NewLike(child.gameObject);
                 cg.transform.SetParent(copy.transform, false);
-                child.gameObject.CopyInto(cg);
+                child.gameObject.CopyInto(cg, map, added);
+            }
+        }
+        private static void Remap(Component c, Dictionary<Object, Object> map)
+        {
+            for (Type t = c.GetType(); t != null && t != typeof(MonoBehaviour) && t != typeof(Component); t = t.BaseType)
+            {
+                foreach (System.Reflection.FieldInfo f in t.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
+                {
+                    object v = f.GetValue(c);
+                    Object mapped;
+                    if (v is Object o && !ReferenceEquals(o, null) && map.TryGetValue(o, out mapped)) f.SetValue(c, mapped);
+                    else if (v is Object[] arr)
+                    {
+                        Object[] copyArr = (Object[])arr.Clone();
+                        bool changed = false;
+                        for (int i = 0; i < copyArr.Length; i++)
+                            if (!ReferenceEquals(copyArr[i], null) && map.TryGetValue(copyArr[i], out mapped)) { copyArr[i] = mapped; changed = true; }
+                        if (changed) f.SetValue(c, copyArr);
+                    }
+                }
             }
         }
 
