@@ -167,6 +167,7 @@ namespace UnityEngine
             Dictionary<Object, Object> map = new Dictionary<Object, Object>();
             List<Component> added = new List<Component>();
             GameObject copy = NewLike(this);
+            copy.name = name + "(Clone)";
             CopyInto(copy, map, added);
             foreach (Component c in added) Remap(c, map);
             foreach (Component c in added) EngineLoop.Added(c);
