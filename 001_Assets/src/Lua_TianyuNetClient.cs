@@ -97,7 +97,7 @@ public class Lua_TianyuNetClient : LuaObject {
 		// A null setter makes LoginHandler read-only from Lua. DataRoot below works the same way.
 		addMember(l,"LoginHandler",get_LoginHandler,null,true);
 		addMember(l,"DataRoot",get_DataRoot,null,true);
-		// The generic base lets Lua reach the members inherited from BaseNetClient.
-		createTypeMetatable(l,constructor, typeof(TianyuNetClient),typeof(Pomelo.DotNetClient.NetClient.BaseNetClient<Pomelo.DotNetClient.GateSocket, Pomelo.DotNetClient.GameSocket, TianyuBattleClient>));
+		// The base lets Lua reach the members inherited from BaseNetClient.
+		createTypeMetatable(l,constructor, typeof(TianyuNetClient),typeof(BaseNetClient));
 	}
 }
