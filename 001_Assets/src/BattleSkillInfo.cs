@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
-using Config;
 using CommonUnity3D;
 using CommonUI.Gemo;
 using CommonUI_Unity3D.Impl;

@@ -587,7 +587,7 @@ public partial class TianyuBattle
         // Returns null when the table has no entry for the weapon type. Every sex other than
         // Female uses the male table.
         List<WeaponChangeList> ret = null;
-        if (sex == TianyuUnitBaseInfo.SexType.Female)
+        if (sex == TianyuUnitBaseInfo.SexType.FEMALE)
         {
             if (!FemaleWeaponList.TryGetValue(weaponType, out ret))
             {

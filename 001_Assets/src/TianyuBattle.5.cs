@@ -982,7 +982,7 @@ public partial class TianyuBattle {
             // With an empty path nothing is loaded. The entry still counts down and expires, and
             // Distory has nothing to destroy.
             if(path != string.Empty) {
-                GameObject objres = (GameObject)ResourceManager.instance().loadPrefab(GameObjectPath.EDITOR_UI, path);
+                GameObject objres = (GameObject)ResourceManager.ResourceMgr.Instance.loadPrefab(GameObjectPath.EDITOR_UI, path);
                 NGUITools.AddChild(BattleUIMgr.Instance.gameObject, objres);
                 // Positions are fractions of the screen. For example, xPer 0.5 on a
                 // 1920-pixel-wide screen gives x = 960, converted through the main camera.

@@ -396,7 +396,7 @@ public partial class TianyuBattle
         bool isShow = true;
         if (Instance != null && Instance.Actor != null)
         {
-            if (ev.To == ChatMessageType.Player && ev.ToPlayerUUID != Instance.Actor.PlayerUUID)
+            if (ev.To == ChatMessageType.PLAYER && ev.ToPlayerUUID != Instance.Actor.PlayerUUID)
             {
                 isShow = false;
             }

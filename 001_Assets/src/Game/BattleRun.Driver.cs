@@ -78,6 +78,10 @@ public partial class BattleRun
                 return new BattleClientLocal_Fam(battle);
             case BattleClientType.Local_Moba:
                 return new BattleClientLocal_Moba(battle);
+            case BattleClientType.Local_Team:
+                return new BattleClientLocal_Team(battle);
+            case BattleClientType.Net_Team:
+                return new BattleClientNet_Team(battle);
             case BattleClientType.Local_Replay:
             case BattleClientType.Local_TeamReplay:
                 return new BattleClientLocal_Replay(battle, ReplayOver);

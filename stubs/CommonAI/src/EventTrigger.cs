@@ -149,12 +149,12 @@ namespace CommonAI.Zone.EventTrigger
     [MessageType(0x1202)]
     public class LookAtEvent : ClientEvent
     {
-        public string Target;
-        public float X, Y;
+        public string target;
+        public float x, y;
         public LookAtEvent() { }
-        public LookAtEvent(string target, float x, float y) { Target = target; X = x; Y = y; }
-        public override void WriteExternal(IOutputStream output) { output.PutUTF(Target); output.PutF32(X); output.PutF32(Y); }
-        public override void ReadExternal(IInputStream input) { Target = input.GetUTF(); X = input.GetF32(); Y = input.GetF32(); }
+        public LookAtEvent(string target, float x, float y) { this.target = target; this.x = x; this.y = y; }
+        public override void WriteExternal(IOutputStream output) { output.PutUTF(target); output.PutF32(x); output.PutF32(y); }
+        public override void ReadExternal(IInputStream input) { target = input.GetUTF(); x = input.GetF32(); y = input.GetF32(); }
     }
 }
 

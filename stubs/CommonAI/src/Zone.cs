@@ -50,13 +50,13 @@ namespace CommonAI.Zone
         Monster,
     }
 
-    public enum ChatMessageType : byte { SYSTEM, PLAYER, TEAM, WORLD, WHISPER }
+    public enum ChatMessageType : byte { SYSTEM, PLAYER, TEAM, WORLD, WHISPER, Camp }
 
     public partial class UnitInfo : ICloneable, ITemplateData
     {
         public enum UnitType : byte
         {
-            NPC, SitPointNPC, Player, Pet, Summon, Building, Monster, Illusion, Trap, GLASS, Vip,
+            NPC, SitPointNPC, Player, Pet, Summon, Building, Monster, Illusion, Trap, GLASS, Vip, Trigger, Witch,
         }
         public int ID;
         public string Name = "";
@@ -95,6 +95,7 @@ namespace CommonAI.Zone
             ENEMY, SELF, TEAMER, TEAMERANDSELF, HOMESLAVE, MAP, ENEMY_EXTEND, SELF_EXTEND, OTHER, ALL, PET,
             SELF_OTHER, SELF_OTHER_TEAMER, SELF_OTHER_AND_PET, SELF_OTHERPLAYER, SEFL,
             Other, Self, Hero, Friends, ExcludeSelf,
+            ONLYSELF, ALLY, NONE, ENEMYCHECKBUILDING, ALLYCHECKBUILDING, ENEMYINNERHALL, ALLYINNERHALL,
         }
         public int ID;
         public string Name = "";
@@ -323,28 +324,33 @@ namespace CommonAI.Zone
     [MessageType(0x1107)]
     public class BubbleTalkEvent : ZoneEvent
     {
+        public bool PauseBattle;
+        public List<TalkInfo> TalkInfos = new List<TalkInfo>();
+
         [MessageType(0x1108)]
         public class TalkInfo : IExternalizable
         {
-            public uint ObjectID;
-            public string Message;
-            public string Emotion;
-            public int ShowTime;
-            public int DelayTime;
+            public uint TalkUnit;
+            public string TalkContent;
+            public string TalkActionType;
+            public int TalkDelayTimeMS;
+            public int TalkKeepTimeMS;
             public TalkInfo() { }
-            public TalkInfo(uint objectID, string message, string emotion, int showTime, int delayTime)
+            public TalkInfo(uint talkUnit, string content, string actionType, int delayTimeMS, int keepTimeMS)
             {
-                ObjectID = objectID; Message = message; Emotion = emotion; ShowTime = showTime; DelayTime = delayTime;
+                TalkUnit = talkUnit; TalkContent = content; TalkActionType = actionType; TalkDelayTimeMS = delayTimeMS; TalkKeepTimeMS = keepTimeMS;
             }
             public void WriteExternal(IOutputStream output)
             {
-                output.PutU32(ObjectID); output.PutUTF(Message); output.PutUTF(Emotion); output.PutS32(ShowTime); output.PutS32(DelayTime);
+                output.PutU32(TalkUnit); output.PutUTF(TalkContent); output.PutUTF(TalkActionType); output.PutS32(TalkDelayTimeMS); output.PutS32(TalkKeepTimeMS);
             }
             public void ReadExternal(IInputStream input)
             {
-                ObjectID = input.GetU32(); Message = input.GetUTF(); Emotion = input.GetUTF(); ShowTime = input.GetS32(); DelayTime = input.GetS32();
+                TalkUnit = input.GetU32(); TalkContent = input.GetUTF(); TalkActionType = input.GetUTF(); TalkDelayTimeMS = input.GetS32(); TalkKeepTimeMS = input.GetS32();
             }
         }
+        public override void WriteExternal(IOutputStream output) { output.PutBool(PauseBattle); output.PutExtListNoHead(TalkInfos); }
+        public override void ReadExternal(IInputStream input) { PauseBattle = input.GetBool(); TalkInfos = input.GetExtListNoHead<TalkInfo>(); }
     }
 
     [MessageType(0x1109)]

@@ -97,6 +97,7 @@ namespace CommonLang
         public TimeExpire(int expireTimeMS) { ExpireTimeMS = expireTimeMS; }
         public TimeExpire(T tag, int expireTimeMS) { Tag = tag; ExpireTimeMS = expireTimeMS; }
         public int PassTimeMS { get { return passed; } }
+        public int TotalTimeMS { get { return ExpireTimeMS; } }
         public bool IsEnd { get { return passed >= ExpireTimeMS; } }
         public bool Update(int intervalMS)
         {

@@ -164,21 +164,6 @@ public class TianyuAIActor : TianyuAIUnit
         }
     }
 
-    public void DoWinState()
-    {
-        PlayAnim("n_win", true, WrapMode.Once);
-    }
-
-    public void ClearEf()
-    {
-        ClearEffect();
-    }
-
-    public void ClearCustormEf()
-    {
-        clearRepeatEffect();
-    }
-
     // the transport channel: Begin starts it, after TransportTimeMS the scene changes
     public void updateTransport(int delta)
     {

@@ -29,9 +29,9 @@ public class TianyuAIItem : TianyuAICell
         mInfoBar.SetName((ZObj as ZoneItem).Info.Name);
     }
 
-    public void DoFly(Transform to)
+    public void DoFly(TianyuAIUnit to)
     {
-        mFlyTo = to;
+        mFlyTo = to.DummyRoot.transform;
         mFlyTime = 0f;
     }
 

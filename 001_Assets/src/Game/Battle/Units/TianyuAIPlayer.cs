@@ -8,6 +8,10 @@ public class TianyuAIPlayer : TianyuAIUnit
 {
     private readonly Action<TianyuAIUnit, bool> mShowMapTeam;
 
+    // Wedding couple marks: a player wearing either opens no info panel when clicked.
+    public bool isWeddingMainBuff;
+    public bool isWeddingWifeBuff;
+
     public TianyuAIPlayer(TianyuBattle battle, ZoneUnit unit, Action<TianyuAIUnit, bool> showMapTeam)
         : base(battle, unit)
     {

@@ -12,12 +12,15 @@ using UnityEngine;
 /// </summary>
 public class TianyuAIUnit : TianyuAICell, IUnit
 {
-    public delegate void HPChangeHandler(int oldValue, int newValue, int maxValue);
+    public delegate void OnHPChangeHandle(int oldValue, int newValue, int maxValue);
+    public delegate void OnMPChangeHandle(int oldValue, int newValue, int maxValue);
+    public delegate void OnBuffAddHandle(BuffTemplate buff);
+    public delegate void OnBuffRemoveHandle(BuffTemplate buff);
 
-    public event HPChangeHandler OnHPChange;
-    public event HPChangeHandler OnMPChange;
-    public event Action<BuffTemplate> OnBuffAdd;
-    public event Action<BuffTemplate> OnBuffRemove;
+    public event OnHPChangeHandle OnHPChange;
+    public event OnMPChangeHandle OnMPChange;
+    public event OnBuffAddHandle OnBuffAdd;
+    public event OnBuffRemoveHandle OnBuffRemove;
 
     public delegate void OnHPChangeHandletoLua(int rid, int oldHP, int newHP, int maxHP);
     public delegate void OnMPChangeHandleLua(int rid, int oldMP, int newMP, int maxMP);
@@ -374,6 +377,31 @@ public class TianyuAIUnit : TianyuAICell, IUnit
     public int PlayCustomEffectReturnId(LaunchEffect effect)
     {
         return PlayEffect(effect, ObjectID);
+    }
+
+    public void DoWinState()
+    {
+        PlayAnim("n_win", true, WrapMode.Once);
+    }
+
+    public void ClearEf()
+    {
+        ClearEffect();
+    }
+
+    public void ClearCustormEf()
+    {
+        clearRepeatEffect();
+    }
+
+    // direction in radians as the zone gives it (0 along +x, counter-clockwise); sync also turns the zone unit
+    public void SetDirection(float direction, bool sync)
+    {
+        SetDirection(Quaternion.Euler(0, 90f - direction * Mathf.Rad2Deg, 0));
+        if (sync && ZObj is ZoneActor)
+        {
+            (ZObj as ZoneActor).SendUnitFaceTo(direction);
+        }
     }
 
     public void StopEffectById(int id)
