@@ -44,12 +44,3 @@ public partial class RockerHud
         }
     }
 }
-
-/// <summary>The finger controllers' shared checks.</summary>
-public class FingerControlBase
-{
-    public static bool IsInScreen(Vector2 pos)
-    {
-        return pos.x >= 0f && pos.y >= 0f && pos.x <= Screen.width && pos.y <= Screen.height;
-    }
-}
