@@ -5,6 +5,7 @@ using CommonUnity3D.UGUI;
 using CommonUI.Display;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using Color = UnityEngine.Color;
 
 public class FPSMono : MonoBehaviour
 {
