@@ -28,7 +28,7 @@ public class GameGlobal : MonoBehaviour
     }
 
     /// <summary>The touch and key input of the scenes.</summary>
-    public FingerController FGCtrl = new FingerController();
+    public FingerControlBase FGCtrl = new FingerControlBase();
 
     void Awake()
     {
