@@ -4,9 +4,10 @@ using UnityEngine;
 /// <summary>
 /// The boot scene's persistent object: it outlives scene loads, so coroutines that must survive a
 /// scene change run on it; on start it reads the game's text config (GameConfig.IsInitWord
-/// then tells GameUpdater the texts are ready), and each frame it updates the network state and runs the voice tasks other threads queued.
+/// then tells GameUpdater the texts are ready), and each frame it updates the network state, runs the voice tasks other threads queued and
+/// the object loads.
 /// </summary>
-public class GameGlobal : MonoBehaviour
+public partial class GameGlobal : MonoBehaviour
 {
     private static GameGlobal mInstance;
 
@@ -39,7 +40,14 @@ public class GameGlobal : MonoBehaviour
     void Start()
     {
         GameConfig.Init(ProjectSetting.GetRootPath() + GameConfig.FILE_NAME);
+        StartLoads();
     }
+
+    /// <summary>Makes the object factory the scenes load their objects through.</summary>
+    partial void StartLoads();
+
+    /// <summary>Runs the queued object loads (in "BattleRun" its driver runs the factory).</summary>
+    partial void UpdateLoads();
 
     /// <summary>The shader of that name (materials made in code).</summary>
     public Shader getShader(string name)
@@ -51,5 +59,6 @@ public class GameGlobal : MonoBehaviour
     {
         TianyuNetManage.Instance.Update();
         VoiceDataManger.UpdateTask();
+        UpdateLoads();
     }
 }

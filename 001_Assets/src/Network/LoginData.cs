@@ -97,6 +97,7 @@ public class LoginData
                     {
                         if (ex != null)
                         {
+                            Debug.Log("LoginData: entry refused (" + ex.Code + "): " + ex.Message);
                             err(ex);
                             return;
                         }

@@ -109,7 +109,7 @@ namespace CommonUnity3D.MFUnity.LoadUtil
                 main = AudioClip.Create(asset, 1f);
             else
             {
-                GameObject go = new GameObject(asset);
+                GameObject go = new GameObject(asset, typeof(RectTransform));
                 go.transform.SetParent(MFUnityAssetBundleManager.Holder.transform, false);
                 main = go;
             }

@@ -54,7 +54,7 @@ namespace Game.Tests.Login
         /// <summary>The popup box's message while it shows, else null.</summary>
         public static string Popup()
         {
-            GameObject text = GameObject.Find("PopupCanvas/BG/text");
+            GameObject text = GameObject.Find("MFClientRoot/PopupCanvas/BG/text");
             return text == null ? null : text.GetComponent<UnityEngine.UI.Text>().text;
         }
     }
