@@ -540,4 +540,9 @@ public class NewUGui : UIComponent
 
 
 
+    /// <summary>Menus known by their editor name (GetUiByTagName looks a menu up by this text).</summary>
+    public enum UIEditorName
+    {
+        GameUIChatTrace,
+    }
 }

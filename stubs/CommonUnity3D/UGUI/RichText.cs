@@ -13,6 +13,8 @@ namespace CommonUnity3D.UGUI
 
         public RichTextBox() : this("RichTextBox") { }
         public RichTextBox(string name) : base(name) { }
+        /// <summary>A box showing text on one line unless multiline.</summary>
+        public RichTextBox(string name, bool multiline) : base(name) { mLayer.SetEnableMultiline(multiline); }
 
         public RichTextLayer RichTextLayer { get { return mLayer; } }
 

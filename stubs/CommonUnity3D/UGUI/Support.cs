@@ -92,3 +92,28 @@ public class MFMonoBehaviour : MonoBehaviour
     protected virtual void MFStart() { }
     protected virtual void Start() { MFStart(); }
 }
+
+namespace CommonUnity3D.UGUI
+{
+    /// <summary>The base of scripts that sit on a display root object (a head bubble …).</summary>
+    public class DisplayRootBehaviour : MonoBehaviour
+    {
+    }
+}
+
+// The packed-layout namespace the client imports without naming a type from it.
+namespace CommonUnity3D.XMLPAK { internal class Placeholder { } }
+
+namespace CommonUnity3D.UGUI
+{
+    public static class UIUtils
+    {
+        /// <summary>A sprite over a tile of an image's texture (a blank texture of that size when the image has none).</summary>
+        public static Sprite CreateSprite(CommonUI.Display.Image image, CommonUI.Gemo.Rectangle2D tile, Vector2 pivot)
+        {
+            CommonUI_Unity3D.Impl.UnityImage ui = image as CommonUI_Unity3D.Impl.UnityImage;
+            Texture2D tex = ui != null && ui.getTextrue() != null ? ui.getTextrue() : new Texture2D((int)tile.width, (int)tile.height);
+            return Sprite.Create(tex, new Rect(tile.x, tile.y, tile.width, tile.height), pivot);
+        }
+    }
+}

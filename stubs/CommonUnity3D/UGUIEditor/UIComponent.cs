@@ -27,7 +27,7 @@ namespace CommonUnity3D.UGUIEditor
         /// <summary>The node tree a parsed layout file holds.</summary>
         public UIComponent UI { get; set; }
 
-        public static UILayout CreateUILayoutImage(UILayoutStyle style, CommonUI.Display.Image image, int clipsize, Rectangle2D clip = null)
+        public static UILayout CreateUILayoutImage(UILayoutStyle style, CommonUI.Display.Image image, int clipsize = 0, Rectangle2D clip = null)
         {
             return new UILayout { Style = style, Image = image, ClipSize = clipsize, Clip = clip };
         }
@@ -56,6 +56,8 @@ namespace CommonUnity3D.UGUIEditor
         public string EditName { get; set; }
         public virtual UILayout Layout { get; set; }
         public string EditType { get { return GetType().Name; } }
+        /// <summary>The component drawing the node's layout.</summary>
+        public UILayoutGraphics Graphics { get { return UnityObject.GetComponent<UILayoutGraphics>() ?? UnityObject.AddComponent<UILayoutGraphics>(); } }
         public string getType() { return GetType().Name; }
 
         public T FindChildByEditName<T>(string name, bool recursive) where T : UIComponent
@@ -126,8 +128,10 @@ namespace CommonUnity3D.UGUIEditor
 namespace CommonUnity3D.UGUIEditor
 {
     /// <summary>The component that draws a node's layout (fill colour or image); nothing draws here.</summary>
-    public class UILayoutGraphics : UnityEngine.UI.MaskableGraphic
+    public class UILayoutGraphics : UnityEngine.UI.Image
     {
         public UILayout Layout { get; set; }
+        /// <summary>Whether the layout (fill or image) shows; off leaves only the image settings (fill amount …).</summary>
+        public bool IsShowUILayout { get; set; } = true;
     }
 }

@@ -38,6 +38,8 @@ namespace CommonUnity3D.UGUIEditor.UI
         public int FontSize { get; set; } = 18;
         public Color FontColor { get; set; } = Color.white;
         public CommonUI.Data.TextAnchor EditTextAnchor { get; set; } = CommonUI.Data.TextAnchor.C_C;
+        /// <summary>The component drawing the text (anchor, underline).</summary>
+        public TextGraphics TextGraphics { get { return UnityObject.GetComponent<TextGraphics>() ?? UnityObject.AddComponent<TextGraphics>(); } }
         protected override void CopyState(UIComponent source)
         {
             UETextComponent s = (UETextComponent)source;
@@ -52,6 +54,14 @@ namespace CommonUnity3D.UGUIEditor.UI
     {
         public UELabel() : this("UELabel") { }
         public UELabel(string name) : base(name) { }
+        public UELabel(string name, string text) : base(name) { Text = text ?? ""; }
+    }
+
+    /// <summary>Draws a widget's text: where it anchors and whether it is underlined.</summary>
+    public class TextGraphics : UnityEngine.UI.Text
+    {
+        public CommonUI.Data.TextAnchor Anchor { get; set; } = CommonUI.Data.TextAnchor.C_C;
+        public bool IsUnderline { get; set; }
     }
 
     /// <summary>A text area whose text may be XML markup (XmlText), shown through a rich text box.</summary>

@@ -15,8 +15,18 @@ namespace UnityEngine
         public bool richText { get; set; }
     }
 
+    public class GUIContent
+    {
+        public string text { get; set; }
+        public Texture image { get; set; }
+        public string tooltip { get; set; }
+        public GUIContent() { }
+        public GUIContent(string text) { this.text = text; }
+    }
+
     public static class GUI
     {
+        public static void Label(Rect position, GUIContent content) { }
         public static Color color { get; set; } = Color.white;
         public static void Label(Rect position, string text) { }
         public static void Label(Rect position, string text, GUIStyle style) { }

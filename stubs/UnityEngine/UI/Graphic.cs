@@ -38,6 +38,20 @@ namespace UnityEngine.UI
         /// <summary>A rough width: each character counts half the font size (no font metrics here).</summary>
         public float preferredWidth { get { return (text ?? "").Length * fontSize * 0.5f; } }
         public float preferredHeight { get { return fontSize * lineSpacing; } }
+        public bool resizeTextForBestFit { get; set; }
+        public int resizeTextMinSize { get; set; } = 10;
+        public int resizeTextMaxSize { get; set; } = 40;
+        public float pixelsPerUnit { get { return 1f; } }
+        /// <summary>The laid-out characters of the text (half the font size wide each, as preferredWidth counts).</summary>
+        public TextGenerator cachedTextGeneratorForLayout
+        {
+            get
+            {
+                TextGenerator g = new TextGenerator();
+                foreach (char ch in text ?? "") g.characters.Add(new UICharInfo { charWidth = fontSize * 0.5f });
+                return g;
+            }
+        }
     }
 
     public class Image : MaskableGraphic
@@ -162,4 +176,31 @@ namespace UnityEngine.UI
 namespace UnityEngine
 {
     public enum FontStyle { Normal = 0, Bold = 1, Italic = 2, BoldAndItalic = 3 }
+}
+
+namespace UnityEngine
+{
+    public struct UICharInfo
+    {
+        public Vector2 cursorPos;
+        public float charWidth;
+    }
+
+    public class TextGenerator
+    {
+        public readonly System.Collections.Generic.List<UICharInfo> characters = new System.Collections.Generic.List<UICharInfo>();
+        public int characterCount { get { return characters.Count; } }
+    }
+}
+
+namespace UnityEngine.UI
+{
+    public class Mask : UIBehaviour
+    {
+        public bool showMaskGraphic { get; set; } = true;
+    }
+
+    public class RectMask2D : UIBehaviour
+    {
+    }
 }

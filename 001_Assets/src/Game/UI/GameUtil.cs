@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.IO;
 using CommonUI.Cell.Game;
 using CommonUI_Unity3D.Impl;
 using UnityEngine;
@@ -16,6 +17,12 @@ public partial class GameUtil
     public static void RemoveImage(UnityImage image)
     {
         NewUGuiManger.Instance.removeImageMap(image);
+    }
+
+    /// <summary>Loads a bundle's object (the asset named as the file); the callback gets it, no user data, and whether it loaded.</summary>
+    public static void LoadAsset(string path, AssetBoundleLoader.LoadResCallBack callBack)
+    {
+        AssetBoundleLoader.DoLoad(path, Path.GetFileNameWithoutExtension(path), callBack);
     }
 
     public static CSpriteMeta CreateCSpriteMeta(string type, string root, string name)
