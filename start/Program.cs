@@ -13,7 +13,7 @@ namespace Start
     public static class Program
     {
         private static readonly Assembly game = typeof(GameGlobal).Assembly;
-        private static string sceneFolder;
+        private static readonly string sceneFolder = Path.Combine(AppContext.BaseDirectory, "scenes");
 
         /// <summary>
         /// Arguments are "key=value": data=FOLDER (the data folder; default: beside the program),
@@ -26,7 +26,6 @@ namespace Start
             string data = Setting("data", AppContext.BaseDirectory);
             float seconds = float.Parse(Setting("seconds", "120"), CultureInfo.InvariantCulture);
             int fps = int.Parse(Setting("fps", "30"), CultureInfo.InvariantCulture);
-            sceneFolder = Path.Combine(AppContext.BaseDirectory, "scenes");
 
             Application.DataRoot = Path.Combine(data, "player");
             Assets.Scripts.Setting.ProjectSetting.DataFolder = data;
@@ -37,10 +36,12 @@ namespace Start
             EngineLoop.SceneBuilder = Build;
             Build("boot");
 
+            Player player = new Player(Path.Combine(sceneFolder, Setting("input", "player.input")));
             float dt = 1f / fps;
             while (Time.realtimeSinceStartup < seconds && !Application.isQuitting)
             {
                 EngineLoop.Step(dt);
+                player.Step();
                 Thread.Sleep((int)(dt * 1000));
             }
             Debug.Log("start: stopped after " + Time.frameCount + " frames");
