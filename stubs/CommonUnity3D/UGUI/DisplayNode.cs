@@ -123,12 +123,6 @@ namespace CommonUnity3D.UGUI
         public float X { get { return Position2D.x; } set { Position2D = new Vector2(value, Position2D.y); } }
         public float Y { get { return Position2D.y; } set { Position2D = new Vector2(Position2D.x, value); } }
 
-        /// <summary>Place and size together (editor coordinates).</summary>
-        public Rect Bounds2D
-        {
-            get { return new Rect(Position2D, Size2D); }
-            set { Position2D = new Vector2(value.x, value.y); Size2D = new Vector2(value.width, value.height); }
-        }
         public float width { get { return Size2D.x; } }
         public float height { get { return Size2D.y; } }
 

@@ -93,13 +93,6 @@ public class MFMonoBehaviour : MonoBehaviour
     protected virtual void Start() { MFStart(); }
 }
 
-namespace CommonUnity3D.UGUI
-{
-    /// <summary>The base of scripts that sit on a display root object (a head bubble …).</summary>
-    public class DisplayRootBehaviour : MonoBehaviour
-    {
-    }
-}
 
 // The packed-layout namespace the client imports without naming a type from it.
 namespace CommonUnity3D.XMLPAK { internal class Placeholder { } }

@@ -32,7 +32,6 @@ namespace UnityEngine
         {
             if (RenderTexture.active == null) Debug.LogWarning("ReadPixels with no active RenderTexture");
         }
-        public void SetPixel(int x, int y, Color color) { }
         public void Apply() { }
         public void Apply(bool updateMipmaps) { }
         public bool LoadImage(byte[] data)
