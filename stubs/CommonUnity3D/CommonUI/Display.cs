@@ -70,6 +70,14 @@ namespace CommonUI.Display
         public static byte[] fromRGBA(uint rgba) { return new[] { (byte)(rgba >> 24), (byte)(rgba >> 16), (byte)(rgba >> 8), (byte)rgba }; }
         public static byte[] fromARGB(uint argb) { return new[] { (byte)(argb >> 24), (byte)(argb >> 16), (byte)(argb >> 8), (byte)argb }; }
     }
+
+    /// <summary>Text layers made and still alive (a debug count).</summary>
+    public class TextLayer
+    {
+        public static int AliveCount { get; protected set; }
+        public static int RefCount { get; protected set; }
+        protected TextLayer() { AliveCount++; RefCount++; }
+    }
 }
 
 namespace CommonUI.Display.Text
@@ -135,7 +143,7 @@ namespace CommonUI.Display.Text
     public enum RichTextAlignment { taNA = 0, taLEFT = 1, taCENTER = 2, taRIGHT = 3 }
 
     /// <summary>Lays text out in lines; with no font metrics here, a character is half the font size wide and a line one font size high.</summary>
-    public partial class BaseRichTextLayer
+    public partial class BaseRichTextLayer : TextLayer
     {
 
         public const float FontSize = 18f;
@@ -150,6 +158,9 @@ namespace CommonUI.Display.Text
         public void SetWidth(float width) { Width = width; }
         public void SetEnableMultiline(bool multiline) { mMultiline = multiline; }
         public Region GetNowRegion() { return new Region(); }
+        /// <summary>How many regions the laid-out text has, and the region at an index.</summary>
+        public int getRegionLen() { return Regions.Count; }
+        public Region GetNowRegion(int index) { return index >= 0 && index < Regions.Count ? Regions[index] : null; }
 
         private float TextWidth { get { return Text.Length * FontSize * 0.5f; } }
         public float ContentWidth { get { return mMultiline && Width > 0 ? System.Math.Min(TextWidth, Width) : TextWidth; } }

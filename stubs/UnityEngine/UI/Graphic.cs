@@ -117,6 +117,8 @@ namespace UnityEngine.UI
 
     public class InputField : Selectable
     {
+        public enum ContentType { Standard = 0, Autocorrected = 1, IntegerNumber = 2, DecimalNumber = 3, Alphanumeric = 4, Name = 5, EmailAddress = 6, Password = 7, Pin = 8, Custom = 9 }
+        public ContentType contentType { get; set; }
         public class SubmitEvent : UnityEvent<string> { }
         public class OnChangeEvent : UnityEvent<string> { }
         public SubmitEvent onEndEdit { get; set; } = new SubmitEvent();

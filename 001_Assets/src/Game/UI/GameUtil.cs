@@ -30,6 +30,13 @@ public partial class GameUtil
         return new CSpriteMeta(type, root, name);
     }
 
+    /// <summary>The colour an item's name shows in for its quality (textConfig/ConfigParams "QualityColor_q", hex); white when none is set.</summary>
+    public static Color GetQualityColorUnity(int quality)
+    {
+        string hex = luaFunction.Instance.doLuaFunction("LoadConfigParams", 1, "QualityColor", quality) as string;
+        return string.IsNullOrEmpty(hex) ? Color.white : HexToColor(hex);
+    }
+
     /// <summary>"RRGGBB" or "RRGGBBAA", with or without '#' (or "0x"); alpha 1 when not given.</summary>
     public static Color HexToColor(string hex)
     {
