@@ -174,5 +174,20 @@ namespace Game.Tests.UI
             Assert.Null(once.mRoot);
             Assert.False(NewUGuiManger.Instance.TryGetCacheUi(UITAG.GetTag("GameUIMall"), out once));
         }
+
+        [Fact]
+        public void ClosingAnEnteredMenuTakesItOffTheOpenListOnce()
+        {
+            StartUI();
+            int exits = 0;
+            NewUGui menu = NewUGui.CreateCS("fuben_fox/ui_countdown.gui.xml", NewUGui.UILayer.UI, 0, UITAG.GetTag("GameUIEquipMain"));
+            menu.OnEnter = p => true;
+            menu.OnExit = p => { exits++; return true; };
+            menu.Enter(null);
+            Assert.Same(menu, NewUGuiManger.Instance.GetNowUi());
+            menu.Close();
+            Assert.Equal(1, exits);
+            Assert.DoesNotContain(menu, NewUGuiManger.Instance.mNowOpenUi);
+        }
     }
 }
