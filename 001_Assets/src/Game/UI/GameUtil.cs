@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.IO;
 using CommonUI.Cell.Game;
 using CommonUI_Unity3D.Impl;
 using UnityEngine;
@@ -18,9 +19,22 @@ public partial class GameUtil
         NewUGuiManger.Instance.removeImageMap(image);
     }
 
+    /// <summary>Loads a bundle's object (the asset named as the file); the callback gets it, no user data, and whether it loaded.</summary>
+    public static void LoadAsset(string path, AssetBoundleLoader.LoadResCallBack callBack)
+    {
+        AssetBoundleLoader.DoLoad(path, Path.GetFileNameWithoutExtension(path), callBack);
+    }
+
     public static CSpriteMeta CreateCSpriteMeta(string type, string root, string name)
     {
         return new CSpriteMeta(type, root, name);
+    }
+
+    /// <summary>The colour an item's name shows in for its quality (textConfig/ConfigParams "QualityColor_q", hex); white when none is set.</summary>
+    public static Color GetQualityColorUnity(int quality)
+    {
+        string hex = luaFunction.Instance.doLuaFunction("LoadConfigParams", 1, "QualityColor", quality) as string;
+        return string.IsNullOrEmpty(hex) ? Color.white : HexToColor(hex);
     }
 
     /// <summary>"RRGGBB" or "RRGGBBAA", with or without '#' (or "0x"); alpha 1 when not given.</summary>
