@@ -9,6 +9,7 @@ using CommonAI;
 using CommonAI.Zone.ZoneEditor;
 using System.Linq;
 using CommonLang;
+using ResourceManager;
 using CommonAIClient.Unity.Utils;
 using CommonAIClient.Unity.Resource;
 using CommonAIClient.Unity.Combat;
