@@ -839,7 +839,7 @@ public class BattleInfoBarU : MonoBehaviour
                     mName.color = ColorPayerMain;
                 }
             }
-            else if (type == UnitInfo.UnitType.Npc)
+            else if (type == UnitInfo.UnitType.NPC)
             {
                 mName.color = ColorNpc;
             }

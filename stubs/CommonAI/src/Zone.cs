@@ -56,7 +56,7 @@ namespace CommonAI.Zone
     {
         public enum UnitType : byte
         {
-            NPC, SitPointNPC, Player, Pet, Summon, Building, Monster, Illusion, Trap, GLASS, Vip, Trigger, Witch,
+            NPC, SitPointNPC, Player, Pet, Summon, Building, Monster, Illusion, Trap, GLASS, Vip, Trigger, Witch, Dragon,
         }
         public int ID;
         public string Name = "";
@@ -142,6 +142,9 @@ namespace CommonAI.Zone
         public string Name = "";
         public IBuffProperties Properties;
         public int LifeTimeMS = 1000;
+        /// <summary>The buff's HUD icon (none: not shown); an overlay buff stacks, so it is listed anew each time.</summary>
+        public string IconName = "";
+        public bool IsOverlay;
         public int TemplateID { get { return ID; } }
         public object Clone()
         {
