@@ -219,12 +219,12 @@ namespace Battle
             {
                 StartScene();
             }
-            mZone.Update(mIntervalMS);
             if (mActorUnit != null && (mAxisX != 0 || mAxisY != 0))
             {
                 mActorUnit.faceTo(mActorUnit.X + mAxisX, mActorUnit.Y + mAxisY);
                 mActorUnit.startMoveTo(mActorUnit.X + mAxisX * AxisReach, mActorUnit.Y + mAxisY * AxisReach);
             }
+            mZone.Update(mIntervalMS);
             foreach (string key in mZone.ListEnvironmentVars())
             {
                 Layer.SetEnvironmentVar(key, mZone.GetEnvironmentVar(key));

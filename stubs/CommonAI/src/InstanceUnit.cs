@@ -104,13 +104,18 @@ namespace CommonAI.Zone.Instance
         public void setOrginPosition(float x, float y) { mOrginPosition = new Vector2(x, y); }
         public void SetMoveSpeed(float speed) { MoveSpeedSEC = speed; }
         public void SetFastCastRate(float rate) { FastCastRate = rate; }
-        /// <summary>Moves toward (x, y) by this tick's step.</summary>
+        /// <summary>Starts a walk to (x, y): each update steps toward it (StateMove), and on arrival the unit is idle again.</summary>
         public bool startMoveTo(float x, float y)
+        {
+            return changeState(new StateMove(this, x, y));
+        }
+        /// <summary>Moves toward (x, y) by this tick's step; true on arrival.</summary>
+        internal bool stepTo(float x, float y)
         {
             Vector2 v = new Vector2(X, Y);
             MathVector.moveTo(v, x, y, MoveSpeedSEC * Parent.UpdateIntervalMS / 1000f);
             setPos(v.x, v.y);
-            return true;
+            return v.x == x && v.y == y;
         }
         public void moveBlockTo(float x, float y, float loops, int intervalMS) { startMoveTo(x, y); }
         public void startEscape(int timeMS, float distance) { changeState(new StateEscape(this, timeMS, distance)); }
@@ -354,6 +359,14 @@ namespace CommonAI.Zone.Instance
         {
             public StateIdle(InstanceUnit unit) : base(unit) { }
         }
+        public class StateMove : State
+        {
+            public readonly float TargetX, TargetY;
+            public StateMove(InstanceUnit unit, float x, float y) : base(unit) { TargetX = x; TargetY = y; }
+            protected override void onStart() { unit.SetActionStatus(UnitActionStatus.Move); }
+            protected override void onStop() { if (unit.ActionStatus == UnitActionStatus.Move) unit.SetActionStatus(UnitActionStatus.Idle); }
+            protected override void onUpdate() { if (unit.stepTo(TargetX, TargetY)) unit.startIdle(); }
+        }
         public class StateDead : State
         {
             public StateDead(InstanceUnit unit) : base(unit) { }
@@ -378,7 +391,7 @@ namespace CommonAI.Zone.Instance
             public bool IsCancelableBySkill { get { return true; } }
             public bool IsChanting { get { return false; } }
             public bool IsControlMoveable { get { return false; } }
-            public void setMoveTo(float x, float y) { unit.startMoveTo(x, y); }
+            public void setMoveTo(float x, float y) { unit.stepTo(x, y); }
             /// <summary>Where both spellings of the engine meet: a launched skill stands for its skill state.</summary>
             public static implicit operator SkillState(StateSkill s) { return s == null ? null : s.Skill; }
             protected override void onStart() { Skill.launched(); }

@@ -142,6 +142,9 @@ namespace CommonAI.Zone
         public string Name = "";
         public IBuffProperties Properties;
         public int LifeTimeMS = 1000;
+        public string IconName = "";
+        public bool IsOverlay;
+        public LaunchEffect BindingEffect;
         public int TemplateID { get { return ID; } }
         public object Clone()
         {

@@ -292,6 +292,15 @@ public class TianyuAIUnit : TianyuAICell, IUnit
         }
     }
 
+    // a click on a fallen teammate's SOS button starts the actor's revive channel on it
+    public void SOSButtonClickDown()
+    {
+        if (isShowSOS && TianyuBattle.Instance != null && TianyuBattle.Instance.Actor != this)
+        {
+            TianyuBattle.Instance.DoReliveTeamer(this);
+        }
+    }
+
     public void ShowSOSButton(bool isShow)
     {
         isShowSOS = isShow;
