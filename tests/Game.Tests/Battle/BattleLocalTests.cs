@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.IO;
 using Battle;
 using CommonAI.Zone;
 using CommonAI.Zone.ZoneEditor;
@@ -72,15 +71,13 @@ namespace Game.Tests.Battle
             Assert.True(battle.IsDisposed);
             Assert.Equal(2, left.Count);
         }
+
         [Fact]
         public void TheShippedSceneLoadsItsUnitsEnterAndASkillKeyLaunches()
         {
-            string dir = Directory.GetCurrentDirectory();
-            while (!Directory.Exists(Path.Combine(dir, "001_Assets")))
-            {
-                dir = Path.GetDirectoryName(dir);
-            }
-            BattleRun.DATAFOLDER = Path.Combine(dir, "001_Assets", "GameEditor", "data");
+            // the shipped data beside the program, found as the start finds it
+            string folder = Assets.Scripts.Setting.ProjectSetting.DataFolder;
+            Assets.Scripts.Setting.ProjectSetting.DataFolder = System.AppContext.BaseDirectory;
             try
             {
                 TianyuBattleSystem.InitInstance(true);
@@ -103,7 +100,7 @@ namespace Game.Tests.Battle
             }
             finally
             {
-                BattleRun.DATAFOLDER = string.Empty;
+                Assets.Scripts.Setting.ProjectSetting.DataFolder = folder;
             }
         }
     }
