@@ -1,0 +1,98 @@
+using System;
+using System.Collections.Generic;
+using Assets.Scripts.Setting;
+using CommonAI.ZoneClient;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests.Battle
+{
+    [Collection("client")]
+    public class ClientBattleTests
+    {
+        // the "BattleRun" scene as a battle-run start enters it: shipped data and Lua, off the net,
+        // the test scene and actor, the local mode of type
+        static BattleRun Enter(BattleClientType type)
+        {
+            ProjectSetting.DataFolder = AppContext.BaseDirectory;
+            ProjectSetting.IsStartWithBattleRun = true;
+            luaFunction.Init(ProjectSetting.GetLUAResPath());
+            TianyuNetManage.Instance.IsNet = false;
+            UserDatas.SceneID = 220108;
+            UserDatas.ActorTemplateID = 92301;
+            BattleClientData.Instance.BattleType = type;
+            BattleRun run = new GameObject("BattleRun").AddComponent<BattleRun>();
+            EngineLoop.Run(3, 0.1f);
+            return run;
+        }
+
+        // Job 6: the driver builds the local battle, the zone's units come in wrapped, frames run, the scene's end disposes it.
+        [Fact]
+        public void BattleRunBuildsTheLocalBattleWrapsItsUnitsAndDisposesWithTheScene()
+        {
+            BattleRun run = Enter(BattleClientType.Local);
+            TianyuBattle client = run.Client;
+            Assert.IsType<BattleClientLocal>(client);
+            Assert.True(client.IsReady());
+            Assert.IsType<TianyuAIActor>(client.Actor);
+            Assert.Equal(4, TianyuBattle.GetAllUnits().Count);
+            Assert.Contains(TianyuBattle.GetAllUnits().Values, u => u is TianyuAIMonster);
+
+            UnityEngine.Object.DestroyImmediate(run.gameObject);
+            Assert.True(client.IsDisposed);
+        }
+
+        // Job 7: the move keys walk the actor through the finger controller, the J key launches slot 0's skill.
+        [Fact]
+        public void TheMoveKeysWalkTheActorAndTheSkillKeyLaunches()
+        {
+            BattleRun run = Enter(BattleClientType.Local);
+            TianyuAIActor actor = run.Client.Actor;
+            Vector2 start = actor.ZonePos;
+            GameGlobal.Instance.FGCtrl.MoveKeyDown(1, 0);
+            EngineLoop.Run(2, 0.1f);
+            GameGlobal.Instance.FGCtrl.MoveKeyUp(0, 0);
+            EngineLoop.Run(1, 0.1f);
+            Vector2 stopped = actor.ZonePos;
+            Assert.True(Vector2.Distance(start, stopped) > 0.1f);
+            EngineLoop.Run(2, 0.1f);
+            Assert.Equal(0f, Vector2.Distance(stopped, actor.ZonePos), 3);
+
+            GameGlobal.Instance.FGCtrl.KeyDown(KeyCode.J);
+            EngineLoop.Run(1, 0.1f);
+            List<ZoneUnit.SkillState> skills = new List<ZoneUnit.SkillState>();
+            actor.GetSkillStatus(skills);
+            Assert.Contains(skills, s => s.IsCD);
+            UnityEngine.Object.DestroyImmediate(run.gameObject);
+        }
+
+        // Job 8: the battle type picks the mode; Fam walks its queue calling each arrival, Moba puts the actor's side first.
+        [Fact]
+        public void TheBattleTypePicksTheLocalModeAndItsRuleRuns()
+        {
+            BattleRun run = Enter(BattleClientType.Local_Fam);
+            BattleClientLocal_Fam fam = Assert.IsType<BattleClientLocal_Fam>(run.Client);
+            float x = fam.Actor.X, y = fam.Actor.Y;
+            List<int> arrived = new List<int>();
+            fam.AddActorMoveList(1, new Vector2(x + 1, y), () => arrived.Add(1));
+            fam.AddActorMoveList(2, new Vector2(x + 2, y), () => arrived.Add(2));
+            for (int i = 0; i < 100 && arrived.Count < 2; i++)
+            {
+                EngineLoop.Step(0.1f);
+            }
+            Assert.Equal(new[] { 1, 2 }, arrived);
+            Assert.Equal(x + 2, fam.Actor.X, 2);
+            UnityEngine.Object.DestroyImmediate(run.gameObject);
+
+            run = Enter(BattleClientType.Local_Moba);
+            BattleClientLocal_Moba moba = Assert.IsType<BattleClientLocal_Moba>(run.Client);
+            SLua.LuaState.main.doString("function Moba_UpdateScore(s) lastMobaScore = s end");
+            moba.DoScriptCommandEvent("mobascore@1,10,3,5");
+            BattleClientLocal_Moba.MobaScore score = (BattleClientLocal_Moba.MobaScore)SLua.LuaState.main.doString("return lastMobaScore");
+            Assert.Equal(1, moba.Actor.Force);
+            Assert.Equal(5, score.Score_0);
+            Assert.Equal(3, score.Score_1);
+            UnityEngine.Object.DestroyImmediate(run.gameObject);
+        }
+    }
+}
