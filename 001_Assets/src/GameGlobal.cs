@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// The boot scene's persistent object: it outlives scene loads, so coroutines that must survive a
 /// scene change run on it; on start it reads the game's text config (GameConfig.IsInitWord
-/// then tells GameUpdater the texts are ready), and each frame it updates the network state.
+/// then tells GameUpdater the texts are ready), and each frame it updates the network state and runs the voice tasks other threads queued.
 /// </summary>
 public class GameGlobal : MonoBehaviour
 {
@@ -27,6 +27,9 @@ public class GameGlobal : MonoBehaviour
         }
     }
 
+    /// <summary>The touch and key input of the scenes.</summary>
+    public FingerController FGCtrl = new FingerController();
+
     void Awake()
     {
         mInstance = this;
@@ -38,8 +41,15 @@ public class GameGlobal : MonoBehaviour
         GameConfig.Init(ProjectSetting.GetRootPath() + GameConfig.FILE_NAME);
     }
 
+    /// <summary>The shader of that name (materials made in code).</summary>
+    public Shader getShader(string name)
+    {
+        return Shader.Find(name);
+    }
+
     void Update()
     {
         TianyuNetManage.Instance.Update();
+        VoiceDataManger.UpdateTask();
     }
 }

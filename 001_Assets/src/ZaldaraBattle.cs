@@ -13,6 +13,7 @@ using ResourceManager;
 using CommonAIClient.Unity.Utils;
 using CommonAIClient.Unity.Resource;
 using CommonAIClient.Unity.Combat;
+using static CommonAIClient.Unity.Battle.SeqAnim;
 using CommonAIClient.Zone;
 using CommonAIClient.Unity.Battle.Skill;
 using CommonAIClient.Unity.Battle.Physics;
