@@ -21,9 +21,28 @@ namespace Game.Tests.Battle
             UserDatas.SceneID = 220108;
             UserDatas.ActorTemplateID = 92301;
             BattleClientData.Instance.BattleType = type;
-            BattleRun run = new GameObject("BattleRun").AddComponent<BattleRun>();
+            // the UI the boot scene holds, then the battle scene as the start builds it
+            if (GameObject.Find("UICamera") == null)
+            {
+                GameConfig.Init(ProjectSetting.GetRootPath() + GameConfig.FILE_NAME);
+                GameObject camera = new GameObject("UICamera");
+                camera.transform.SetParent(new GameObject("MFClientRoot").transform, false);
+                camera.AddComponent<Camera>();
+                camera.AddComponent<MFUISystem>();
+                camera.AddComponent<UGUIMgr>().UICamera = camera.GetComponent<Camera>();
+            }
+            Start.Program.Build("BattleRun");
             EngineLoop.Run(3, 0.1f);
-            return run;
+            return BattleRun.Instance;
+        }
+
+        // the scene unloads: its root objects go
+        static void Leave()
+        {
+            foreach (string name in new[] { "BattleRun", "CameraNode", "ComboInfo" })
+            {
+                UnityEngine.Object.DestroyImmediate(GameObject.Find(name));
+            }
         }
 
         // Job 6: the driver builds the local battle, the zone's units come in wrapped, frames run, the scene's end disposes it.
@@ -38,7 +57,7 @@ namespace Game.Tests.Battle
             Assert.Equal(4, TianyuBattle.GetAllUnits().Count);
             Assert.Contains(TianyuBattle.GetAllUnits().Values, u => u is TianyuAIMonster);
 
-            UnityEngine.Object.DestroyImmediate(run.gameObject);
+            Leave();
             Assert.True(client.IsDisposed);
         }
 
@@ -63,7 +82,7 @@ namespace Game.Tests.Battle
             List<ZoneUnit.SkillState> skills = new List<ZoneUnit.SkillState>();
             actor.GetSkillStatus(skills);
             Assert.Contains(skills, s => s.IsCD);
-            UnityEngine.Object.DestroyImmediate(run.gameObject);
+            Leave();
         }
 
         // Job 8: the battle type picks the mode; Fam walks its queue calling each arrival, Moba puts the actor's side first.
@@ -82,7 +101,7 @@ namespace Game.Tests.Battle
             }
             Assert.Equal(new[] { 1, 2 }, arrived);
             Assert.Equal(x + 2, fam.Actor.X, 2);
-            UnityEngine.Object.DestroyImmediate(run.gameObject);
+            Leave();
 
             run = Enter(BattleClientType.Local_Moba);
             BattleClientLocal_Moba moba = Assert.IsType<BattleClientLocal_Moba>(run.Client);
@@ -92,7 +111,7 @@ namespace Game.Tests.Battle
             Assert.Equal(1, moba.Actor.Force);
             Assert.Equal(5, score.Score_0);
             Assert.Equal(3, score.Score_1);
-            UnityEngine.Object.DestroyImmediate(run.gameObject);
+            Leave();
         }
     }
 }
