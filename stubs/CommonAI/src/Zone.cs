@@ -142,9 +142,9 @@ namespace CommonAI.Zone
         public string Name = "";
         public IBuffProperties Properties;
         public int LifeTimeMS = 1000;
+        /// <summary>The buff's HUD icon (none: not shown); an overlay buff stacks, so it is listed anew each time.</summary>
         public string IconName = "";
         public bool IsOverlay;
-        public LaunchEffect BindingEffect;
         public int TemplateID { get { return ID; } }
         public object Clone()
         {
@@ -152,6 +152,9 @@ namespace CommonAI.Zone
             ret.Properties = Properties == null ? null : (IBuffProperties)Properties.Clone();
             return ret;
         }
+
+        /// <summary>The effect shown on the unit while the buff lasts.</summary>
+        public LaunchEffect BindingEffect;
     }
 
     public class UnitTriggerTemplate : ITemplateData

@@ -59,8 +59,8 @@ namespace CommonAI.ZoneClient
             public readonly BuffTemplate Data;
             public int PassTimeMS;
             public BuffState(BuffTemplate data) { Data = data; }
-            // the part of the buff's life still to run, 1 when added, 0 at its end
-            public float CDPercent { get { return Data.LifeTimeMS > 0 ? Math.Max(0f, 1f - PassTimeMS / (float)Data.LifeTimeMS) : 0f; } }
+            /// <summary>Share of the buff's life still to run, 1 just added, 0 at its end.</summary>
+            public float CDPercent { get { return Data.LifeTimeMS <= 0 ? 0f : Math.Max(0f, Math.Min(1f, 1f - PassTimeMS / (float)Data.LifeTimeMS)); } }
         }
 
         private readonly HashMap<int, SkillState> mSkillStates = new HashMap<int, SkillState>();
