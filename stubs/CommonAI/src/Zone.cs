@@ -152,6 +152,9 @@ namespace CommonAI.Zone
             ret.Properties = Properties == null ? null : (IBuffProperties)Properties.Clone();
             return ret;
         }
+
+        /// <summary>The effect shown on the unit while the buff lasts.</summary>
+        public LaunchEffect BindingEffect;
     }
 
     public class UnitTriggerTemplate : ITemplateData
