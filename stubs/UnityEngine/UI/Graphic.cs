@@ -131,9 +131,6 @@ namespace UnityEngine.UI
             get { return value; }
             set { this.value = value ?? ""; onValueChanged.Invoke(this.value); }
         }
-        public enum ContentType { Standard = 0, Autocorrected = 1, IntegerNumber = 2, DecimalNumber = 3, Alphanumeric = 4, Name = 5, EmailAddress = 6, Password = 7, Pin = 8, Custom = 9 }
-        /// <summary>What may be typed; the stand-in keeps it and does not filter.</summary>
-        public ContentType contentType { get; set; }
         /// <summary>The typed text, as the game's input wrapper names it.</summary>
         public string Text { get { return text; } set { text = value; } }
     }
