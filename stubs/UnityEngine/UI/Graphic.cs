@@ -131,6 +131,8 @@ namespace UnityEngine.UI
             get { return value; }
             set { this.value = value ?? ""; onValueChanged.Invoke(this.value); }
         }
+        /// <summary>The typed text, as the game's input wrapper names it.</summary>
+        public string Text { get { return text; } set { text = value; } }
     }
 
     public class ScrollRect : UIBehaviour
