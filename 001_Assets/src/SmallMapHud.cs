@@ -1,4 +1,5 @@
 using CommonAI.Zone.ZoneEditor;
+using CommonAI.Zone;
 using CommonUnity3D.UGUIEditor;
 using CommonUnity3D.UGUIEditor.UI;
 using CommonUI_Unity3D.Impl;

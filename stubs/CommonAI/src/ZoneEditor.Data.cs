@@ -143,6 +143,8 @@ namespace CommonAI.Zone.ZoneEditor
         public byte Force;
         public int Level = 1;
         public float X, Y, Direction;
+        /// <summary>The editor's tags on the unit (e.g. "showmap").</summary>
+        public string[] Attributes;
     }
 
     /// <summary>A round area of the scene with what happens there (Abilities).</summary>
