@@ -53,7 +53,7 @@ public class Lua_TianyuNetClient : LuaObject {
 	static public int SendBattleMessage(IntPtr l) {
 		try {
 			TianyuNetClient self=(TianyuNetClient)checkSelf(l);
-			CommonAI.Zone.Action a0;
+			CommonAI.Zone.ObjectAction a0;
 			// The action to send is read from slot 2, after self.
 			checkType(l,2,out a0);
 			self.SendBattleMessage(a0);
