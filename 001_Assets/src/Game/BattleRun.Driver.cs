@@ -7,7 +7,7 @@ using CommonAIClient.Unity.Battle;
 using UnityEngine;
 
 /// <summary>
-/// The driver's part: when the scene starts it builds the battle — the battle data
+/// The driver's part: when the scene starts it takes up the scene's HUD and builds the battle — the battle data
 /// (TianyuBattleSystem), the battle factory, the zone (a BattleLocal run here by the plug-in
 /// when the game is not on the net, else the network battle) and the wrapper for
 /// BattleClientData's type — then pumps the wrapper every frame (paused while PauseClient),
@@ -39,6 +39,8 @@ public partial class BattleRun
         {
             BattleClientData.Instance.BattleType = (BattleClientType)Enum.Parse(typeof(BattleClientType), type);
         }
+        // the scene's HUD pieces (rocker, skill bar, hero info …) are taken up before the actor enters and binds to them
+        HudManager.Instance.InitHud();
         bool isLocal = !TianyuNetManage.Instance.IsNet || ReplayBattle != null;
         TianyuBattleSystem.InitInstance(isLocal);
         if (BattleFactory.Instance == null)
