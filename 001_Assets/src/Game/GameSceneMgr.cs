@@ -65,12 +65,14 @@ public class GameSceneMgr
         GameAlertManager.Instance.ShowLoading(false);
     }
 
-    /// <summary>Leaves the game for the login scene: the connection closes and the player's data is cleared.</summary>
+    /// <summary>Leaves the game for the login scene: the connection closes, the player's data is cleared and any loading screen closes.</summary>
     public void ExitGame()
     {
         TianyuNetManage.Instance.NetClient.Disconnect();
         DataMgr.Instance.Clear();
         isLoadingComplate = false;
+        // a loading screen still up would keep the login screen from taking input
+        GameAlertManager.Instance.ShowLoading(false);
         Debug.Log("GameSceneMgr.ExitGame: back to " + UpdateUI.LOGIN_SCENE);
         SceneManager.LoadSceneAsync(UpdateUI.LOGIN_SCENE);
     }

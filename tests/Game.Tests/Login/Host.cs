@@ -38,8 +38,13 @@ namespace Game.Tests.Login
         {
         }
 
+        private static bool booted;
+
+        /// <summary>Builds the boot scene, once for the whole run.</summary>
         public static void Boot()
         {
+            if (booted) return;
+            booted = true;
             Start.Program.Build("boot");
         }
 

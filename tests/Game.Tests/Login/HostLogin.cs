@@ -6,7 +6,7 @@ namespace Game.Tests.Login
     /// <summary>The host's login steps: to the login screen, and the player's taps on named nodes.</summary>
     internal static partial class Host
     {
-        private static bool booted;
+        private static bool reachedLogin;
 
         /// <summary>
         /// To the login screen with the server list shown: the boot the first time, later the game's
@@ -14,9 +14,9 @@ namespace Game.Tests.Login
         /// </summary>
         public static void ToLogin()
         {
-            if (!booted)
+            if (!reachedLogin)
             {
-                booted = true;
+                reachedLogin = true;
                 Boot();
                 Assert.True(RunUntil(() => LoginController.Instance != null));
             }
@@ -54,8 +54,8 @@ namespace Game.Tests.Login
         /// <summary>The popup box's message while it shows, else null.</summary>
         public static string Popup()
         {
-            GameObject text = GameObject.Find("MFClientRoot/PopupCanvas/BG/text");
-            return text == null ? null : text.GetComponent<UnityEngine.UI.Text>().text;
+            PopupBox box = PopupBox.Instance;
+            return box != null && box.mRoot.activeInHierarchy ? box.mText.text : null;
         }
     }
 }

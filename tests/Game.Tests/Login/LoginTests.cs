@@ -6,6 +6,15 @@ namespace Game.Tests.Login
 {
     public class LoginTests
     {
+        // the create screen shows (no role yet): name a role, create it, and the game enters with it
+        private static void CreateAndEnter(string name)
+        {
+            Assert.True(Host.RunUntil(() => Host.Node("ti_name") != null));
+            Host.Type("ti_name", name);
+            Host.Click("bt_create");
+            Assert.True(Host.RunUntil(() => SceneManager.GetActiveScene().name == "BattleRun", 20));
+        }
+
         // Job 2: SDK sign-in, the server list over HTTP, entry through gate and connector, a new
         // role created, then bound, and "BattleRun" loads.
         [Fact]
@@ -15,16 +24,13 @@ namespace Game.Tests.Login
             Host.ToLogin();
             Assert.Equal(30001, AccountData.Instance.Uid);
             Host.Click("bt_login");
-            Assert.True(Host.RunUntil(() => Host.Node("ti_name") != null));
-            Host.Type("ti_name", "Hero");
-            Host.Click("bt_create");
-            Assert.True(Host.RunUntil(() => SceneManager.GetActiveScene().name == "BattleRun", 20));
+            CreateAndEnter("Hero");
             Assert.Equal("Hero", DataMgr.Instance.UserData.Name);
             Assert.Equal(1, PlayerPrefs.GetInt("lastLoginServerId"));
         }
 
         // A full server: the gate puts the player in the queue, the queue panel counts down, and at
-        // 0 the entry goes through (no role yet: the create screen).
+        // 0 the entry goes through.
         [Fact]
         public void FullServerShowsTheQueueThenEnters()
         {
@@ -33,12 +39,13 @@ namespace Game.Tests.Login
             Host.Server.QueueLength = 2;
             Host.Click("bt_login");
             Assert.True(Host.RunUntil(() => Host.Text("rs") == "1"));
-            Assert.True(Host.RunUntil(() => Host.Node("ti_name") != null));
+            CreateAndEnter("Waiter");
         }
 
-        // A refused entry shows the server's message in a popup and lets the player try again.
+        // A refused entry shows the server's message in a popup; confirming it signs in again and
+        // the next try enters.
         [Fact]
-        public void RefusedEntryShowsItsMessage()
+        public void RefusedEntryShowsItsMessageThenRetryEnters()
         {
             Host.Account("30003");
             Host.ToLogin();
@@ -53,6 +60,10 @@ namespace Game.Tests.Login
             {
                 Host.Server.RefuseEntry = null;
             }
+            PopupBox.Instance.AlertClick();
+            Assert.True(Host.RunUntil(() => Host.Popup() == null));
+            Host.Click("bt_login");
+            CreateAndEnter("Again");
         }
     }
 }
