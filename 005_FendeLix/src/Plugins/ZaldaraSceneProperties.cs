@@ -86,6 +86,7 @@ namespace FendeLix.Plugins
             COUNTRYPLUNDER = 41,
             SINGLE_DUNGEON = 42,
             OFFLINE_PVP = 43,
+            TianyuBattle = 44,
         }
 
         /// <summary>
