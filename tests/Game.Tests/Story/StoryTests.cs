@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using Assets.Scripts.Game.Story;
 using UnityEngine;
 using Xunit;
@@ -21,7 +20,15 @@ namespace Game.Tests.Story
         [Fact]
         public void BattleStoryScriptPlaysFrameByFrameAndEnds()
         {
-            luaFunction.Init(Path.Combine(AppContext.BaseDirectory, "lua"));
+            Assets.Scripts.Setting.ProjectSetting.DataFolder = AppContext.BaseDirectory;
+            GameConfig.Init(Assets.Scripts.Setting.ProjectSetting.GetRootPath() + GameConfig.FILE_NAME);
+            luaFunction.Init(Assets.Scripts.Setting.ProjectSetting.GetLUAResPath());
+            if (NewUGuiManger.Instance == null)
+            {
+                GameObject camera = new GameObject("UICamera");
+                camera.transform.SetParent(new GameObject("MFClientRoot").transform, false);
+                camera.AddComponent<MFUISystem>();
+            }
             StoryPlayer player = new GameObject("StoryPlayer").AddComponent<StoryPlayer>();
             EngineLoop.Step(1 / 30f);
             Handler handler = new Handler();

@@ -1,5 +1,10 @@
 -- A battle story for the story test: it begins with the battle paused, moves the camera, holds for
 -- 200 ms, says a line and ends.
+-- The talk screen stand-in: the player reads the line at once.
+function StoryTalk(talk)
+	talk:SetComplete()
+end
+
 return function(engine, template)
 	engine:TalkStart()
 	engine:BattlePause(true)
