@@ -95,7 +95,12 @@ namespace CommonAI.Zone.Instance
         {
             Parent = zone;
             ID = nextID++;
+            AllocObjectCount++;
+            ActiveObjectCount++;
         }
+        /// <summary>Debug counters: zone objects alive now and made so far.</summary>
+        public static int ActiveObjectCount { get; private set; }
+        public static int AllocObjectCount { get; private set; }
         public void setPos(float x, float y) { _X = x; _Y = y; }
         public void queueEvent(CommonAI.Zone.Event e) { Parent.queueEvent(e); }
         internal void update() { if (!mDisposed) onUpdate(); }
@@ -108,6 +113,7 @@ namespace CommonAI.Zone.Instance
         {
             if (mDisposed) return;
             mDisposed = true;
+            ActiveObjectCount--;
             Disposing();
         }
         protected virtual void Disposing() { }

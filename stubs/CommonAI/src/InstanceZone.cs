@@ -44,7 +44,13 @@ namespace CommonAI.Zone.Instance
             Listener = listener;
             RandomN = new Random(seed);
             QuestAdapter = TemplateManager.Factory.CreateQuestAdapter(this);
+            AllocZoneCount++;
+            ActiveZoneCount++;
         }
+
+        /// <summary>Debug counters: zones alive now and zones made so far.</summary>
+        public static int ActiveZoneCount { get; private set; }
+        public static int AllocZoneCount { get; private set; }
 
         /// <summary>Events wait here and go to the listener on the next update.</summary>
         public void queueEvent(CommonAI.Zone.Event evt, object tag = null) { lock (events) events.Enqueue(evt); }
@@ -209,6 +215,7 @@ namespace CommonAI.Zone.Instance
             foreach (InstanceZoneObject o in objects.ToArray()) RemoveObject(o);
             ClearEvents();
             Disposing();
+            ActiveZoneCount--;
         }
         protected virtual void ClearEvents()
         {

@@ -34,6 +34,7 @@ namespace CommonAI.ZoneClient
             if (!IsDisposed)
             {
                 IsDisposed = true;
+                ActiveObjectCount--;
                 OnDispose();
             }
         }
@@ -320,6 +321,7 @@ namespace CommonAI.ZoneClient
             foreach (uint id in new List<uint>(mObjects.Keys)) RemoveObject(id);
             mRequests.Clear();
             IsDisposed = true;
+            ActiveZoneLayerCount--;
             LayerInit = null; GameOver = null; ObjectEnter = null; ObjectLeave = null; MessageReceived = null; DecorationChanged = null;
         }
     }

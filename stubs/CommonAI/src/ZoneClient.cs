@@ -34,7 +34,15 @@ namespace CommonAI.ZoneClient
         public SceneData Data;
     }
 
-    public abstract partial class ZoneObject
+    /// <summary>The client zone objects' debug counters: alive now and made so far.</summary>
+    public abstract class ZoneLayerObject
+    {
+        public static int ActiveObjectCount { get; protected set; }
+        public static int AllocObjectCount { get; protected set; }
+        protected ZoneLayerObject() { AllocObjectCount++; ActiveObjectCount++; }
+    }
+
+    public abstract partial class ZoneObject : ZoneLayerObject
     {
         public readonly ZoneLayer Parent;
         public float X, Y;
@@ -81,7 +89,10 @@ namespace CommonAI.ZoneClient
         public SceneData Data { get; private set; }
         public ZoneInfo TerrainSrc { get; private set; }
         public TemplateManager Templates { get { return DataRoot.Templates; } }
-        public ZoneLayer(EditorTemplates dataroot, ILayerClient client) { DataRoot = dataroot; Client = client; }
+        public ZoneLayer(EditorTemplates dataroot, ILayerClient client) { DataRoot = dataroot; Client = client; AllocZoneLayerCount++; ActiveZoneLayerCount++; }
+        /// <summary>Debug counters: client zone layers alive now and made so far.</summary>
+        public static int ActiveZoneLayerCount { get; private set; }
+        public static int AllocZoneLayerCount { get; private set; }
 
         public void EnterScene(ClientEnterScene msg)
         {

@@ -58,6 +58,15 @@ namespace CommonLang
             int hours = fmt.Contains("dd") ? t.Hours : (int)t.TotalHours;
             return fmt.Replace("dd", t.Days.ToString("00")).Replace("hh", hours.ToString("00")).Replace("mm", t.Minutes.ToString("00")).Replace("ss", t.Seconds.ToString("00"));
         }
+        /// <summary>A byte count in the largest unit that keeps it at 1 or more (B, KB, MB, GB), two decimals.</summary>
+        public static string ToBytesSizeString(ulong bytes)
+        {
+            string[] units = { "B", "KB", "MB", "GB" };
+            double v = bytes;
+            int u = 0;
+            while (v >= 1024 && u < units.Length - 1) { v /= 1024; u++; }
+            return v.ToString("0.##") + units[u];
+        }
     }
 
     public static class CMath

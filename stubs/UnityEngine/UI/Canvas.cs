@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Canvas, CanvasGroup, TextAnchor and RectTransformUtility: draw-order and grouping state (nothing renders).
+// Stand-in for UnityEngine.Canvas, CanvasGroup, TextAnchor, RectTransformUtility and ICanvasRaycastFilter: draw-order and grouping state (nothing renders).
 namespace UnityEngine
 {
     public enum RenderMode { ScreenSpaceOverlay = 0, ScreenSpaceCamera = 1, WorldSpace = 2 }
@@ -28,5 +28,23 @@ namespace UnityEngine
         public bool interactable { get; set; } = true;
         public bool blocksRaycasts { get; set; } = true;
         public bool ignoreParentGroups { get; set; }
+    }
+
+    /// <summary>A component that tells whether a UI ray at a screen point hits its element.</summary>
+    public interface ICanvasRaycastFilter
+    {
+        bool IsRaycastLocationValid(Vector2 sp, Camera eventCamera);
+    }
+
+    public static class RectTransformUtility
+    {
+        /// <summary>The screen point in the rectangle's own coordinates: through the camera into the world (the point itself with no camera), then into the rectangle; true when it lands on its plane.</summary>
+        public static bool ScreenPointToLocalPointInRectangle(RectTransform rect, Vector2 screenPoint, Camera cam, out Vector2 localPoint)
+        {
+            Vector3 world = cam == null ? new Vector3(screenPoint.x, screenPoint.y, 0) : cam.ScreenToWorldPoint(new Vector3(screenPoint.x, screenPoint.y, 0));
+            Vector3 local = rect.InverseTransformPoint(world);
+            localPoint = new Vector2(local.x, local.y);
+            return true;
+        }
     }
 }

@@ -60,6 +60,15 @@ public class UIUnitMgr
         LoadAvatar(name, layer, avatar, back);
     }
 
+    /// <summary>Loads one whole model (an NPC, a monster) by its file as the UI model of that name, on the UI layer.</summary>
+    public void LoadActor(string fileName, Action<GameObject, object> back)
+    {
+        TianyuAvatarInfo body = new TianyuAvatarInfo();
+        body.PartTag = TianyuAvatarInfo.ZaldaraAvatar.Avatar_Body;
+        body.FileName = fileName;
+        LoadAvatar(fileName, (int)PublicConst.LayerSetting.UI, new List<TianyuAvatarInfo> { body }, back);
+    }
+
     public void ClearAvatar(string name)
     {
         UIUnit unit;
