@@ -1,3 +1,4 @@
+// Stand-in for the platform SDK on a desktop player: sign-in with the configured account, payment answered unpaid.
 using System.Collections.Generic;
 using UnityEngine;
 
