@@ -40,6 +40,7 @@ namespace Game.Tests.Lua
             Assert.Equal("1:01:01", luaFunction.Instance.doLuaFunction("getTimeChange", 3661));
             Assert.Equal("0", luaFunction.Instance.getLuaString("textConfig/ScreenText", "IS_OPEN_LOOK_SCENE"));
             Assert.Equal(new UnityEngine.Vector2(10, 10), (UnityEngine.Vector2)luaFunction.Instance.doLuaFunction("GetFamPosByGrid", 1));
+            Assert.False(ImportLuaFunction.GetInstance().isFollow());
         }
     }
 }
