@@ -132,6 +132,14 @@ namespace Start
                 Type valueType = f != null ? f.FieldType : p.PropertyType;
                 Action<object> set = v => { if (f != null) f.SetValue(c, v); else p.SetValue(c, v); };
                 if (value.StartsWith("@")) assign.Add(() => set(Reference(objects[value.Substring(1)], valueType)));
+                // an array of references: field=[@A;@B …]
+                else if (value.StartsWith("[")) assign.Add(() =>
+                {
+                    string[] items = value.Trim('[', ']').Split(';');
+                    Array array = Array.CreateInstance(valueType.GetElementType(), items.Length);
+                    for (int i = 0; i < items.Length; i++) array.SetValue(Reference(objects[items[i].Trim().Substring(1)], valueType.GetElementType()), i);
+                    set(array);
+                });
                 else set(Convert.ChangeType(value, valueType, CultureInfo.InvariantCulture));
                 shown.Add(field + "=" + value);
             }

@@ -39,14 +39,15 @@ public partial class BattleRun
         {
             BattleClientData.Instance.BattleType = (BattleClientType)Enum.Parse(typeof(BattleClientType), type);
         }
-        // the scene's HUD pieces (rocker, skill bar, hero info …) are taken up before the actor enters and binds to them
-        HudManager.Instance.InitHud();
-        bool isLocal = !TianyuNetManage.Instance.IsNet || ReplayBattle != null;
-        TianyuBattleSystem.InitInstance(isLocal);
+        // the factory loads what the HUD asks for, so it comes first
         if (BattleFactory.Instance == null)
         {
             new TianyuBattleFactory();
         }
+        // the scene's HUD pieces (rocker, skill bar, hero info …) are taken up before the actor enters and binds to them
+        HudManager.Instance.InitHud();
+        bool isLocal = !TianyuNetManage.Instance.IsNet || ReplayBattle != null;
+        TianyuBattleSystem.InitInstance(isLocal);
         AbstractBattle battle = ReplayBattle != null ? ReplayBattle
             : isLocal ? CreateLocalBattle()
             : TianyuNetManage.Instance.NetClient.CreateBattle() as AbstractBattle;
