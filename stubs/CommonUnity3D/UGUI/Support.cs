@@ -50,8 +50,23 @@ namespace CommonUnity3D
 
         public void AddTile(string path, Rectangle2D rect) { tiles[path] = rect; }
         public void AddAtlas(string path, CommonUI.Display.Image atlas) { atlases[path] = atlas; }
-        public Rectangle2D getTile(string path) { Rectangle2D r; return path != null && tiles.TryGetValue(path, out r) ? r : null; }
-        public CommonUI.Display.Image getAtlas(string path) { CommonUI.Display.Image a; return path != null && atlases.TryGetValue(path, out a) ? a : null; }
+        /// <summary>The tile at path; the atlas art is not shipped, so a tile not added is a blank placeholder tile.</summary>
+        public Rectangle2D getTile(string path)
+        {
+            Rectangle2D r;
+            if (path == null) return null;
+            if (!tiles.TryGetValue(path, out r)) tiles[path] = r = new Rectangle2D(0, 0, BlankSize, BlankSize);
+            return r;
+        }
+        /// <summary>The atlas at path; one not added is a blank placeholder image.</summary>
+        public CommonUI.Display.Image getAtlas(string path)
+        {
+            CommonUI.Display.Image a;
+            if (path == null) return null;
+            if (!atlases.TryGetValue(path, out a)) atlases[path] = a = CommonUI_Unity3D.Impl.FW.UI.appendImage(path, BlankSize, BlankSize);
+            return a;
+        }
+        private const int BlankSize = 32;
     }
 
     /// <summary>Which image paths a layout imports; AddImg gives the local path of an image.</summary>
