@@ -87,9 +87,11 @@ namespace Start
             foreach (KeyValuePair<GameObject, string> p in parts) p.Key.SetActive(true);
         }
 
-        /// <summary>A reference to another object: the object itself, or its component of the field's type.</summary>
+        /// <summary>A reference to another object: the object itself, its component of the field's type, or for a
+        /// sprite a blank placeholder named for it (the art is not shipped).</summary>
         private static object Reference(GameObject go, Type type)
         {
+            if (type == typeof(Sprite)) return Sprite.Create(new Texture2D(1, 1) { name = go.name }, new Rect(0, 0, 1, 1), new Vector2(0.5f, 0.5f));
             return type == typeof(GameObject) ? (object)go : go.GetComponent(type);
         }
 
