@@ -1,6 +1,8 @@
+using System.Collections.Generic;
 using CommonAI.Zone;
 using CommonAI.ZoneClient;
 using CommonAIClient.Client;
+using FendeLix.Plugins;
 
 /// <summary>
 /// A battle run on this machine: the wrapper steps the local zone itself each frame, and the
@@ -22,6 +24,30 @@ public class BattleClientLocal : TianyuBattle
         {
             BattleClientData.Instance.InitDrop(properties.MonsterList);
         }
+    }
+
+    // No game server sends the actor's skill data here: its template's skills stand for it (the base skill on
+    // key 0, the others on 1, 2 …), and the skill bar is set from them as from the server's.
+    protected override void Layer_ActorAdded(ZoneLayer layer, ZoneActor actor)
+    {
+        base.Layer_ActorAdded(layer, actor);
+        TianyuUnitProperties properties = Actor.Properties;
+        if (properties.ServerData.Skills == null)
+        {
+            ZaldaraUnitSkillInfo skills = new ZaldaraUnitSkillInfo();
+            skills.UnitSkills = new List<GameSkill>();
+            skills.WeaponSkills = new List<GameSkill>();
+            if (Actor.BaseSkillId != 0)
+            {
+                skills.UnitSkills.Add(new GameSkill() { SkillID = Actor.BaseSkillId, SkillIndex = 0 });
+            }
+            foreach (LaunchSkill s in Actor.Info.Skills)
+            {
+                skills.UnitSkills.Add(new GameSkill() { SkillID = s.SkillID, SkillIndex = skills.UnitSkills.Count });
+            }
+            properties.ServerData.Skills = skills;
+        }
+        InitSkillBar(properties);
     }
 
     protected override void OnUnitDead(UnitDeadEvent e)
