@@ -23,6 +23,10 @@ namespace CommonAI.Zone.ZoneEditor
             foreach (Dictionary<string, string> row in ReadTable(DataRoot + "skills.txt"))
             {
                 SkillTemplate s = new SkillTemplate() { Properties = factory.CreateSkillProperties() };
+                // ActionTimeMS: the skill's one action and how long it lasts
+                string t;
+                if (row.TryGetValue("ActionTimeMS", out t) && t.Length > 0) s.ActionQueue.Add(new SkillTemplate.UnitActionData() { TotalTimeMS = int.Parse(t) });
+                row.Remove("ActionTimeMS");
                 Fill(s, s.Properties, row);
                 Templates.AddSkill(s);
             }
