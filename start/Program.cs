@@ -87,9 +87,11 @@ namespace Start
             foreach (KeyValuePair<GameObject, string> p in parts) p.Key.SetActive(true);
         }
 
-        /// <summary>A reference to another object: the object itself, or its component of the field's type.</summary>
+        /// <summary>A reference to another object: the object itself, its component of the field's type, or for a
+        /// sprite a blank placeholder named for it (the art is not shipped).</summary>
         private static object Reference(GameObject go, Type type)
         {
+            if (type == typeof(Sprite)) return Sprite.Create(new Texture2D(1, 1) { name = go.name }, new Rect(0, 0, 1, 1), new Vector2(0.5f, 0.5f));
             return type == typeof(GameObject) ? (object)go : go.GetComponent(type);
         }
 
@@ -132,6 +134,14 @@ namespace Start
                 Type valueType = f != null ? f.FieldType : p.PropertyType;
                 Action<object> set = v => { if (f != null) f.SetValue(c, v); else p.SetValue(c, v); };
                 if (value.StartsWith("@")) assign.Add(() => set(Reference(objects[value.Substring(1)], valueType)));
+                // an array of references: field=[@A;@B …]
+                else if (value.StartsWith("[")) assign.Add(() =>
+                {
+                    string[] items = value.Trim('[', ']').Split(';');
+                    Array array = Array.CreateInstance(valueType.GetElementType(), items.Length);
+                    for (int i = 0; i < items.Length; i++) array.SetValue(Reference(objects[items[i].Trim().Substring(1)], valueType.GetElementType()), i);
+                    set(array);
+                });
                 else set(Convert.ChangeType(value, valueType, CultureInfo.InvariantCulture));
                 shown.Add(field + "=" + value);
             }
