@@ -10,6 +10,7 @@ namespace Game.Tests.Story
         [Fact]
         public void BgmLoadsFromItsBundleAndTheNextFadesItOut()
         {
+            Fresh.Engine();
             TianyuSoundManager sound = TianyuSoundManager.GetTianyuInstance();
             sound.PlayBGM("/res/sound/dynamic/bgm/music_zhucheng.assetBundles");
             EngineLoop.Step(0.1f);

@@ -20,6 +20,7 @@ namespace Game.Tests.Story
         [Fact]
         public void BattleStoryScriptPlaysFrameByFrameAndEnds()
         {
+            Fresh.Engine();
             Assets.Scripts.Setting.ProjectSetting.DataFolder = AppContext.BaseDirectory;
             GameConfig.Init(Assets.Scripts.Setting.ProjectSetting.GetRootPath() + GameConfig.FILE_NAME);
             luaFunction.Init(Assets.Scripts.Setting.ProjectSetting.GetLUAResPath());

@@ -14,13 +14,17 @@ namespace Game.Tests.UI
         // the UI as the boot scene starts it: texts, Lua, the UI system object (driver paths, UI root), the popup canvas
         static void StartUI()
         {
+            Fresh.Engine();
             if (box != null) return;
             ProjectSetting.DataFolder = AppContext.BaseDirectory;
             GameConfig.Init(ProjectSetting.GetRootPath() + GameConfig.FILE_NAME);
             luaFunction.Init(ProjectSetting.GetLUAResPath());
-            GameObject camera = new GameObject("UICamera");
-            camera.transform.SetParent(new GameObject("MFClientRoot").transform, false);
-            camera.AddComponent<MFUISystem>();
+            if (NewUGuiManger.Instance == null)
+            {
+                GameObject camera = new GameObject("UICamera");
+                camera.transform.SetParent(new GameObject("MFClientRoot").transform, false);
+                camera.AddComponent<MFUISystem>();
+            }
             box = PopupCanvas();
             EngineLoop.Step(0.02f);
         }
