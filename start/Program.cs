@@ -18,7 +18,8 @@ namespace Start
         /// <summary>
         /// Arguments are "key=value": data=FOLDER (the data folder; default: beside the program),
         /// seconds=N (stop after N seconds; default 120), fps=N (default 30), and any key of
-        /// StreamingAssets/gameconfig.txt (serverHost, serverPort, sdkAccount …), which they override.
+        /// StreamingAssets/gameconfig.txt (serverHost, serverPort, sdkAccount …), which they override; a scene
+        /// object's field of that name (isBattleRun=true: straight into the battle scene) takes its value too.
         /// </summary>
         public static int Main(string[] args)
         {
@@ -142,7 +143,8 @@ namespace Start
                     for (int i = 0; i < items.Length; i++) array.SetValue(Reference(objects[items[i].Trim().Substring(1)], valueType.GetElementType()), i);
                     set(array);
                 });
-                else set(Convert.ChangeType(value, valueType, CultureInfo.InvariantCulture));
+                // a start argument of the field's name overrides its value (isBattleRun=true …)
+                else set(Convert.ChangeType(value = Setting(field, value), valueType, CultureInfo.InvariantCulture));
                 shown.Add(field + "=" + value);
             }
             Debug.Log("start: " + go.name + "." + typeName + " " + string.Join(", ", shown));

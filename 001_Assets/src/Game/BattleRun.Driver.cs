@@ -34,7 +34,12 @@ public partial class BattleRun
     void Start()
     {
         // a battle started straight into this scene may name its local mode: battleType=Local_Moba …
+        // (such a battle has no game server: it plays off the net)
         string type = CommandLineReader.GetCustomArgument("battleType");
+        if (Assets.Scripts.Setting.ProjectSetting.IsStartWithBattleRun)
+        {
+            TianyuNetManage.Instance.IsNet = false;
+        }
         if (Assets.Scripts.Setting.ProjectSetting.IsStartWithBattleRun && !string.IsNullOrEmpty(type))
         {
             BattleClientData.Instance.BattleType = (BattleClientType)Enum.Parse(typeof(BattleClientType), type);
