@@ -27,6 +27,8 @@ namespace UnityEngine
         public int layer { get; set; }
         public string tag { get; set; } = "Untagged";
         public bool isStatic { get; set; }
+        /// <summary>Objects kept on load are in the "DontDestroyOnLoad" scene, as in Unity; the rest in the active one.</summary>
+        public SceneManagement.Scene scene { get { return transform.root.gameObject.keepOnLoad ? new SceneManagement.Scene { name = "DontDestroyOnLoad", buildIndex = -1 } : SceneManagement.SceneManager.GetActiveScene(); } }
         public bool activeSelf { get { return activeSelfValue; } }
         public bool activeInHierarchy
         {
