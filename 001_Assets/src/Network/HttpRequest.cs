@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Net.Http;
 using System.Threading.Tasks;
+using CommonNetwork.Http;
 using UnityEngine;
 
 /// <summary>
@@ -72,7 +73,9 @@ public class HttpRequest : MonoBehaviour
     }
 
     public string RequestUrl = string.Empty;
-    public int TimeOutSEC = 10;
+    public float TimeOutSEC = 10;
+    /// <summary>Shows the busy spinner while a request is out.</summary>
+    public bool ShowWaiting;
 
     private readonly List<ResponseData> mDone = new List<ResponseData>();
 
@@ -86,9 +89,38 @@ public class HttpRequest : MonoBehaviour
         Send(new RequestData(msgId, url, postData, null, rsp));
     }
 
+    /// <summary>Posts to url; the handler gets the answer's text.</summary>
+    public void PostWithSocket(string url, HttpPostHandler handler)
+    {
+        Send(new RequestData(0, url, new Dictionary<string, string>(), null, rsp => handler(rsp.Content)));
+    }
+
+    public void PostWithSocket(string url, Dictionary<string, string> postData, int msgId, Response rsp)
+    {
+        Send(new RequestData(msgId, url, postData, null, rsp));
+    }
+
+    public void Awake()
+    {
+        mInstance = this;
+    }
+
+    public void Destroy()
+    {
+        if (mInstance == this)
+        {
+            mInstance = null;
+        }
+        Destroy(gameObject);
+    }
+
     private void Send(RequestData req)
     {
         RequestUrl = req.ReqUrl;
+        if (ShowWaiting)
+        {
+            GameAlertManager.Instance.ShowLoading(true);
+        }
         if (req.ReqFunc != null)
         {
             req.ReqFunc(req);
@@ -122,13 +154,17 @@ public class HttpRequest : MonoBehaviour
         });
     }
 
-    void Update()
+    public void Update()
     {
         ResponseData[] done;
         lock (mDone)
         {
             done = mDone.ToArray();
             mDone.Clear();
+        }
+        if (ShowWaiting && done.Length > 0)
+        {
+            GameAlertManager.Instance.ShowLoading(false);
         }
         foreach (ResponseData rsp in done)
         {

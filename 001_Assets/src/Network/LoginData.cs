@@ -16,6 +16,9 @@ public class LoginData
     public const int CODE_QUEUE = 201;
 
     private const int MSG_SERVER_LIST = 1;
+    private const int MSG_REGISTER = 2;
+    private const int MSG_LOGIN = 3;
+    private const int MSG_ACTIVATION_CODE = 4;
 
     private int mAppId;
     private int mChannel;
@@ -23,6 +26,7 @@ public class LoginData
 
     public string LoginUrl = string.Empty;
     public string UserCenterUrl = string.Empty;
+    public VoiceSendAndDown sendAndDown;
 
     /// <summary>The official account site.</summary>
     public static string OfficialUrl
@@ -58,6 +62,75 @@ public class LoginData
         string url = ServiceUrl + "serverlist?uid=" + Uri.EscapeDataString(uid) + "&appid=" + appId + "&version=" + logicVersion;
         Debug.Log("LoginData.GetSvrListData " + url);
         HttpRequest.Instance.RequestGet(url, MSG_SERVER_LIST, cb);
+    }
+
+    /// <summary>Registers an account on the login service.</summary>
+    public void GetRegisterData(string uid, string password, int appId, int channel, int logicVersion, int childChannel, string mac, HttpRequest.Response cb)
+    {
+        Dictionary<string, string> form = new Dictionary<string, string>();
+        form["uid"] = uid;
+        form["password"] = password;
+        form["appid"] = appId.ToString();
+        form["channel"] = channel.ToString();
+        form["version"] = logicVersion.ToString();
+        form["childchannel"] = childChannel.ToString();
+        form["mac"] = mac;
+        HttpRequest.Instance.RequestPost(ServiceUrl + "register", form, MSG_REGISTER, cb);
+    }
+
+    /// <summary>Signs an account in on the login service.</summary>
+    public void GetLoginData(string uid, string password, int appId, int channel, int childChannel, int logicVersion, int osType, string mac, string deviceId, string clientUA,
+        HttpRequest.Response cb)
+    {
+        Dictionary<string, string> form = new Dictionary<string, string>();
+        form["uid"] = uid;
+        form["password"] = password;
+        form["appid"] = appId.ToString();
+        form["channel"] = channel.ToString();
+        form["childchannel"] = childChannel.ToString();
+        form["version"] = logicVersion.ToString();
+        form["ostype"] = osType.ToString();
+        form["mac"] = mac;
+        form["deviceid"] = deviceId;
+        form["ua"] = clientUA;
+        HttpRequest.Instance.RequestPost(ServiceUrl + "login", form, MSG_LOGIN, cb);
+    }
+
+    /// <summary>Asks the login service to verify an activation code for the account.</summary>
+    public void GetActivationCodeVerify(string uid, int appId, int channel, string code, HttpRequest.Response cb)
+    {
+        Dictionary<string, string> form = new Dictionary<string, string>();
+        form["uid"] = uid;
+        form["appid"] = appId.ToString();
+        form["channel"] = channel.ToString();
+        form["code"] = code;
+        HttpRequest.Instance.RequestPost(ServiceUrl + "activationcodeverify", form, MSG_ACTIVATION_CODE, cb);
+    }
+
+    /// <summary>Sends a chat line on the game server (its one chat route: the horn chat, which carries the text only).</summary>
+    public void SendChat(int channel, string content)
+    {
+        Net.GameSocket.relationHandler.sendHornChatRequest(content, (ex, rsp) =>
+        {
+            if (ex != null)
+            {
+                Debug.Log("LoginData.SendChat " + channel + " refused (" + ex.Code + "): " + ex.Message);
+            }
+        });
+    }
+
+    /// <summary>As SendChat; cb gets the reply, or the PomeloException when refused.</summary>
+    public void SendChatMessage(int channel, string content, string arg1, string arg2, int arg3, int arg4, int arg5, Action<object> cb)
+    {
+        Net.GameSocket.relationHandler.sendHornChatRequest(content, (ex, rsp) =>
+        {
+            if (ex != null)
+            {
+                cb(ex);
+                return;
+            }
+            cb(rsp);
+        });
     }
 
     /// <summary>
