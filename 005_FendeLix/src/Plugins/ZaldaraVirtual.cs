@@ -7,6 +7,8 @@ using CommonAI.Zone.ZoneEditor;
 using CommonLang.Log;
 using FendeLix.Plugins.ZaldaraSkillTemplate;
 using FendeLix.Plugins.ZaldaraSkillTemplate.Skills;
+using BuffAttr = FendeLix.Plugins.ZaldaraBuffAttributes.AttributeBuffType;
+using PropType = FendeLix.Plugins.ExtraPropList.ExtraPropType;
 
 namespace FendeLix.Plugins
 {
@@ -57,24 +59,47 @@ namespace FendeLix.Plugins
             OnInit(unit);
         }
 
+        private ZaldaraSceneProperties SceneProp
+        {
+            get
+            {
+                EditorScene scene = mUnit.Parent as EditorScene;
+                return scene == null ? null : scene.Data.Properties as ZaldaraSceneProperties;
+            }
+        }
+
         /// <summary>Battle is allowed unless the scene's type forbids it (City, GuardBattle).</summary>
         public bool CanBattle
         {
             get
             {
-                EditorScene scene = mUnit.Parent as EditorScene;
-                ZaldaraSceneProperties sp = scene == null ? null : scene.Data.Properties as ZaldaraSceneProperties;
+                ZaldaraSceneProperties sp = SceneProp;
                 return sp == null || sp.CanBattle;
             }
         }
 
-        /// <summary>Takes the unit's info and a copy of its server battle properties.</summary>
+        /// <summary>
+        /// Takes the unit's info and a copy of its server battle properties; a monster's are set
+        /// from the monster tables for its scene and level, and its HP follows them.
+        /// </summary>
         public void initData(UnitInfo info, ZaldaraUnitProperties prop)
         {
             mInfo = info;
             mProp = prop;
             MirrorProp = (prop != null && prop.ServerData.Prop != null) ? (ZaldaraUnitProp)prop.ServerData.Prop.Clone() : new ZaldaraUnitProp();
             MirrorProp.initData();
+            ZaldaraSceneProperties sp = SceneProp;
+            if (info.UType == UnitInfo.UnitType.Monster && prop != null && sp != null)
+            {
+                ZaldaraUnitProp mirror = MirrorProp;
+                int maxHP = mirror.mMaxHp;
+                ZaldaraDataMgr.GetInstance().GetMonsterData((mUnit.Parent as EditorScene).Data.ID, sp.SceneEntryLv, sp.mSceneType, info.ID, mUnit.Level, prop.UMonsterType, ref mirror);
+                if (mirror.mMaxHp != maxHP)
+                {
+                    mUnit.MaxHP = mUnit.CurrentHP = mirror.mMaxHp;
+                    log.Info(string.Format("{0} lv{1}: HP {2}, Attack {3} from the monster tables", mUnit.Name, mUnit.Level, mUnit.MaxHP, mirror.getPropValue(PropType.Attack)));
+                }
+            }
         }
 
         /// <summary>A unit in a team list of more than itself is a team member.</summary>
@@ -106,6 +131,7 @@ namespace FendeLix.Plugins
                     SkillTemplate template = owner.Templates.GetSkill(gs.SkillID);
                     us.Init(gs, this, ref template);
                     mUnitSkills.Add(us);
+                    log.Info(string.Format("{0}: skill {1} bound to {2}", mUnit.Name, gs.SkillID, us.GetType().Name));
                 }
             }
             foreach (UnitSkill us in mUnitSkills)
@@ -231,6 +257,7 @@ namespace FendeLix.Plugins
 
         public void OnBuffBegin(InstanceUnit.BuffState buff, ZaldaraVirtual sender)
         {
+            ApplyBuffAttributes(buff, 1);
             UnitBuff ub = ZaldaraBattleSkill.CreateUnitBuff(buff.Data.ID);
             if (ub == null)
                 return;
@@ -254,7 +281,52 @@ namespace FendeLix.Plugins
 
         public void OnBuffEnd(InstanceUnit.BuffState buff)
         {
+            ApplyBuffAttributes(buff, -1);
             mUnitBuffs.Remove(buff);
+        }
+
+        // the buff attributes whose battle property has another name
+        private static readonly Dictionary<BuffAttr, PropType> BuffProps = new Dictionary<BuffAttr, PropType>
+        {
+            { BuffAttr.MAXHP, PropType.MaxHP }, { BuffAttr.HealPer, PropType.Heal },
+            { BuffAttr.Atk, PropType.Attack }, { BuffAttr.Def, PropType.Defend },
+            { BuffAttr.CridamagePer, PropType.CriDamagePer }, { BuffAttr.MAXAnger, PropType.MaxAnger },
+            { BuffAttr.AngerRecover, PropType.HitRecoverAnger }, { BuffAttr.AutoAngerRecover, PropType.AutoRecoverAnger },
+            { BuffAttr.AngerKillReborn, PropType.KillRecoverAnger }, { BuffAttr.DamMonster, PropType.TargetToMonster },
+            { BuffAttr.DamPlayer, PropType.TargetToPlayer }, { BuffAttr.DamageToGloves, PropType.ToGloveDamage },
+            { BuffAttr.DamageToScythe, PropType.ToScytheDamage }, { BuffAttr.DamageToStaff, PropType.ToStaffDamage },
+            { BuffAttr.DamagePer, PropType.TotalDamagePer }, { BuffAttr.DamageMinusPer, PropType.TotalReduceDamagePer },
+            { BuffAttr.MATK, PropType.MAtk }, { BuffAttr.MDEF, PropType.MDef },
+            { BuffAttr.AddCurHP, PropType.CurHP }, { BuffAttr.AddCurAnger, PropType.CurAnger },
+        };
+
+        /// <summary>
+        /// Puts a buff's attribute on the battle properties (sign 1, at its begin) or takes it off
+        /// (sign -1, at its end): its absolute value on the property's temporary value, its per
+        /// mille on the property's percent; GodMode, NoDie and NoDefDamage hold while it lasts.
+        /// </summary>
+        private void ApplyBuffAttributes(InstanceUnit.BuffState buff, int sign)
+        {
+            ZaldaraBuffProperties bp = buff.Data.Properties as ZaldaraBuffProperties;
+            ZaldaraBuffAttributes a = bp == null ? null : bp.BuffAttributes;
+            if (a == null)
+                return;
+            PropType type;
+            if (a.mAttributeBuffType == BuffAttr.GodMode)
+                MirrorProp.GodMode = sign > 0;
+            else if (a.mAttributeBuffType == BuffAttr.NoDie)
+                MirrorProp.NoDie = sign > 0;
+            else if (a.mAttributeBuffType == BuffAttr.NoDefDamage)
+                MirrorProp.mNoDefSlotDamage = sign > 0;
+            else if (BuffProps.TryGetValue(a.mAttributeBuffType, out type) || Enum.TryParse(a.mAttributeBuffType.ToString(), out type))
+            {
+                ExtraPropList p = MirrorProp.getPropList(type);
+                p.TempValue += sign * a.BuffAbs;
+                p.Percent += sign * a.BuffPer;
+            }
+            else
+                return;
+            log.Info(string.Format("{0}: buff {1} {2} {3} ({4} abs, {5} per mille)", mUnit.Name, buff.Data.ID, a.mAttributeBuffType, sign > 0 ? "on" : "off", a.BuffAbs, a.BuffPer));
         }
 
         /// <summary>Every registered summon hook must allow the summon; each may replace its unit info.</summary>

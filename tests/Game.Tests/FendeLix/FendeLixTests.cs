@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using Assets.Scripts.Setting;
 using CommonAI.Zone;
 using CommonAI.Zone.EventTrigger;
 using CommonAI.Zone.Formula;
@@ -81,18 +82,44 @@ namespace Game.Tests.FendeLix
             Assert.Equal(180, target.doHitAttack(attacker, source)); // Attack 50 * coefficient 3.6 for Strengthen 3
         }
 
-        [Fact] // job 22
-        public void DataLoading_SkillConfigLevelsAndMonsterStats()
+        [Fact] // job 20
+        public void BuffAttribute_CountsWhileTheBuffLasts()
         {
-            PluginZone.DataRoot();
+            EditorScene scene = PluginZone.Scene(PluginZone.DataRoot());
+            InstanceUnit attacker = PluginZone.Add(scene, UnitInfo.UnitType.Player, 1);
+            InstanceUnit target = PluginZone.Add(scene, UnitInfo.UnitType.Player, 2);
+            BuffTemplate buff = new BuffTemplate { ID = 9, Properties = new ZaldaraBuffProperties
+            {
+                BuffAttributes = { mAttributeBuffType = ZaldaraBuffAttributes.AttributeBuffType.DamageMinusPer, BuffAbs = 500 }
+            } };
+            AttackSource source = new AttackSource(new AttackProp { Attack = 40, Properties = new ZaldaraAttackProperties() });
+            InstanceUnit.BuffState state = target.AddBuff(buff, attacker);
+            Assert.Equal(20, target.doHitAttack(attacker, source)); // 40 * (1000 - 500) / 1000
+            target.RemoveBuff(state, "end");
+            Assert.Equal(40, target.doHitAttack(attacker, source));
+        }
+
+        [Fact] // job 22
+        public void DataLoading_TablesUnderTheClientsRoot_SetSkillLevelsAndAMonstersStats()
+        {
+            string folder = ProjectSetting.DataFolder;
+            ProjectSetting.DataFolder = System.AppContext.BaseDirectory;
+            try
+            {
+                TianyuBattleManager.Init(BundlePath.PathXML, true, null);
+            }
+            finally
+            {
+                ProjectSetting.DataFolder = folder;
+            }
             Assert.Equal(150, ZaldaraSkillDataMgr.Instance.GetZaldaraSkillData(1001, 2));
             Assert.Equal(0, ZaldaraSkillDataMgr.Instance.GetZaldaraSkillData(1001, 9));
-            ZaldaraUnitProp prop = new ZaldaraUnitProp();
-            ZaldaraDataMgr.GetInstance().GetMonsterData(1, 1, ZaldaraSceneProperties.SceneType.Normal, 1, 2,
-                ZaldaraUnitProperties.MonsterType.Elite, ref prop);
-            Assert.Equal(1000, prop.mMaxHp); // level 2 row 800 + Normal/Elite row 200
-            Assert.Equal(1000, prop.mCurHp);
-            Assert.Equal(70, prop.getPropValue(ExtraPropList.ExtraPropType.Attack));
+            EditorScene scene = PluginZone.Scene(TianyuBattleManager.DataRoot);
+            (scene.Data.Properties as ZaldaraSceneProperties).mSceneType = ZaldaraSceneProperties.SceneType.Normal;
+            InstanceUnit leader = scene.AddUnit(TianyuBattleManager.Templates.GetUnit(10002), "wolf leader", 2, 2, 0, 0, 0);
+            Assert.Equal(1000, leader.MaxHP); // level 2 row 800 + Normal/Elite row 200 (the template says 800)
+            Assert.Equal(1000, leader.CurrentHP);
+            Assert.Equal(70, (leader.Virtual as ZaldaraVirtual).MirrorProp.getPropValue(ExtraPropList.ExtraPropType.Attack));
         }
 
         [Fact] // job 23

@@ -18,7 +18,7 @@ namespace Game.Tests.FendeLix
             TemplateManager tm = new TemplateManager();
             tm.AddSkill(new SkillTemplate { ID = 0, Properties = new ZaldaraSkillProperties() });
             tm.AddSkill(new SkillTemplate { ID = SKILL_5100110, Properties = new ZaldaraSkillProperties { SkillOverAngerRecover = 5 } });
-            EditorTemplates root = new EditorTemplates(Path.Combine(AppContext.BaseDirectory, "data"), tm);
+            EditorTemplates root = new EditorTemplates(AppContext.BaseDirectory + BundlePath.PathXML + "/", tm);
             root.InitPlugins();
             return root;
         }

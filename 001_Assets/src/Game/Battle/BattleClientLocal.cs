@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Battle;
 using CommonAI.Zone;
 using CommonAI.ZoneClient;
 using CommonAIClient.Client;
@@ -46,6 +47,12 @@ public class BattleClientLocal : TianyuBattle
                 skills.UnitSkills.Add(new GameSkill() { SkillID = s.SkillID, SkillIndex = skills.UnitSkills.Count });
             }
             properties.ServerData.Skills = skills;
+            // the zone's unit binds the scripted ones on the plug-in's skills-changed hook, as a game server would
+            BattleLocal local = Battle as BattleLocal;
+            if (local != null)
+            {
+                (local.Zone.getUnit(actor.ObjectID).Virtual as ZaldaraVirtual).OnPlayerSkillsChanged(skills);
+            }
         }
         InitSkillBar(properties);
     }

@@ -56,6 +56,7 @@ namespace FendeLix.Plugins.ZaldaraSkillTemplate
                     map.Add(int.Parse(item.ID), DictoryParserValue(item.VALUE));
                 }
             }
+            ZaldaraVirtual.log.Info(string.Format("skill data: {0} formulas read from {1}", map.Count, path));
 
             return map;
         }
