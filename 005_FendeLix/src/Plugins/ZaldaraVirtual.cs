@@ -194,6 +194,8 @@ namespace FendeLix.Plugins
                 int per = 1000 + attacker.MirrorProp.getPropValue(ExtraPropList.ExtraPropType.TotalDamagePer)
                     - MirrorProp.getPropValue(ExtraPropList.ExtraPropType.TotalReduceDamagePer);
                 damage = damage * Math.Max(0, per) / 1000;
+                if (hooks != null)
+                    log.Info(string.Format("{0} hits {1} with skill {2}: {3}, computed by its script", attacker.mUnit.Name, mUnit.Name, skillID, damage));
             }
             if (damage < 0)
                 damage = 0;
