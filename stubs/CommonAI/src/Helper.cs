@@ -87,44 +87,61 @@ namespace CommonAI.Zone.Helper
             Vector2 pos = new Vector2(unit.X, unit.Y);
             MathVector.moveTo(pos, tx, ty, unit.Info.MoveSpeedSEC * unit.Parent.UpdateIntervalMS / 1000f);
             unit.setPos(pos.x, pos.y);
-            ret.result = (pos.x == tx && pos.y == ty) ? ((MoveResultBits)(MOVE_RESULT.ARRIVED | MOVE_RESULT.FIND_INTERSECT) | __Result_Mask.FREE) : ((MoveResultBits)MOVE_RESULT.MOVE_OK | __Result_Mask.FREE);
+            bool arrived = pos.x == tx && pos.y == ty;
+            // the way to a point ends there: the next update finds no way
+            if (arrived && target == null) moving = false;
+            ret.result = arrived ? ((MoveResultBits)(MOVE_RESULT.ARRIVED | MOVE_RESULT.FIND_INTERSECT) | __Result_Mask.FREE) : ((MoveResultBits)MOVE_RESULT.MOVE_OK | __Result_Mask.FREE);
             return ret;
         }
     }
 
-    /// <summary>Finds the units a guard sees.</summary>
+    /// <summary>Finds the units a guard sees: its shape around the guard (Center: the unit's point inside it, Body: its body touching it).</summary>
     public abstract class ViewTrigger
     {
         public readonly InstanceZone Zone;
         public bool Enable = true;
         protected ViewTrigger(InstanceZone zone) { Zone = zone; }
+        /// <summary>The nearest enemy of the owner inside the shape, or null.</summary>
+        public InstanceUnit Look(InstanceUnit owner)
+        {
+            return Zone.getNearestUnit(owner.X, owner.Y, u => Sees(owner, u) && Zone.IsAttackable(owner, u, SkillTemplate.CastTarget.ENEMY, AttackReason.NormalAttack, owner.Info));
+        }
+        protected abstract bool Sees(InstanceUnit owner, InstanceUnit u);
     }
     public class ViewTriggerRoundBody : ViewTrigger
     {
         public readonly float Range;
         public ViewTriggerRoundBody(InstanceZone zone, float range) : base(zone) { Range = range; }
+        protected override bool Sees(InstanceUnit owner, InstanceUnit u) { return CMath.includeRoundPoint(owner.X, owner.Y, Range + u.BodyHitSize, u.X, u.Y); }
     }
     public class ViewTriggerRoundCenter : ViewTrigger
     {
         public readonly float Range;
         public ViewTriggerRoundCenter(InstanceZone zone, float range) : base(zone) { Range = range; }
+        protected override bool Sees(InstanceUnit owner, InstanceUnit u) { return CMath.includeRoundPoint(owner.X, owner.Y, Range, u.X, u.Y); }
     }
     public class ViewTriggerRectCenter : ViewTrigger
     {
         public readonly float W, H;
         public ViewTriggerRectCenter(InstanceZone zone, float w, float h) : base(zone) { W = w; H = h; }
+        protected override bool Sees(InstanceUnit owner, InstanceUnit u) { return Math.Abs(u.X - owner.X) <= W / 2 && Math.Abs(u.Y - owner.Y) <= H / 2; }
     }
     public class ViewTriggerFanBody : ViewTrigger
     {
         public readonly float Range, Angle;
         public float Direction;
         public ViewTriggerFanBody(InstanceZone zone, float range, float angle) : base(zone) { Range = range; Angle = angle; }
+        protected override bool Sees(InstanceUnit owner, InstanceUnit u) { return Collider.Object_HitBody_TouchFan(u, owner.X, owner.Y, Range, Direction - Angle / 2, Direction + Angle / 2); }
     }
     public class ViewTriggerFanCenter : ViewTrigger
     {
         public readonly float Range, Angle;
         public float Direction;
         public ViewTriggerFanCenter(InstanceZone zone, float range, float angle) : base(zone) { Range = range; Angle = angle; }
+        protected override bool Sees(InstanceUnit owner, InstanceUnit u)
+        {
+            return CMath.includeRoundPoint(owner.X, owner.Y, Range, u.X, u.Y) && Collider.Object_HitBody_TouchFan(u, owner.X, owner.Y, Range, Direction - Angle / 2, Direction + Angle / 2);
+        }
     }
 
     /// <summary>Collision tests between objects and shapes.</summary>

@@ -156,14 +156,7 @@ namespace CommonAI.Zone.Instance
         /// <summary>The nearest unit in range the spell may hit.</summary>
         protected InstanceUnit seekAttackable(float range)
         {
-            InstanceUnit ret = null;
-            float min = float.MaxValue;
-            Parent.ForEachNearObjects<InstanceUnit>(X, Y, range, delegate (InstanceUnit u, ref bool cancel)
-            {
-                float d = CommonLang.Vector.MathVector.getDistanceSquare(X, Y, u.X, u.Y);
-                if (d < min && Parent.IsAttackable(Launcher, u, Info.ExpectTarget, AttackReason.Skill, Info)) { min = d; ret = u; }
-            });
-            return ret;
+            return Parent.getNearestUnit(X, Y, u => CMath.includeRoundPoint(X, Y, range + u.BodyBlockSize, u.X, u.Y) && Parent.IsAttackable(Launcher, u, Info.ExpectTarget, AttackReason.Skill, Info));
         }
         protected virtual bool CheckBinding(InstanceZoneObject target) { return target != null && target.IsActive; }
         public InstanceSpell(InstanceZone zone, AddSpell add) : base(zone)

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using CommonLang;
+using CommonLang.Log;
 using CommonLang.Vector;
 using CommonAI.Zone.Formula;
 using CommonAI.Zone.Helper;
@@ -23,6 +24,8 @@ namespace CommonAI.Zone.Instance
         public int CurrentHP { get; set; }
         public int Dummy_3 { get; set; }
         public bool IsDead { get { return CurrentHP <= 0; } }
+        /// <summary>A dead unit is no longer active.</summary>
+        public override bool IsActive { get { return base.IsActive && !IsDead; } }
         public bool IsPaused { get; protected set; }
         public bool IsInvincible { get; protected set; }
         public virtual bool IsPlayer { get { return false; } }
@@ -138,7 +141,12 @@ namespace CommonAI.Zone.Instance
         {
             return skill != null && target != null && CMath.includeRoundPoint(X, Y, GetSkillAttackRange(skill) + target.BodyHitSize, target.X, target.Y);
         }
-        public SkillState getAvailableSkill(SkillTemplate.CastTarget expect) { return getRandomLaunchableExpectSkill(expect); }
+        /// <summary>The first skill of the unit cast at this kind of target that is not cooling down.</summary>
+        public SkillState getAvailableSkill(SkillTemplate.CastTarget expect)
+        {
+            foreach (SkillState ss in mSkills.Values) if (ss.Data.ExpectTarget == expect && ss.TryLaunch()) return ss;
+            return null;
+        }
         public BuffState GetBuffByID(int id) { return mBuffs.Find(b => b.Data.ID == id); }
         public void GetAllBuffStatus(List<BuffState> ret) { ret.AddRange(mBuffs); }
         public BuffState addBuff(BuffTemplate buff, InstanceUnit sender, bool fromSkill = false) { return AddBuff(buff, sender); }
@@ -157,7 +165,7 @@ namespace CommonAI.Zone.Instance
 
         public bool changeState(State state, bool force = false)
         {
-            if (!force && mCurrentState != null && mCurrentState != state && mCurrentState.onBlock(state)) return false;
+            if (!force && mCurrentState != null && mCurrentState != state && !mCurrentState.onBlock(state)) return false;
             State old = mCurrentState;
             onNewStateBeginChange(old, ref state);
             if (old != null) old.stop();
@@ -246,7 +254,7 @@ namespace CommonAI.Zone.Instance
         public InstanceUnit TracingTarget { get { return mTracingTarget == null ? null : mTracingTarget.TargetUnit; } }
 
         public virtual void doSomething() { }
-        public virtual void guard() { }
+        public virtual void guard() { IsGuard = true; }
         public virtual void attackTo(ZoneWayPoint path) { }
         public virtual void backToOrgin()
         {
@@ -275,8 +283,7 @@ namespace CommonAI.Zone.Instance
         }
         public virtual InstanceUnit.SkillState getRandomLaunchableExpectSkill(SkillTemplate.CastTarget expectTarget)
         {
-            foreach (SkillState ss in mSkills.Values) if (ss.Data.ExpectTarget == expectTarget && ss.TryLaunch()) return ss;
-            return null;
+            return getAvailableSkill(expectTarget);
         }
         public virtual InstanceUnit.SkillState getRandomLaunchableExpectSkill(InstanceUnit target, SkillTemplate.CastTarget expectTarget, AttackReason reason = AttackReason.BeDamaged, bool checkRange = false)
         {
@@ -302,9 +309,23 @@ namespace CommonAI.Zone.Instance
         protected virtual bool onBlockOther(InstanceZoneObject obj) { return IntersectObj; }
         protected virtual void updateTracingTarget() { }
         protected virtual void updateBackToOrgin() { }
-        protected virtual void updateGuard() { }
+        /// <summary>A guarding unit, when idle, attacks the target it finds: its focus again, or a new one.</summary>
+        protected virtual void updateGuard()
+        {
+            if (!IsGuard || !(mCurrentState is StateIdle)) return;
+            InstanceUnit target = findGuardTarget();
+            if (target == null) return;
+            if (mFocusTarget != null && mFocusTarget.TargetUnit == target) changeState(mFocusTarget);
+            else doFocusAttack(target);
+        }
         protected virtual void updateGuardTarget() { }
-        protected virtual void updateView() { }
+        /// <summary>An idle unit with a view trigger takes the nearest enemy it sees as its enemy.</summary>
+        protected virtual void updateView()
+        {
+            if (mViewTrigger == null || !mViewTrigger.Enable || !(mCurrentState is StateIdle)) return;
+            InstanceUnit seen = mViewTrigger.Look(this);
+            if (seen != null) onAddEnemy(seen, false, AttackReason.NormalAttack);
+        }
         protected virtual void updateRunningPath() { }
         protected virtual bool tryGotItem(InstanceItem item, out bool removeItem) { removeItem = true; return true; }
         protected virtual void onAction(ObjectAction act) { Parent.HandleObjectAction(this, act); }
@@ -321,7 +342,7 @@ namespace CommonAI.Zone.Instance
         public virtual void onKill(InstanceUnit target) { }
         public virtual void onDamage(InstanceUnit attacker, int reduceHP) { }
 
-        protected override void onAdded() { OnActivated?.Invoke(this); }
+        protected override void onAdded() { mViewTrigger = CreateViewTrigger(Parent); OnActivated?.Invoke(this); }
         protected override void onUpdate()
         {
             PassTimeMS += Parent.UpdateIntervalMS;
@@ -333,7 +354,13 @@ namespace CommonAI.Zone.Instance
                 Parent.Formula.OnBuffUpdate(this, bs, bs.PassTimeMS);
                 if (bs.PassTimeMS >= bs.Data.LifeTimeMS) RemoveBuff(bs, "timeout");
             }
+            if (IsDead) return;
             if (mCurrentState != null) mCurrentState.update();
+            // the unit's AI: what it sees, whom it chases, its guard; an idle unit decides what next
+            updateView();
+            updateTracingTarget();
+            updateGuard();
+            if (mCurrentState is StateIdle) doSomething();
         }
         protected override void onRemoved() { Parent.Formula.OnUnitRemoved(this); OnRemoved?.Invoke(this); }
 
@@ -347,7 +374,8 @@ namespace CommonAI.Zone.Instance
             internal void start() { onStart(); }
             internal void stop() { onStop(); }
             internal void update() { onUpdate(); }
-            public virtual bool onBlock(State new_state) { return false; }
+            /// <summary>True when new_state may replace this state.</summary>
+            public virtual bool onBlock(State new_state) { return true; }
             protected virtual void onStart() { }
             protected virtual void onStop() { }
             protected virtual void onUpdate() { }
@@ -396,6 +424,27 @@ namespace CommonAI.Zone.Instance
             public static implicit operator SkillState(StateSkill s) { return s == null ? null : s.Skill; }
             protected override void onStart() { Skill.launched(); }
             public StateSkill(InstanceUnit unit, SkillState skill, LaunchSkillParam param) : base(unit) { Skill = skill; Param = param; }
+            private static readonly Logger log = LoggerFactory.GetLogger("zone");
+            private int mPassTimeMS;
+            /// <summary>Once the skill's action has run its time, the hit lands on the launch's target (or the nearest enemy in range) through the formula, goes to the clients, and the unit is idle.</summary>
+            protected override void onUpdate()
+            {
+                mPassTimeMS += zone.UpdateIntervalMS;
+                if (SkillData.ActionQueue.Count > 0 && mPassTimeMS < SkillData.ActionQueue[0].TotalTimeMS) return;
+                InstanceUnit target = zone.getUnit(Param.TargetUnitID);
+                if (!CanHit(target)) target = zone.getNearestUnit(unit.X, unit.Y, CanHit);
+                if (target != null)
+                {
+                    int damage = target.doHitAttack(unit, new AttackSource(new AttackProp { Properties = TemplateManager.Factory.CreateAttackProperties() }, Skill));
+                    zone.queueEvent(new UnitHitEvent(target.ID, unit.ID, damage));
+                    log.Log("hit: " + unit.Name + "(" + unit.ID + ") skill " + SkillData.ID + " -> " + target.Name + "(" + target.ID + ") damage " + damage + ", HP left " + target.CurrentHP + "/" + target.MaxHP);
+                }
+                if (IsActive) unit.startIdle();
+            }
+            private bool CanHit(InstanceUnit u)
+            {
+                return unit.IsTargetInSkillRange(SkillData, u) && zone.IsAttackable(unit, u, SkillData.ExpectTarget, AttackReason.Skill, SkillData);
+            }
         }
 
         public class StateFollowAndAttack : State
@@ -412,6 +461,14 @@ namespace CommonAI.Zone.Instance
                 return unit.launchSkill(st.ID, new LaunchSkillParam(TargetUnit.ID));
             }
             protected virtual void OnEndAdjustKeepRange(InstanceUnit target) { }
+            /// <summary>Walks to the target until the expected skill reaches it, then launches it; idle once the target may not be attacked.</summary>
+            protected override void onUpdate()
+            {
+                if (!zone.IsAttackable(unit, TargetUnit, ExpectTarget, AttackReason.NormalAttack, unit.Info)) { unit.startIdle(); return; }
+                unit.faceTo(TargetUnit.X, TargetUnit.Y);
+                if (unit.IsTargetInSkillRange(ExpectSkill, TargetUnit)) TryLaunchSkill();
+                else unit.stepTo(TargetUnit.X, TargetUnit.Y);
+            }
             public StateFollowAndAttack(InstanceUnit unit, InstanceUnit target, SkillTemplate.CastTarget expect, bool checkAttackable = true) : base(unit)
             {
                 TargetUnit = target; ExpectTarget = expect;
@@ -511,6 +568,18 @@ namespace CommonAI.Zone.Instance
     public class InstanceGuard : InstanceUnit
     {
         public InstanceGuard(InstanceZone zone, AddUnit add) : base(zone, add) { }
+        /// <summary>What a guard does next: chases the unit it hates most that may be attacked (forgetting those that may not), else walks home, else idles.</summary>
+        public override void doSomething()
+        {
+            InstanceUnit target;
+            while ((target = mHateSystem.GetHated()) != null && !Parent.IsAttackable(this, target, SkillTemplate.CastTarget.ENEMY, AttackReason.NormalAttack, Info)) mHateSystem.Remove(target);
+            if (target != null)
+            {
+                if (TracingTarget != target || CurrentState is StateIdle) followAndAttack(target, AttackReason.NormalAttack);
+            }
+            else if (X != mOrginPosition.x || Y != mOrginPosition.y) backToOrgin();
+            else if (!(CurrentState is StateIdle)) startIdle();
+        }
     }
 
     public class InstancePlayer : InstanceUnit

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using CommonLang;
+using CommonLang.Log;
 using CommonAI.Zone.Formula;
 using CommonAI.Zone.Helper;
 using CommonAI.Zone.ZoneEditor;
@@ -96,6 +97,20 @@ namespace CommonAI.Zone.Instance
             foreach (InstanceZoneObject o in objects) if (o.ID == id && o is InstanceUnit u) return u;
             return null;
         }
+        /// <summary>The unit nearest to (x, y) of those that match, or null.</summary>
+        public InstanceUnit getNearestUnit(float x, float y, Predicate<InstanceUnit> match)
+        {
+            InstanceUnit ret = null;
+            float min = float.MaxValue;
+            foreach (InstanceZoneObject o in objects)
+            {
+                InstanceUnit u = o as InstanceUnit;
+                if (u == null || !match(u)) continue;
+                float d = CommonLang.Vector.MathVector.getDistanceSquare(x, y, u.X, u.Y);
+                if (d < min) { min = d; ret = u; }
+            }
+            return ret;
+        }
         public void ForEachNearObjects<T>(float x, float y, float r, ForEachHandler<T> indexer) where T : InstanceZoneObject
         {
             bool cancel = false;
@@ -134,11 +149,15 @@ namespace CommonAI.Zone.Instance
             return new CommonAI.RTS.Manhattan.AstarManhattan.MWayPoint(dx, dy);
         }
         public bool IsVisibleAOI(InstanceZoneObject src, InstanceZoneObject target) { return target != null && target.Enable; }
-        /// <summary>Lines the zone sends its game server and script commands it sends its clients, in order.</summary>
+        /// <summary>Lines the zone sends its game server, in order.</summary>
         public readonly List<string> GameServerMessages = new List<string>();
-        public readonly List<string> ScriptCommands = new List<string>();
         public void SendMessageToGameServer(string msg) { GameServerMessages.Add(msg); }
-        public void SendScriptCommand(string cmd) { ScriptCommands.Add(cmd); }
+        /// <summary>A script command for the clients: queued as a ScriptCommandEvent.</summary>
+        public void SendScriptCommand(string cmd)
+        {
+            LoggerFactory.GetLogger("zone").Log("script command: " + cmd);
+            queueEvent(new ScriptCommandEvent { message = cmd });
+        }
         public void sendActorResponse(InstancePlayer actor, ActorRequest req, ActorResponse rsp)
         {
             rsp.MessageID = req.MessageID;

@@ -1,4 +1,4 @@
-// Stand-in for the maker's battle engine CommonAI.Zone, the events the client's battle handles (effects, scripts, camera, time scale, deaths, items, cooldowns) and the effect record they carry.
+// Stand-in for the maker's battle engine CommonAI.Zone, the events the client's battle handles (effects, scripts, camera, time scale, hits, deaths, items, cooldowns) and the effect record they carry.
 using CommonLang.IO;
 using CommonLang.IO.Attribute;
 
@@ -116,6 +116,18 @@ namespace CommonAI.Zone
         public UnitDeadEvent(uint id, uint attacker) : base(id) { AttackerID = attacker; }
         public override void WriteExternal(IOutputStream output) { base.WriteExternal(output); output.PutU32(AttackerID); }
         public override void ReadExternal(IInputStream input) { base.ReadExternal(input); AttackerID = input.GetU32(); }
+    }
+
+    /// <summary>A hit landed on the unit (ObjectID): the attacker and the HP it took.</summary>
+    [MessageType(0x113D)]
+    public class UnitHitEvent : ObjectEvent
+    {
+        public uint AttackerID;
+        public int Damage;
+        public UnitHitEvent() { }
+        public UnitHitEvent(uint id, uint attacker, int damage) : base(id) { AttackerID = attacker; Damage = damage; }
+        public override void WriteExternal(IOutputStream output) { base.WriteExternal(output); output.PutU32(AttackerID); output.PutS32(Damage); }
+        public override void ReadExternal(IInputStream input) { base.ReadExternal(input); AttackerID = input.GetU32(); Damage = input.GetS32(); }
     }
 
     /// <summary>The unit (ObjectID) picked up the item object ItemObjectID.</summary>

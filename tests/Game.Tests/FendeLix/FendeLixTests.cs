@@ -62,6 +62,54 @@ namespace Game.Tests.FendeLix
             Assert.Equal(1000 - 56, target.CurrentHP);
         }
 
+        [Fact] // jobs 6, 20
+        public void LaunchedSkill_LandsItsHitThroughTheFormulaWhenItsActionEnds()
+        {
+            EditorTemplates root = PluginZone.DataRoot();
+            root.Templates.GetSkill(PluginZone.SKILL_5100110).ActionQueue.Add(new SkillTemplate.UnitActionData { TotalTimeMS = 100 });
+            PluginZone.Events events = new PluginZone.Events();
+            EditorScene scene = PluginZone.Scene(root, events);
+            InstanceUnit attacker = PluginZone.Add(scene, UnitInfo.UnitType.Player, 1, p =>
+            {
+                p.ServerData.Skills.UnitSkills = new List<GameSkill> { new GameSkill { SkillID = PluginZone.SKILL_5100110 } };
+                PluginZone.SetProp(p, ExtraPropList.ExtraPropType.Attack, 50);
+                PluginZone.SetProp(p, ExtraPropList.ExtraPropType.Strengthen, 3);
+            });
+            InstanceUnit target = PluginZone.Add(scene, UnitInfo.UnitType.Player, 2);
+            Assert.NotNull(attacker.launchSkill(PluginZone.SKILL_5100110, new InstanceUnit.LaunchSkillParam(target.ID)));
+            scene.Update(50);
+            Assert.Equal(1000, target.CurrentHP);
+            scene.Update(50);
+            Assert.Equal(1000 - 180, target.CurrentHP); // Attack 50 * coefficient 3.6 for Strengthen 3
+            Assert.IsType<InstanceUnit.StateIdle>(attacker.CurrentState);
+            UnitHitEvent hit = Assert.IsType<UnitHitEvent>(Assert.Single(events));
+            Assert.Equal(180, hit.Damage);
+        }
+
+        [Fact] // job 23
+        public void Monster_EngagesWhatItSeesAfterItsPause_AndWalksHomeOnceItIsGone()
+        {
+            PluginZone.Events events = new PluginZone.Events();
+            EditorScene scene = PluginZone.Scene(PluginZone.DataRoot(), events);
+            InstanceUnit monster = PluginZone.Add(scene, UnitInfo.UnitType.Monster, 2);
+            InstanceUnit player = PluginZone.Add(scene, UnitInfo.UnitType.Player, 1);
+            player.transport(5, 0);
+            scene.Update(100);
+            Assert.IsType<ZaldaraInstanceMonster.StateYuDi>(monster.CurrentState);
+            Assert.StartsWith(ZaldaraInstanceMonster.AISHOWSTATE, Assert.IsType<ScriptCommandEvent>(Assert.Single(events)).message);
+            scene.Update(1000); // the warning sign's time
+            Assert.IsType<InstanceUnit.StateFollowAndAttack>(monster.CurrentState);
+            scene.Update(100);
+            Assert.Equal(0.5f, monster.X, 3);
+            player.kill(null, false);
+            scene.Update(100);
+            Assert.IsType<ZaldaraInstanceMonster.ZaldaraStateBackToPosition>(monster.CurrentState);
+            scene.Update(1000);
+            scene.Update(100);
+            Assert.Equal(0f, monster.X);
+            Assert.IsType<InstanceUnit.StateIdle>(monster.CurrentState);
+        }
+
         [Fact] // job 21
         public void SkillRegistry_FallsBackToZero_AndSkill5100110SetsItsCoefficient()
         {

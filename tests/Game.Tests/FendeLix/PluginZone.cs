@@ -23,10 +23,16 @@ namespace Game.Tests.FendeLix
             return root;
         }
 
-        public static EditorScene Scene(EditorTemplates root)
+        public static EditorScene Scene(EditorTemplates root, InstanceZoneListener listener = null)
         {
             SceneData data = new SceneData { Properties = TemplateManager.Factory.CreateSceneProperties() };
-            return TemplateManager.Factory.CreateEditorScene(root.Templates, null, data);
+            return TemplateManager.Factory.CreateEditorScene(root.Templates, listener, data);
+        }
+
+        /// <summary>The events a zone hands its listener, in order.</summary>
+        public class Events : List<Event>, InstanceZoneListener
+        {
+            public void onEventHandler(Event e) { Add(e); }
         }
 
         public static InstanceUnit Add(InstanceZone zone, UnitInfo.UnitType type, byte force, Action<ZaldaraUnitProperties> setup = null)
