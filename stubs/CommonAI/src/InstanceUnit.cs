@@ -435,7 +435,8 @@ namespace CommonAI.Zone.Instance
                 if (!CanHit(target)) target = zone.getNearestUnit(unit.X, unit.Y, CanHit);
                 if (target != null)
                 {
-                    int damage = target.doHitAttack(unit, new AttackSource(new AttackProp { Properties = TemplateManager.Factory.CreateAttackProperties() }, Skill));
+                    int attack = SkillData.ActionQueue.Count > 0 ? SkillData.ActionQueue[0].Attack : 0;
+                    int damage = target.doHitAttack(unit, new AttackSource(new AttackProp { Attack = attack, Properties = TemplateManager.Factory.CreateAttackProperties() }, Skill));
                     zone.queueEvent(new UnitHitEvent(target.ID, unit.ID, damage));
                     log.Log("hit: " + unit.Name + "(" + unit.ID + ") skill " + SkillData.ID + " -> " + target.Name + "(" + target.ID + ") damage " + damage + ", HP left " + target.CurrentHP + "/" + target.MaxHP);
                 }

@@ -23,10 +23,12 @@ namespace CommonAI.Zone.ZoneEditor
             foreach (Dictionary<string, string> row in ReadTable(DataRoot + "skills.txt"))
             {
                 SkillTemplate s = new SkillTemplate() { Properties = factory.CreateSkillProperties() };
-                // ActionTimeMS: the skill's one action and how long it lasts
-                string t;
-                if (row.TryGetValue("ActionTimeMS", out t) && t.Length > 0) s.ActionQueue.Add(new SkillTemplate.UnitActionData() { TotalTimeMS = int.Parse(t) });
+                // ActionTimeMS, Attack: the skill's one action, how long it lasts and the attack its hit carries
+                string t, a;
+                if (row.TryGetValue("ActionTimeMS", out t) && t.Length > 0)
+                    s.ActionQueue.Add(new SkillTemplate.UnitActionData() { TotalTimeMS = int.Parse(t), Attack = row.TryGetValue("Attack", out a) && a.Length > 0 ? int.Parse(a) : 0 });
                 row.Remove("ActionTimeMS");
+                row.Remove("Attack");
                 Fill(s, s.Properties, row);
                 Templates.AddSkill(s);
             }
