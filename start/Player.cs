@@ -9,7 +9,7 @@ namespace Start
 {
     /// <summary>
     /// Plays a script of lines, each once its node (by name) is showing: "wait NODE" (until the node
-    /// has text), "click NODE", "type NODE TEXT".
+    /// has text), "click NODE", "type NODE TEXT", "tap BUTTON" (a plain button, once it shows).
     /// </summary>
     public class Player
     {
@@ -31,7 +31,7 @@ namespace Start
             string[] step = steps.Peek();
             GameObject go = GameObject.Find(step[1]);
             DisplayNode node = DisplayNode.AsDisplayNode(go);
-            if (node == null || !node.Visible) return;
+            if ((node == null || !node.Visible) && step[0] != "tap") return;
             switch (step[0])
             {
                 case "wait":
@@ -44,6 +44,11 @@ namespace Start
                     break;
                 case "type":
                     ((UETextComponent)node).Text = step.Length > 2 ? step[2] : "";
+                    break;
+                case "tap":
+                    UnityEngine.UI.Button button = go == null ? null : go.GetComponent<UnityEngine.UI.Button>();
+                    if (button == null || !button.isActiveAndEnabled || !button.interactable) return;
+                    button.OnPointerClick(null);
                     break;
             }
             Debug.Log("player: " + string.Join(" ", step));

@@ -96,6 +96,21 @@ namespace Start
             return type == typeof(GameObject) ? (object)go : go.GetComponent(type);
         }
 
+        /// <summary>Adds to the event a call of Method on the component of object Path that has it ("@Path#Method").</summary>
+        private static void Listen(UnityEngine.Events.UnityEvent e, Dictionary<string, GameObject> objects, string value)
+        {
+            string[] target = value.Substring(1).Split('#');
+            foreach (Component t in objects[target[0]].GetComponents<Component>())
+            {
+                MethodInfo m = t.GetType().GetMethod(target[1], Type.EmptyTypes);
+                if (m != null)
+                {
+                    e.AddListener((UnityEngine.Events.UnityAction)Delegate.CreateDelegate(typeof(UnityEngine.Events.UnityAction), t, m));
+                    return;
+                }
+            }
+        }
+
         private static IEnumerable<string> SplitComponents(string s)
         {
             int depth = 0, start = 0;
@@ -134,7 +149,9 @@ namespace Start
                 PropertyInfo p = f == null ? type.GetProperty(field) : null;
                 Type valueType = f != null ? f.FieldType : p.PropertyType;
                 Action<object> set = v => { if (f != null) f.SetValue(c, v); else p.SetValue(c, v); };
-                if (value.StartsWith("@")) assign.Add(() => set(Reference(objects[value.Substring(1)], valueType)));
+                // a persistent listener, as a Unity scene keeps one: event=@Path#Method calls that object's method
+                if (value.StartsWith("@") && value.Contains("#")) assign.Add(() => Listen((UnityEngine.Events.UnityEvent)(f != null ? f.GetValue(c) : p.GetValue(c)), objects, value));
+                else if (value.StartsWith("@")) assign.Add(() => set(Reference(objects[value.Substring(1)], valueType)));
                 // an array of references: field=[@A;@B …]
                 else if (value.StartsWith("[")) assign.Add(() =>
                 {

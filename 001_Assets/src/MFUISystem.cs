@@ -29,11 +29,12 @@ public class MFUISystem : MFMonoBehaviour
         }
     }
 
-    // Advances the UI's per-frame managers: toasts and the busy spinner, the countdown tip.
+    // Advances the UI's per-frame managers: toasts and the busy spinner, the countdown tip, the floating tips.
     void Update()
     {
         GameAlertManager.Instance.Update(Time.deltaTime);
         CountDownMgr.Instance.Update(Time.deltaTime);
+        FloatingTipsU.Instance.Update(Time.deltaTime);
     }
 
     public void InitDriver()

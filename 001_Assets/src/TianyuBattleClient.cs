@@ -110,6 +110,8 @@ public partial class TianyuBattle
 
         DoJudgeFirstCountDown();
         EffectMgr.Instance.ClearEffect();
+        // the loading cover (where the UI holds one) stays until the actor is in, then completes the scene's load
+        if (WaterLoading.Instance != null) WaterLoading.Instance.ShowWaterLoading();
     }
 
     protected virtual void OnLayerOver(ZoneLayer layer,bool win, string msg)

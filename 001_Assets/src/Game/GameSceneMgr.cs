@@ -63,6 +63,7 @@ public class GameSceneMgr
     {
         isLoadingComplate = true;
         GameAlertManager.Instance.ShowLoading(false);
+        Debug.Log("GameSceneMgr: loading complete");
     }
 
     /// <summary>Leaves the game for the login scene: the connection closes, the player's data is cleared and any loading screen closes.</summary>

@@ -60,7 +60,8 @@ namespace Game.Tests.Login
             {
                 Host.Server.RefuseEntry = null;
             }
-            PopupBox.Instance.AlertClick();
+            // OK as the player taps it: the boot scene's button calls the box's handler
+            PopupBox.Instance.mSingleOkBtn.OnPointerClick(null);
             Assert.True(Host.RunUntil(() => Host.Popup() == null));
             Host.Click("bt_login");
             CreateAndEnter("Again");

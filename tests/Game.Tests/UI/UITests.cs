@@ -161,6 +161,34 @@ namespace Game.Tests.UI
             Assert.False(CountDownMgr.Instance.mUI.mRoot.Visible);
         }
 
+        // Job 4: entering a scene shows the loading; the loading cover the UI holds goes once the actor is in,
+        // and the scene's load completes: the UI takes input again.
+        [Fact]
+        public void EnteredSceneCompletesItsLoadOnceTheActorIsIn()
+        {
+            StartUI();
+            GameObject cover = Child(GameObject.Find("MFClientRoot"), "WaterLoading");
+            cover.SetActive(false);
+            WaterLoading water = cover.AddComponent<WaterLoading>();
+            water.mLoadingImg = Child(cover, "image").AddComponent<Image>();
+            water.mCoverImg = Child(cover, "cover").AddComponent<Image>();
+            cover.SetActive(true);
+            ProjectSetting.IsStartWithBattleRun = true;
+            TianyuNetManage.Instance.IsNet = false;
+            UserDatas.SceneID = 220108;
+            UserDatas.ActorTemplateID = 92301;
+            BattleClientData.Instance.BattleType = BattleClientType.Local;
+            GameSceneMgr.Instance.ShowLoading();
+            Start.Program.Build("BattleRun");
+            EngineLoop.Run(3, 0.1f);
+            Assert.True(WaterLoading.Instance.Visible);
+            Assert.False(GameSceneMgr.Instance.isLoadingComplate);
+            EngineLoop.Run(80, 0.05f);
+            Assert.False(WaterLoading.Instance.Visible);
+            Assert.True(GameSceneMgr.Instance.isLoadingComplate);
+            Assert.True(NewUGuiManger.Instance.GetUILayer().EnableChildren);
+        }
+
         [Fact]
         public void CachedPanelIsHiddenOnCloseAndReusedWhileAnUncachedOneIsTakenDown()
         {
