@@ -97,6 +97,12 @@ function isDofirstEntryScene()
 	return false
 end
 
+-- A story's talk line (the Talk action): the speaker's name and the words are shown, and the line is done.
+function StoryTalk(talk)
+	print(talk.name .. ": " .. talk.content)
+	talk:SetComplete()
+end
+
 -- A story script (e.g. "battle/xxx") is a module returning function(engine, template) that
 -- queues the story's events on the engine.
 function StoryEvent(name, engine, template)

@@ -4,8 +4,8 @@ using UnityEngine;
 /// <summary>
 /// The boot scene's persistent object: it outlives scene loads, so coroutines that must survive a
 /// scene change run on it; on start it reads the game's text config (GameConfig.IsInitWord
-/// then tells GameUpdater the texts are ready), and each frame it updates the network state, runs the voice tasks other threads queued and
-/// the object loads.
+/// then tells GameUpdater the texts are ready), and each frame it updates the network state, runs the voice tasks other threads queued,
+/// the chapter's background download and the object loads.
 /// </summary>
 public partial class GameGlobal : MonoBehaviour
 {
@@ -59,6 +59,7 @@ public partial class GameGlobal : MonoBehaviour
     {
         TianyuNetManage.Instance.Update();
         VoiceDataManger.UpdateTask();
+        InnerUpdateUI.Instance.OnUpdate();
         UpdateLoads();
     }
 }

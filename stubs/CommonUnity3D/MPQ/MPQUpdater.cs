@@ -20,10 +20,11 @@ namespace MPQ.Updater
     }
 
     /// <summary>
-    /// The version file: its first line is the resource version, each further line "name size [userdata]"
-    /// names an archive under the update URL. An archive counts as present when bundle_root holds a file
-    /// of that name and size. Start downloads the missing ones on a worker; Update, called each frame,
-    /// hands the outcome to the listener on the caller's thread.
+    /// The version file: its first line names the resource version (NAME_STAMP.EXT, e.g. res_201701011200.mpq),
+    /// each further line "name size [userdata]" names an archive under the update URL. An archive counts as
+    /// present when bundle_root holds a file of that name and size. Start downloads the missing ones on a
+    /// worker, then saves the version's name in save_root; Update, called each frame, hands the outcome to
+    /// the listener on the caller's thread.
     /// </summary>
     public class MPQUpdater : IDisposable
     {
@@ -123,8 +124,7 @@ namespace MPQ.Updater
         {
             try
             {
-                string text = Fetch(versionUri);
-                UpdateInfo info = Read(text, bundleRoot, null, filter);
+                UpdateInfo info = Read(Fetch(versionUri), bundleRoot, null, filter);
                 Interlocked.Exchange(ref total, info.NeedDownload);
                 bundleRoot.Create();
                 foreach (RemoteFileInfo r in info.Missing)
@@ -138,7 +138,7 @@ namespace MPQ.Updater
                     Interlocked.Add(ref current, data.Length);
                 }
                 saveRoot.Create();
-                File.WriteAllText(Path.Combine(saveRoot.FullName, fileName), text);
+                File.WriteAllText(Path.Combine(saveRoot.FullName, fileName), info.Version);
                 result = MPQUpdaterEvent_Complete;
             }
             catch (IOException e) when ((e.HResult & 0xFFFF) == 0x70 || (e.HResult & 0xFFFF) == 28)
