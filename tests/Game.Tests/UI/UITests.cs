@@ -167,7 +167,9 @@ namespace Game.Tests.UI
         public void EnteredSceneCompletesItsLoadOnceTheActorIsIn()
         {
             StartUI();
-            GameObject cover = Child(GameObject.Find("MFClientRoot"), "WaterLoading");
+            GameObject ui = GameObject.Find("UICamera");
+            if (ui.GetComponent<UGUIMgr>() == null) ui.AddComponent<UGUIMgr>().UICamera = ui.AddComponent<Camera>();
+            GameObject cover = Child(ui.transform.parent.gameObject, "WaterLoading");
             cover.SetActive(false);
             WaterLoading water = cover.AddComponent<WaterLoading>();
             water.mLoadingImg = Child(cover, "image").AddComponent<Image>();
