@@ -18,7 +18,7 @@ namespace GameServer
         /// </summary>
         public int QueueLength = int.Parse(Environment.GetEnvironmentVariable("GAME_SERVER_QUEUE") ?? "0");
 
-        /// <summary>When set (setting GAME_SERVER_REFUSE), every entry is refused with code 500 and this message.</summary>
+        /// <summary>When set (setting GAME_SERVER_REFUSE), the next entry is refused with code 500 and this message; the refusal is used up once.</summary>
         public string RefuseEntry = Environment.GetEnvironmentVariable("GAME_SERVER_REFUSE");
 
         private void AnswerLogin(object req, object rsp)
@@ -50,6 +50,7 @@ namespace GameServer
                 entry.s2c_code = 500;
                 entry.s2c_msg = RefuseEntry;
                 entry.s2c_players.Clear();
+                RefuseEntry = null;
             }
         }
     }
