@@ -1,5 +1,7 @@
-// The host's stand-in for the player's hands: taps and typing on the screens' nodes, from a script.
+// The host's stand-in for the player's hands: taps and typing on the screens' nodes, keys and touches, from a script.
+using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using CommonUnity3D.UGUI;
 using CommonUnity3D.UGUIEditor.UI;
@@ -9,11 +11,14 @@ namespace Start
 {
     /// <summary>
     /// Plays a script of lines, each once its node (by name) is showing: "wait NODE" (until the node
-    /// has text), "click NODE", "type NODE TEXT".
+    /// has text), "click NODE", "type NODE TEXT"; and through the finger controller, as the host's
+    /// input gives them: "key NODE KEY" (a key press), "move NODE DX DY SECONDS" (the move keys held
+    /// in a direction), "touch NODE X Y" (a finger down and up at a screen point).
     /// </summary>
     public class Player
     {
         private readonly Queue<string[]> steps = new Queue<string[]>();
+        private float holdUntil;
 
         public Player(string path)
         {
@@ -45,9 +50,33 @@ namespace Start
                 case "type":
                     ((UETextComponent)node).Text = step.Length > 2 ? step[2] : "";
                     break;
+                case "key":
+                    GameGlobal.Instance.FGCtrl.KeyDown((KeyCode)Enum.Parse(typeof(KeyCode), step[2]));
+                    break;
+                case "move":
+                    float[] move = Numbers(step[2]);
+                    if (holdUntil == 0) holdUntil = Time.time + move[2];
+                    if (Time.time < holdUntil)
+                    {
+                        GameGlobal.Instance.FGCtrl.MoveKeyDown(move[0], move[1]);
+                        return;
+                    }
+                    holdUntil = 0;
+                    GameGlobal.Instance.FGCtrl.MoveKeyUp(move[0], move[1]);
+                    break;
+                case "touch":
+                    float[] at = Numbers(step[2]);
+                    GameGlobal.Instance.FGCtrl.FingerDown(0, new Vector2(at[0], at[1]));
+                    GameGlobal.Instance.FGCtrl.FingerUp(0, new Vector2(at[0], at[1]), 0f);
+                    break;
             }
             Debug.Log("player: " + string.Join(" ", step));
             steps.Dequeue();
+        }
+
+        private static float[] Numbers(string text)
+        {
+            return Array.ConvertAll(text.Split(' '), v => float.Parse(v, CultureInfo.InvariantCulture));
         }
     }
 }

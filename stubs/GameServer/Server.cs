@@ -38,6 +38,10 @@ namespace GameServer
         /// <summary>Seconds between the client's heartbeats, told in the handshake.</summary>
         public int HeartbeatSeconds = 10;
 
+        /// <summary>The scene a bound role is in (setting GAME_SERVER_SCENE: the bind reply's areaId) and its scene type (GAME_SERVER_SCENE_TYPE).</summary>
+        public int SceneId = int.Parse(Environment.GetEnvironmentVariable("GAME_SERVER_SCENE") ?? "0");
+        public int SceneType = int.Parse(Environment.GetEnvironmentVariable("GAME_SERVER_SCENE_TYPE") ?? "0");
+
         /// <summary>Listens on 127.0.0.1:port (0 takes a free port; read it from Port).</summary>
         public void Start(int port)
         {
@@ -191,7 +195,9 @@ namespace GameServer
                 player.level = role.level;
                 player.weapon_type = role.weapon_type;
                 player.suit = role.suit;
+                player.areaId = SceneId;
                 bind.s2c_player = player;
+                bind.s2c_sceneType = SceneType;
             }
         }
 

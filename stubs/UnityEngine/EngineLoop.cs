@@ -1,4 +1,4 @@
-// Stand-in for Unity's player loop: calls Awake/OnEnable/Start/Update/LateUpdate/OnDisable/OnDestroy, steps coroutines and timers, loads scenes.
+// Stand-in for Unity's player loop: calls Awake/OnEnable/Start/FixedUpdate (once a frame)/Update/LateUpdate/OnDisable/OnDestroy, steps coroutines and timers, loads scenes.
 // The host (start/, tests) drives it with Step; SceneBuilder creates a loaded scene's root objects.
 using System;
 using System.Collections;
@@ -48,6 +48,7 @@ namespace UnityEngine
                 if (t.at <= Time.time && timers.Remove(t)) t.action();
             foreach (Behaviour b in behaviours.ToArray())
                 if (Live(b) && !states[b].started) { states[b].started = true; Invoke(b, "Start", null); }
+            foreach (Behaviour b in behaviours.ToArray()) if (Live(b) && states[b].started) Invoke(b, "FixedUpdate", null);
             foreach (Behaviour b in behaviours.ToArray()) if (Live(b) && states[b].started) Invoke(b, "Update", null);
             StepCoroutines(false);
             foreach (Behaviour b in behaviours.ToArray()) if (Live(b) && states[b].started) Invoke(b, "LateUpdate", null);

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using CommonAI.Zone;
+using CommonAI.Zone.Formula;
 using CommonAI.Zone.Instance;
 using CommonAI.Zone.ZoneEditor;
 using CommonAI.ZoneClient;
@@ -12,7 +13,7 @@ namespace Battle
     /// A battle whose zone runs in this process: the plug-in's editor scene (Zone) for the scene
     /// data, mirrored into the client layer. Units the zone adds enter the layer (the one added
     /// by AddActor as its actor), their state is copied each update, the actor's actions go
-    /// straight to its zone unit, the zone's events (and a unit's death) go to the layer. The first update opens
+    /// straight to its zone unit, the zone's events (and a unit's hits and death) go to the layer. The first update opens
     /// the scene in the layer and places the scene's units and the actor, so a wrapper made
     /// before it sees every unit enter.
     /// </summary>
@@ -38,6 +39,7 @@ namespace Battle
             mZone = TemplateManager.Factory.CreateEditorScene(dataRoot.Templates, this, scene);
             mZone.OnUnitAdded += Zone_OnUnitAdded;
             mZone.OnUnitRemoved += Zone_OnUnitRemoved;
+            mZone.OnUnitDamage += Zone_OnUnitDamage;
         }
 
         public EditorScene Zone { get { return mZone; } }
@@ -117,6 +119,11 @@ namespace Battle
                 SyncUnit(obj, unit);
             }
             Layer.ProcessEvent(new UnitDeadEvent(unit.ID, attacker == null ? 0 : attacker.ID));
+        }
+
+        private void Zone_OnUnitDamage(InstanceZone zone, InstanceUnit unit, InstanceUnit attacker, int reduceHP, AttackSource source)
+        {
+            Layer.ProcessEvent(new UnitHitEvent(unit.ID, reduceHP));
         }
 
         private void Zone_OnUnitRemoved(InstanceZone zone, InstanceUnit unit)
@@ -244,6 +251,7 @@ namespace Battle
         {
             mZone.OnUnitAdded -= Zone_OnUnitAdded;
             mZone.OnUnitRemoved -= Zone_OnUnitRemoved;
+            mZone.OnUnitDamage -= Zone_OnUnitDamage;
             mZone.Dispose();
             mUnits.Clear();
             mActorUnit = null;

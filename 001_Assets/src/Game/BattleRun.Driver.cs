@@ -1,4 +1,3 @@
-using System;
 using Battle;
 using CommonAI.Zone;
 using CommonAI.Zone.ZoneEditor;
@@ -9,7 +8,7 @@ using UnityEngine;
 /// <summary>
 /// The driver's part: when the scene starts it takes up the scene's HUD and builds the battle — the battle data
 /// (TianyuBattleSystem), the battle factory, the zone (a BattleLocal run here by the plug-in
-/// when the game is not on the net, else the network battle) and the wrapper for
+/// when the game is not on the net or the battle type is a local one, else the network battle) and the wrapper for
 /// BattleClientData's type — then pumps the wrapper every frame (paused while PauseClient),
 /// starts the battle once the wrapper is ready, and disposes it with the scene.
 /// </summary>
@@ -33,17 +32,17 @@ public partial class BattleRun
 
     void Start()
     {
-        // a battle started straight into this scene may name its local mode: battleType=Local_Moba …
-        // (such a battle has no game server: it plays off the net)
-        string type = CommandLineReader.GetCustomArgument("battleType");
+        // a battle started straight into this scene has no game server: it plays off the net;
+        // a game entered through login plays the bound role's scene (the bind reply's areaId)
         if (Assets.Scripts.Setting.ProjectSetting.IsStartWithBattleRun)
         {
             TianyuNetManage.Instance.IsNet = false;
         }
-        if (Assets.Scripts.Setting.ProjectSetting.IsStartWithBattleRun && !string.IsNullOrEmpty(type))
+        else
         {
-            BattleClientData.Instance.BattleType = (BattleClientType)Enum.Parse(typeof(BattleClientType), type);
+            UserDatas.SceneID = DataMgr.Instance.UserData.SceneId;
         }
+        TianyuBattle.IsCity = DataMgr.Instance.UserData.mSceneType == PublicConst.SceneType.MainCity;
         // the factory loads what the HUD asks for, so it comes first
         if (BattleFactory.Instance == null)
         {
@@ -51,7 +50,8 @@ public partial class BattleRun
         }
         // the scene's HUD pieces (rocker, skill bar, hero info …) are taken up before the actor enters and binds to them
         HudManager.Instance.InitHud();
-        bool isLocal = !TianyuNetManage.Instance.IsNet || ReplayBattle != null;
+        bool isLocal = !TianyuNetManage.Instance.IsNet || BattleClientData.IsLocal(BattleClientData.Instance.BattleType);
+        Debug.Log("BattleRun: " + BattleClientData.Instance.BattleType + " battle, " + (isLocal ? "local" : "network") + ", scene " + UserDatas.SceneID);
         TianyuBattleSystem.InitInstance(isLocal);
         AbstractBattle battle = ReplayBattle != null ? ReplayBattle
             : isLocal ? CreateLocalBattle()

@@ -122,6 +122,7 @@ public class GameSceneMgr
             yield break;
         }
         BattleRun.ReplayBattle = new Battle.BattleReplay(TianyuBattleManager.DataRoot, www.bytes);
+        BattleClientData.Instance.BattleType = BattleClientType.Local_Replay;
         BattleRun.ReplayOver = () =>
         {
             if (done != null)

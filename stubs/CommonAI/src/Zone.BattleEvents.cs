@@ -1,4 +1,4 @@
-// Stand-in for the maker's battle engine CommonAI.Zone, the events the client's battle handles (effects, scripts, camera, time scale, deaths, items, cooldowns) and the effect record they carry.
+// Stand-in for the maker's battle engine CommonAI.Zone, the events the client's battle handles (effects, scripts, camera, time scale, hits, deaths, items, cooldowns) and the effect record they carry.
 using CommonLang.IO;
 using CommonLang.IO.Attribute;
 
@@ -116,6 +116,17 @@ namespace CommonAI.Zone
         public UnitDeadEvent(uint id, uint attacker) : base(id) { AttackerID = attacker; }
         public override void WriteExternal(IOutputStream output) { base.WriteExternal(output); output.PutU32(AttackerID); }
         public override void ReadExternal(IInputStream input) { base.ReadExternal(input); AttackerID = input.GetU32(); }
+    }
+
+    /// <summary>The unit (ObjectID) took a hit: the HP it lost (negative: gained).</summary>
+    [MessageType(0x113D)]
+    public class UnitHitEvent : ObjectEvent
+    {
+        public int Damage;
+        public UnitHitEvent() { }
+        public UnitHitEvent(uint id, int damage) : base(id) { Damage = damage; }
+        public override void WriteExternal(IOutputStream output) { base.WriteExternal(output); output.PutS32(Damage); }
+        public override void ReadExternal(IInputStream input) { base.ReadExternal(input); Damage = input.GetS32(); }
     }
 
     /// <summary>The unit (ObjectID) picked up the item object ItemObjectID.</summary>

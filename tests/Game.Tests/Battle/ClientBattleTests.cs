@@ -10,15 +10,15 @@ namespace Game.Tests.Battle
     [Collection("client")]
     public class ClientBattleTests
     {
-        // the "BattleRun" scene as a battle-run start enters it: shipped data and Lua, off the net,
-        // the test scene and actor, the local mode of type
-        static BattleRun Enter(BattleClientType type)
+        // the "BattleRun" scene as a battle-run start enters it (or, net, as a login enters the bound
+        // role's scene): shipped data and Lua, the test scene and actor, the battle of type
+        static BattleRun Enter(BattleClientType type, bool net = false)
         {
             ProjectSetting.DataFolder = AppContext.BaseDirectory;
-            ProjectSetting.IsStartWithBattleRun = true;
+            ProjectSetting.IsStartWithBattleRun = !net;
             luaFunction.Init(ProjectSetting.GetLUAResPath());
-            TianyuNetManage.Instance.IsNet = false;
-            UserDatas.SceneID = 220108;
+            TianyuNetManage.Instance.IsNet = net;
+            UserDatas.SceneID = DataMgr.Instance.UserData.SceneId = 220108;
             UserDatas.ActorTemplateID = 92301;
             BattleClientData.Instance.BattleType = type;
             // the UI the boot scene holds, then the battle scene as the start builds it
@@ -43,6 +43,34 @@ namespace Game.Tests.Battle
             {
                 UnityEngine.Object.DestroyImmediate(GameObject.Find(name));
             }
+            TianyuNetManage.Instance.IsNet = false;
+        }
+
+        // Job 6: after login the battle type picks the battle: a local type runs the plug-in's zone here, a network one the game server's.
+        [Fact]
+        public void TheBattleTypePicksALocalOrANetworkBattle()
+        {
+            Assert.IsType<BattleClientLocal>(Enter(BattleClientType.Local, true).Client);
+            Leave();
+            Assert.IsType<TianyuBattle>(Enter(BattleClientType.Net, true).Client);
+            Leave();
+        }
+
+        // Job 7: an enemy skill's key aims at the nearest enemy in reach, a wolf.
+        [Fact]
+        public void TheSkillKeyTargetsTheNearestEnemy()
+        {
+            TianyuAIActor actor = Enter(BattleClientType.Local).Client.Actor;
+            GameGlobal.Instance.FGCtrl.MoveKeyDown(1, 0);
+            for (int i = 0; i < 50 && actor.X < 15; i++)
+            {
+                EngineLoop.Step(0.1f);
+            }
+            GameGlobal.Instance.FGCtrl.MoveKeyUp(0, 0);
+            GameGlobal.Instance.FGCtrl.KeyDown(KeyCode.J);
+            TianyuAIUnit target = Assert.IsType<TianyuAIMonster>(actor.Target.TargetUnit);
+            Assert.NotEqual(actor.Force, target.Force);
+            Leave();
         }
 
         // Job 6: the driver builds the local battle, the zone's units come in wrapped, frames run, the scene's end disposes it.

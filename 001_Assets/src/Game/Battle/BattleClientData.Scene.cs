@@ -1,5 +1,5 @@
 /// <summary>
-/// The battle type from the scene type the server (or the start settings) gave.
+/// The battle type from the scene type the server (or the start settings) gave, and whether it runs here.
 /// </summary>
 public partial class BattleClientData
 {
@@ -79,5 +79,25 @@ public partial class BattleClientData
                 return BattleClientType.ZhanShen;
         }
         return BattleClientType.Net;
+    }
+
+    /// <summary>The types whose battle runs on this machine (the plug-in's local zone), not on a game server.</summary>
+    public static bool IsLocal(BattleClientType type)
+    {
+        switch (type)
+        {
+            case BattleClientType.Local:
+            case BattleClientType.Local_Boss:
+            case BattleClientType.Local_Event:
+            case BattleClientType.Local_Moba:
+            case BattleClientType.Local_Fam:
+            case BattleClientType.Local_4P:
+            case BattleClientType.Local_Team:
+            case BattleClientType.Local_Replay:
+            case BattleClientType.Local_TeamReplay:
+            case BattleClientType.CAICAICAI_LOCAL:
+                return true;
+        }
+        return false;
     }
 }

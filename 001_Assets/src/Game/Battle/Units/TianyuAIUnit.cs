@@ -64,14 +64,18 @@ public class TianyuAIUnit : TianyuAICell, IUnit
             }
         }
 
-        // The nearest living unit within range (edge to edge) that fits: friends when sameForce,
-        // else enemies; of type unless ignoreType; shown units only when visibleOnly; no
-        // buildings when ignoreBuilding; the owner itself only when toActor. 0 when none.
-        public uint SearchTarget(TianyuAIUnit owner, float range, UnitInfo.UnitType type, bool sameForce, out TianyuAIUnit unit,
+        // The nearest living unit within range (edge to edge) that fits: enemies, or friends for a
+        // forced selection (force) by a skill (of properties tsp) cast at an ally; of type unless
+        // ignoreType; shown units only when visibleOnly; no buildings when ignoreBuilding; the
+        // owner itself only when toActor. 0 when none.
+        public uint SearchTarget(TianyuAIUnit owner, float range, UnitInfo.UnitType type, bool force, out TianyuAIUnit unit,
             bool ignoreType, bool visibleOnly, bool toActor, bool ignoreBuilding, TianyuSkillProperties tsp)
         {
             unit = null;
             float best = float.MaxValue;
+            List<ZoneUnit.SkillState> skills = new List<ZoneUnit.SkillState>();
+            owner.GetSkillStatus(skills);
+            bool sameForce = force && skills.Exists(s => s.Data.Properties == tsp && s.Data.ExpectTarget == SkillTemplate.CastTarget.ALLY);
             foreach (TianyuAICell cell in TianyuBattle.GetAllUnits().Values)
             {
                 TianyuAIUnit u = cell as TianyuAIUnit;
@@ -140,6 +144,8 @@ public class TianyuAIUnit : TianyuAICell, IUnit
     public int TemplateID { get { return Info.TemplateID; } }
     public UnitTarget Target { get { return mTarget; } }
     public BattleInfoBarU InfoBar { get; private set; }
+    /// <summary>The hit numbers and buff text over the unit.</summary>
+    public BattleNumberBarU NumberBar { get; private set; }
     public bool NoticeNear { get; set; }
     public bool IsLoadAvatar { get; protected set; }
 
@@ -150,7 +156,23 @@ public class TianyuAIUnit : TianyuAICell, IUnit
         InfoBar.SetName(ObjectName);
         InfoBar.SetHP(HP, MaxHP);
         InfoBar.SetForce(Force, Info.UType, this is TianyuAIActor, IsDead);
+        NumberBar = BattleNumberBarU.AddNumberBar(ObjectRoot.transform, new Vector3(0, Info.BodyHeight, 0));
+        OnBuffAdd += b => NumberBar.ShowBuffText(b.ID);
+        OnBuffRemove += b => NumberBar.ShowEndBuffText(b.ID);
         SetPosition(BattleScene.ZonePos2NavPos(X, Y, Z));
+    }
+
+    // each hit taken shows its number: damage, or a heal when the HP lost is negative
+    protected override void RegistAllObjectEvent()
+    {
+        base.RegistAllObjectEvent();
+        RegistObjectEvent<UnitHitEvent>(e =>
+        {
+            if (NumberBar != null)
+            {
+                NumberBar.SetBattleNumber(e.Damage, e.Damage < 0 ? UnitHitEventState.Cure : UnitHitEventState.Normal, this is TianyuAIActor, this is TianyuAIPet);
+            }
+        });
     }
 
     protected override void SyncState()
@@ -289,6 +311,10 @@ public class TianyuAIUnit : TianyuAICell, IUnit
         if (InfoBar != null)
         {
             InfoBar.UpdatePosition(ObjectRoot);
+        }
+        if (NumberBar != null)
+        {
+            NumberBar.UpdatePosition();
         }
     }
 
@@ -430,6 +456,11 @@ public class TianyuAIUnit : TianyuAICell, IUnit
         {
             InfoBar.Remove();
             InfoBar = null;
+        }
+        if (NumberBar != null)
+        {
+            NumberBar.Remove();
+            NumberBar = null;
         }
         OnHPChange = null;
         OnMPChange = null;
