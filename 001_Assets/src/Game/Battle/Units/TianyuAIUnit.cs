@@ -168,6 +168,7 @@ public class TianyuAIUnit : TianyuAICell, IUnit
         base.RegistAllObjectEvent();
         RegistObjectEvent<UnitHitEvent>(e =>
         {
+            Debug.Log(ObjectName + " " + ObjectID + " hit: " + e.Damage);
             if (NumberBar != null)
             {
                 NumberBar.SetBattleNumber(e.Damage, e.Damage < 0 ? UnitHitEventState.Cure : UnitHitEventState.Normal, this is TianyuAIActor, this is TianyuAIPet);
