@@ -186,6 +186,10 @@ namespace Battle
                 {
                     unit.guard();
                 }
+                else
+                {
+                    unit.unGuard();
+                }
             }
             else if (action is UnitLaunchSkillAction)
             {

@@ -254,7 +254,9 @@ namespace CommonAI.Zone.Instance
         public InstanceUnit TracingTarget { get { return mTracingTarget == null ? null : mTracingTarget.TargetUnit; } }
 
         public virtual void doSomething() { }
-        public virtual void guard() { IsGuard = true; }
+        public virtual void guard() { doGuard(new UnitGuardAction(ID, true)); }
+        /// <summary>Ends the guard (auto-battle off).</summary>
+        public virtual void unGuard() { doGuard(new UnitGuardAction(ID, false)); }
         public virtual void attackTo(ZoneWayPoint path) { }
         public virtual void backToOrgin()
         {
@@ -331,7 +333,7 @@ namespace CommonAI.Zone.Instance
         protected virtual void onAction(ObjectAction act) { Parent.HandleObjectAction(this, act); }
         public virtual bool doRequest(ActorRequest req) { return false; }
         protected virtual bool doLaunchSkill(UnitLaunchSkillAction sk) { return launchSkill(sk.SkillID, new LaunchSkillParam()) != null; }
-        protected virtual void doGuard(UnitGuardAction act) { }
+        protected virtual void doGuard(UnitGuardAction act) { IsGuard = act.guard; }
         protected virtual void doGetStatisticRequest(UnitGetStatisticRequest req) { }
         public virtual void OnReconnected(AddUnit add) { }
         public virtual void OnDisconnected() { }
