@@ -66,7 +66,7 @@ namespace Battle
             }
         }
 
-        // the layer opens the scene, then the scene's units and the actor enter
+        // the layer opens the scene, then the scene's units and the actor enter, and the scene's stories start
         private void StartScene()
         {
             mStarted = true;
@@ -82,6 +82,10 @@ namespace Battle
             if (mActorAdd != null)
             {
                 AddActorUnit();
+            }
+            foreach (string script in mScene.Scripts)
+            {
+                mZone.queueEvent(new DoScriptEvent() { ScriptFileName = script });
             }
         }
 

@@ -58,12 +58,16 @@ public class GameSceneMgr
         GameAlertManager.Instance.ShowLoading(false);
     }
 
-    /// <summary>The new scene is ready (its loading screen has gone).</summary>
+    /// <summary>The new scene is ready (its loading screen has gone): the battle's cached start stories play.</summary>
     public void DoLoadingComplate()
     {
         isLoadingComplate = true;
         GameAlertManager.Instance.ShowLoading(false);
         Debug.Log("GameSceneMgr: loading complete");
+        if (TianyuBattle.Instance != null)
+        {
+            TianyuBattle.Instance.DoCacheScript(BattleLuaStory.START_LUA);
+        }
     }
 
     /// <summary>Leaves the game for the login scene: the connection closes, the player's data is cleared and any loading screen closes.</summary>

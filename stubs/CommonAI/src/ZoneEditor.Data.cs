@@ -11,8 +11,8 @@ namespace CommonAI.Zone.ZoneEditor
     /// The data root's files: skills.txt, buffs.txt and units.txt (a header row of field names,
     /// then one template a row; a name the template lacks is looked up on its plug-in
     /// properties; an empty cell keeps the default; BaseSkill and Skills are skill ids, Skills
-    /// comma-separated) and scenes/ID.txt (Kind: scene, point, unit,
-    /// decoration or region; a region with a
+    /// comma-separated) and scenes/ID.txt (Kind: scene, point, unit, script (a story the scene
+    /// starts, by its Name), decoration or region; a region with a
     /// NextSceneID leads to that scene).
     /// </summary>
     public partial class EditorTemplates
@@ -65,6 +65,7 @@ namespace CommonAI.Zone.ZoneEditor
                 if (kind == "scene") Fill(scene, scene.Properties, row);
                 else if (kind == "point") { PointData p = new PointData(); Fill(p, null, row); scene.Points.Add(p); }
                 else if (kind == "unit") { UnitData u = new UnitData(); Fill(u, null, row); scene.Units.Add(u); }
+                else if (kind == "script") scene.Scripts.Add(row["Name"]);
                 else if (kind == "decoration") { ZoneEditorDecoration d = new ZoneEditorDecoration(); Fill(d, null, row); scene.Decorations.Add(d); }
                 else if (kind == "region")
                 {
@@ -134,6 +135,8 @@ namespace CommonAI.Zone.ZoneEditor
         public List<UnitData> Units = new List<UnitData>();
         public List<RegionData> Regions = new List<RegionData>();
         public List<ZoneEditorDecoration> Decorations = new List<ZoneEditorDecoration>();
+        /// <summary>The stories (script file names) the scene starts.</summary>
+        public List<string> Scripts = new List<string>();
     }
 
     public partial class PointData
