@@ -428,7 +428,7 @@ namespace CommonAI.Zone.Instance
             public StateSkill(InstanceUnit unit, SkillState skill, LaunchSkillParam param) : base(unit) { Skill = skill; Param = param; }
             private static readonly Logger log = LoggerFactory.GetLogger("zone");
             private int mPassTimeMS;
-            /// <summary>Once the skill's action has run its time, the hit lands on the launch's target (or the nearest enemy in range) through the formula, goes to the clients, and the unit is idle.</summary>
+            /// <summary>Once the skill's action has run its time, the hit lands on the launch's target (or the nearest enemy in range) through the formula, goes to the clients, puts the action's buff on the target, and the unit is idle.</summary>
             protected override void onUpdate()
             {
                 mPassTimeMS += zone.UpdateIntervalMS;
@@ -437,10 +437,11 @@ namespace CommonAI.Zone.Instance
                 if (!CanHit(target)) target = zone.getNearestUnit(unit.X, unit.Y, CanHit);
                 if (target != null)
                 {
-                    int attack = SkillData.ActionQueue.Count > 0 ? SkillData.ActionQueue[0].Attack : 0;
-                    int damage = target.doHitAttack(unit, new AttackSource(new AttackProp { Attack = attack, Properties = TemplateManager.Factory.CreateAttackProperties() }, Skill));
+                    SkillTemplate.UnitActionData action = SkillData.ActionQueue.Count > 0 ? SkillData.ActionQueue[0] : new SkillTemplate.UnitActionData();
+                    int damage = target.doHitAttack(unit, new AttackSource(new AttackProp { Attack = action.Attack, Properties = TemplateManager.Factory.CreateAttackProperties() }, Skill));
                     zone.queueEvent(new UnitHitEvent(target.ID, unit.ID, damage));
                     log.Log("hit: " + unit.Name + "(" + unit.ID + ") skill " + SkillData.ID + " -> " + target.Name + "(" + target.ID + ") damage " + damage + ", HP left " + target.CurrentHP + "/" + target.MaxHP);
+                    if (action.Buff != 0 && !target.IsDead) target.AddBuff(action.Buff, unit);
                 }
                 if (IsActive) unit.startIdle();
             }

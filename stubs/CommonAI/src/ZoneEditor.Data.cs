@@ -10,7 +10,7 @@ namespace CommonAI.Zone.ZoneEditor
     /// <summary>
     /// The data root's files: skills.txt, buffs.txt and units.txt (a header row of field names,
     /// then one template a row; a name the template lacks is looked up on its plug-in
-    /// properties; an empty cell keeps the default; BaseSkill and Skills are skill ids, Skills
+    /// properties, Field.Member on the object a field holds; an empty cell keeps the default; BaseSkill and Skills are skill ids, Skills
     /// comma-separated) and scenes/ID.txt (Kind: scene, point, unit, script (a story the scene
     /// starts, by its Name), decoration or region; a region with a
     /// NextSceneID leads to that scene).
@@ -23,12 +23,18 @@ namespace CommonAI.Zone.ZoneEditor
             foreach (Dictionary<string, string> row in ReadTable(DataRoot + "skills.txt"))
             {
                 SkillTemplate s = new SkillTemplate() { Properties = factory.CreateSkillProperties() };
-                // ActionTimeMS, Attack: the skill's one action, how long it lasts and the attack its hit carries
-                string t, a;
+                // ActionTimeMS, Attack, Buff: the skill's one action, how long it lasts, the attack its hit carries and the buff it puts on the target
+                string t, a, b;
                 if (row.TryGetValue("ActionTimeMS", out t) && t.Length > 0)
-                    s.ActionQueue.Add(new SkillTemplate.UnitActionData() { TotalTimeMS = int.Parse(t), Attack = row.TryGetValue("Attack", out a) && a.Length > 0 ? int.Parse(a) : 0 });
+                    s.ActionQueue.Add(new SkillTemplate.UnitActionData()
+                    {
+                        TotalTimeMS = int.Parse(t),
+                        Attack = row.TryGetValue("Attack", out a) && a.Length > 0 ? int.Parse(a) : 0,
+                        Buff = row.TryGetValue("Buff", out b) && b.Length > 0 ? int.Parse(b) : 0,
+                    });
                 row.Remove("ActionTimeMS");
                 row.Remove("Attack");
+                row.Remove("Buff");
                 Fill(s, s.Properties, row);
                 Templates.AddSkill(s);
             }
@@ -111,6 +117,13 @@ namespace CommonAI.Zone.ZoneEditor
 
         private static bool Set(object target, string name, string text)
         {
+            // Field.Member: a member of the object a field holds (BuffAttributes.BuffAbs …)
+            int dot = name.IndexOf('.');
+            if (dot > 0)
+            {
+                FieldInfo owner = target.GetType().GetField(name.Substring(0, dot), BindingFlags.Public | BindingFlags.Instance);
+                return owner != null && Set(owner.GetValue(target), name.Substring(dot + 1), text);
+            }
             FieldInfo f = target.GetType().GetField(name, BindingFlags.Public | BindingFlags.Instance);
             PropertyInfo p = f == null ? target.GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance) : null;
             Type type = f != null ? f.FieldType : (p != null && p.CanWrite ? p.PropertyType : null);
