@@ -344,6 +344,9 @@ namespace CommonAI.Zone.Instance
         public virtual void onKill(InstanceUnit target) { }
         public virtual void onDamage(InstanceUnit attacker, int reduceHP) { }
 
+        /// <summary>How long a dead non-player unit stays in the zone.</summary>
+        public const int DeadBodyKeepTimeMS = 2000;
+        private int mDeadTimeMS;
         protected override void onAdded() { mViewTrigger = CreateViewTrigger(Parent); OnActivated?.Invoke(this); }
         protected override void onUpdate()
         {
@@ -356,7 +359,16 @@ namespace CommonAI.Zone.Instance
                 Parent.Formula.OnBuffUpdate(this, bs, bs.PassTimeMS);
                 if (bs.PassTimeMS >= bs.Data.LifeTimeMS) RemoveBuff(bs, "timeout");
             }
-            if (IsDead) return;
+            if (IsDead)
+            {
+                // a dead non-player unit's body stays a moment, then the unit leaves the zone
+                if (!IsPlayer && (mDeadTimeMS += Parent.UpdateIntervalMS) >= DeadBodyKeepTimeMS)
+                {
+                    LoggerFactory.GetLogger("zone").Log("removed: " + Name + "(" + ID + ") dead " + mDeadTimeMS + "ms");
+                    Parent.RemoveObject(this);
+                }
+                return;
+            }
             if (mCurrentState != null) mCurrentState.update();
             // the unit's AI: what it sees, whom it chases, its guard; an idle unit decides what next
             updateView();
@@ -508,8 +520,20 @@ namespace CommonAI.Zone.Instance
         {
             public readonly int TimeMS;
             public readonly float Distance;
+            private int mPassTimeMS;
+            private Vector2 mTargetPos;
             public StateEscape(InstanceUnit unit, int timeMS, float distance) : base(unit) { TimeMS = timeMS; Distance = distance; }
-            protected virtual Vector2 FindTargetPos() { return new Vector2(unit.X, unit.Y); }
+            /// <summary>Where the unit runs: Distance away behind its facing.</summary>
+            protected virtual Vector2 FindTargetPos() { return new Vector2(unit.X - (float)Math.Cos(unit.Direction) * Distance, unit.Y - (float)Math.Sin(unit.Direction) * Distance); }
+            protected override void onStart() { unit.SetActionStatus(UnitActionStatus.Escape); mTargetPos = FindTargetPos(); }
+            protected override void onStop() { unit.SetActionStatus(UnitActionStatus.Idle); }
+            /// <summary>Runs to its target point (a new one on arrival) until TimeMS has passed, then idles.</summary>
+            protected override void onUpdate()
+            {
+                mPassTimeMS += zone.UpdateIntervalMS;
+                if (mPassTimeMS >= TimeMS) unit.startIdle();
+                else if (unit.stepTo(mTargetPos.x, mTargetPos.y)) mTargetPos = FindTargetPos();
+            }
         }
 
         public class StateAttackToZoneWayPoint : State

@@ -202,11 +202,29 @@ namespace CommonAI.Zone.Instance
             OnUnitDamage?.Invoke(this, unit, attacker, reduceHP, source);
         }
 
+        public bool IsGameOver { get; private set; }
+        /// <summary>The scene's time limit in seconds (0: none).</summary>
+        protected virtual int TotalTimeLimitSEC { get { return 0; } }
+
+        /// <summary>Ends the zone once, with the winning force.</summary>
         public void GameOver(int winForce)
         {
+            if (IsGameOver) return;
+            IsGameOver = true;
+            LoggerFactory.GetLogger("zone").Log("game over: force " + winForce + " wins at " + PassTimeSEC + "s");
             GameOverEvent evt = new GameOverEvent { WinForce = winForce };
             queueEvent(evt);
             OnGameOver?.Invoke(this, evt);
+        }
+
+        /// <summary>The zone ends once its time limit has passed (no force wins: 0), or once all the units of a force are dead while one other force still has living units (it wins).</summary>
+        private void CheckGameOver()
+        {
+            if (TotalTimeLimitSEC > 0 && PassTimeSEC >= TotalTimeLimitSEC) { GameOver(0); return; }
+            HashSet<byte> forces = new HashSet<byte>(), living = new HashSet<byte>();
+            foreach (InstanceZoneObject o in objects)
+                if (o is InstanceUnit u) { forces.Add(u.Force); if (!u.IsDead) living.Add(u.Force); }
+            if (forces.Count > 1 && living.Count == 1) foreach (byte f in living) GameOver(f);
         }
 
         public void HandleObjectAction(InstanceUnit unit, ObjectAction act)
@@ -221,6 +239,7 @@ namespace CommonAI.Zone.Instance
             UpdateIntervalMS = intervalMS;
             PassTimeMS += intervalMS;
             foreach (InstanceZoneObject o in objects.ToArray()) o.update();
+            if (!IsGameOver) CheckGameOver();
             while (true)
             {
                 CommonAI.Zone.Event e;

@@ -134,6 +134,7 @@ namespace CommonAI.Zone.ZoneEditor
             foreach (PointData p in data.Points) AddFlag(new InstanceFlag(this, p.Name)).setPos(p.X, p.Y);
         }
         protected virtual void OnBeginInit() { }
+        protected override int TotalTimeLimitSEC { get { return Data.TotalTimeLimitSEC; } }
         protected virtual void InitTerrain(SceneData data, int spaceDiv, out ZoneManhattanMap terrain_data, out AstarManhattan path_finder, out ManhattanMapAreaGenerator area_gen)
         {
             terrain_data = new ZoneManhattanMap(new ZoneInfo());

@@ -111,6 +111,48 @@ namespace Game.Tests.FendeLix
             Assert.IsType<InstanceUnit.StateIdle>(monster.CurrentState);
         }
 
+        [Fact] // jobs 6, 23
+        public void Zone_EndsOnceWhenAForceHasNoLivingUnitLeft_OrItsTimeLimitHasPassed()
+        {
+            PluginZone.Events events = new PluginZone.Events();
+            EditorScene scene = PluginZone.Scene(PluginZone.DataRoot(), events);
+            InstanceUnit player = PluginZone.Add(scene, UnitInfo.UnitType.Player, 1);
+            InstanceUnit monster = PluginZone.Add(scene, UnitInfo.UnitType.Monster, 2);
+            scene.Update(100);
+            Assert.DoesNotContain(events, e => e is GameOverEvent);
+            monster.kill(player, false);
+            scene.Update(100);
+            scene.Update(100);
+            Assert.Equal(1, Assert.IsType<GameOverEvent>(Assert.Single(events, e => e is GameOverEvent)).WinForce);
+
+            EditorScene timed = PluginZone.Scene(PluginZone.DataRoot(), events = new PluginZone.Events());
+            timed.Data.TotalTimeLimitSEC = 1;
+            PluginZone.Add(timed, UnitInfo.UnitType.Player, 1);
+            timed.Update(900);
+            Assert.False(timed.IsGameOver);
+            timed.Update(100);
+            Assert.Equal(0, Assert.IsType<GameOverEvent>(Assert.Single(events, e => e is GameOverEvent)).WinForce);
+        }
+
+        [Fact] // jobs 6, 23
+        public void DeadMonster_LeavesTheZoneAfterAMoment_ADeadPlayerStays()
+        {
+            EditorScene scene = PluginZone.Scene(PluginZone.DataRoot());
+            List<InstanceUnit> removed = new List<InstanceUnit>();
+            scene.OnUnitRemoved += (zone, unit) => removed.Add(unit);
+            InstanceUnit player = PluginZone.Add(scene, UnitInfo.UnitType.Player, 1);
+            InstanceUnit monster = PluginZone.Add(scene, UnitInfo.UnitType.Monster, 2);
+            monster.kill(player, false);
+            player.kill(monster, false);
+            scene.Update(InstanceUnit.DeadBodyKeepTimeMS - 100);
+            Assert.Empty(removed);
+            scene.Update(100);
+            Assert.Same(monster, Assert.Single(removed));
+            Assert.Null(scene.getUnit(monster.ID));
+            scene.Update(InstanceUnit.DeadBodyKeepTimeMS);
+            Assert.Same(player, scene.getUnit(player.ID));
+        }
+
         [Fact] // job 21
         public void SkillRegistry_FallsBackToZero_AndSkill5100110SetsItsCoefficient()
         {
