@@ -247,7 +247,7 @@ namespace CommonAI.ZoneClient
             mRequests.Add(request);
         }
 
-        /// <summary>An event from the zone: a unit added enters the layer, an object removed leaves it, responses go to their requests, game over to GameOver, every event to MessageReceived.</summary>
+        /// <summary>An event from the zone: a unit added enters the layer, an object removed leaves it, a unit's dead event leaves it dead (HP 0), responses go to their requests, game over to GameOver, every event to MessageReceived.</summary>
         public void ProcessEvent(Event e)
         {
             AddUnitEvent add = e as AddUnitEvent;
@@ -270,6 +270,10 @@ namespace CommonAI.ZoneClient
             if (e is RemoveObjectEvent)
             {
                 RemoveObject((e as RemoveObjectEvent).ObjectID);
+            }
+            if (e is UnitDeadEvent && GetObject((e as UnitDeadEvent).ObjectID) is ZoneUnit)
+            {
+                (GetObject((e as UnitDeadEvent).ObjectID) as ZoneUnit).HP = 0;
             }
             ActorResponse response = e as ActorResponse;
             if (response != null)
