@@ -121,6 +121,10 @@ namespace CommonAI.Zone.ZoneEditor
             int dot = name.IndexOf('.');
             if (dot > 0)
             {
+                // a list's element by its index (ServerData.Prop.PropList.6.BasicValue: the Attack)
+                int index;
+                if (target is System.Collections.IList && int.TryParse(name.Substring(0, dot), out index))
+                    return Set(((System.Collections.IList)target)[index], name.Substring(dot + 1), text);
                 FieldInfo owner = target.GetType().GetField(name.Substring(0, dot), BindingFlags.Public | BindingFlags.Instance);
                 return owner != null && Set(owner.GetValue(target), name.Substring(dot + 1), text);
             }
