@@ -331,7 +331,13 @@ namespace CommonAI.Zone.Instance
         protected virtual void updateRunningPath() { }
         protected virtual bool tryGotItem(InstanceItem item, out bool removeItem) { removeItem = true; return true; }
         protected virtual void onAction(ObjectAction act) { Parent.HandleObjectAction(this, act); }
-        public virtual bool doRequest(ActorRequest req) { return false; }
+        /// <summary>A request goes to its handler (the statistics request to doGetStatisticRequest); one with none is refused.</summary>
+        public virtual bool doRequest(ActorRequest req)
+        {
+            if (!(req is UnitGetStatisticRequest)) return false;
+            doGetStatisticRequest(req as UnitGetStatisticRequest);
+            return true;
+        }
         protected virtual bool doLaunchSkill(UnitLaunchSkillAction sk) { return launchSkill(sk.SkillID, new LaunchSkillParam()) != null; }
         protected virtual void doGuard(UnitGuardAction act) { IsGuard = act.guard; }
         protected virtual void doGetStatisticRequest(UnitGetStatisticRequest req) { }

@@ -12,13 +12,13 @@ namespace Game.Tests.Battle
     {
         // the "BattleRun" scene as a battle-run start enters it (or, net, as a login enters the bound
         // role's scene): shipped data and Lua, the test scene and actor, the battle of type
-        static BattleRun Enter(BattleClientType type, bool net = false)
+        static BattleRun Enter(BattleClientType type, bool net = false, int scene = 220108)
         {
             ProjectSetting.DataFolder = AppContext.BaseDirectory;
             ProjectSetting.IsStartWithBattleRun = !net;
             luaFunction.Init(ProjectSetting.GetLUAResPath());
             TianyuNetManage.Instance.IsNet = net;
-            UserDatas.SceneID = DataMgr.Instance.UserData.SceneId = 220108;
+            UserDatas.SceneID = DataMgr.Instance.UserData.SceneId = scene;
             UserDatas.ActorTemplateID = 92301;
             BattleClientData.Instance.BattleType = type;
             // the UI the boot scene holds, then the battle scene as the start builds it
@@ -139,6 +139,19 @@ namespace Game.Tests.Battle
             Assert.Equal(1, moba.Actor.Force);
             Assert.Equal(5, score.Score_0);
             Assert.Equal(3, score.Score_1);
+            Leave();
+        }
+
+        // Job 8: in the Moba scene the score list's request reaches the plug-in's player, whose statistics come back to the list.
+        [Fact]
+        public void TheMobaScoreRequestIsAnsweredByThePlugIn()
+        {
+            BattleClientLocal_Moba moba = Assert.IsType<BattleClientLocal_Moba>(Enter(BattleClientType.Local_Moba, false, 230013).Client);
+            SLua.LuaState.main.doString("function Moba_ShowList(l) lastMobaList = l end");
+            moba.RequestScore(false, false);
+            EngineLoop.Run(1, 0.1f);
+            BattleClientLocal_Moba.MobaScoreList list = (BattleClientLocal_Moba.MobaScoreList)SLua.LuaState.main.doString("return lastMobaList");
+            Assert.True(Assert.Single(list.Data1).Actor);
             Leave();
         }
     }
