@@ -18,6 +18,7 @@ namespace UnityEngine
         private static readonly List<Coroutine> coroutines = new List<Coroutine>();
         private static readonly List<Timer> timers = new List<Timer>();
         private static readonly List<Action> nextFrame = new List<Action>();
+        private static readonly List<Object> destroying = new List<Object>();
 
         /// <summary>Creates the root objects of a scene the code loads (the scene files themselves are not part of the source).</summary>
         public static Action<string> SceneBuilder;
@@ -52,6 +53,7 @@ namespace UnityEngine
             foreach (Behaviour b in behaviours.ToArray()) if (Live(b) && states[b].started) Invoke(b, "Update", null);
             StepCoroutines(false);
             foreach (Behaviour b in behaviours.ToArray()) if (Live(b) && states[b].started) Invoke(b, "LateUpdate", null);
+            while (destroying.Count > 0) { Object o = destroying[0]; destroying.RemoveAt(0); Object.DestroyImmediate(o); }
             StepCoroutines(true);
         }
 
@@ -62,6 +64,9 @@ namespace UnityEngine
 
         /// <summary>Runs an action at the start of the next frame.</summary>
         public static void NextFrame(Action action) { nextFrame.Add(action); }
+
+        /// <summary>Destroys an object after this frame's LateUpdate, as Unity's Destroy does.</summary>
+        internal static void DestroyAtFrameEnd(Object obj) { destroying.Add(obj); }
 
         /// <summary>Sends OnApplicationQuit to every live component.</summary>
         public static void Quit()

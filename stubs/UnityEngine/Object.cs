@@ -34,7 +34,8 @@ namespace UnityEngine
         {
             if (!Alive(obj)) return;
             if (t > 0f) { EngineLoop.Later(t, () => DestroyImmediate(obj)); return; }
-            DestroyImmediate(obj);
+            // as in Unity, the object goes at the end of the frame (after LateUpdate)
+            EngineLoop.DestroyAtFrameEnd(obj);
         }
         public static void DestroyObject(Object obj) { Destroy(obj); }
         public static void DestroyObject(Object obj, float t) { Destroy(obj, t); }
