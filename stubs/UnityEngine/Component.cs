@@ -1,6 +1,8 @@
 // Stand-in for UnityEngine.Component, Behaviour and MonoBehaviour: components, coroutines and Invoke on the frame loop.
 using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
 
 namespace UnityEngine
 {
@@ -28,6 +30,10 @@ namespace UnityEngine
         {
             Component copy = (Component)MemberwiseClone();
             copy.destroyed = false;
+            // as Unity's Instantiate gives each copy its own values: the copy's lists are its own (holding the original's items)
+            for (Type t = GetType(); t != typeof(Component); t = t.BaseType)
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    if (f.GetValue(this) is IList list && list.GetType().IsGenericType && list.GetType().GetGenericTypeDefinition() == typeof(List<>)) f.SetValue(copy, Activator.CreateInstance(list.GetType(), list));
             owner.Attach(copy);
             return copy;
         }
