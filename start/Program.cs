@@ -67,25 +67,30 @@ namespace Start
             Debug.Log("start: scene " + name);
             Dictionary<string, GameObject> objects = new Dictionary<string, GameObject>();
             List<KeyValuePair<GameObject, string>> parts = new List<KeyValuePair<GameObject, string>>();
+            HashSet<GameObject> inactive = new HashSet<GameObject>();
             foreach (string raw in File.ReadAllLines(path))
             {
                 string line = raw.Trim();
                 int colon = line.IndexOf(':');
                 if (line.Length == 0 || line.StartsWith("#") || colon < 0) continue;
                 string objName = line.Substring(0, colon).Trim();
+                // "Name (inactive): …" stays inactive, as a scene keeps the templates the code copies
+                bool keepInactive = objName.EndsWith(" (inactive)");
+                if (keepInactive) objName = objName.Substring(0, objName.Length - " (inactive)".Length);
                 int slash = objName.LastIndexOf('/');
                 GameObject go = new GameObject(slash < 0 ? objName : objName.Substring(slash + 1), typeof(RectTransform));
                 // inactive while it is put together, as a loading scene's objects are
                 go.SetActive(false);
                 if (slash >= 0) go.transform.SetParent(objects[objName.Substring(0, slash)].transform, false);
                 objects[objName] = go;
+                if (keepInactive) inactive.Add(go);
                 parts.Add(new KeyValuePair<GameObject, string>(go, line.Substring(colon + 1)));
             }
             List<Action> assign = new List<Action>();
             foreach (KeyValuePair<GameObject, string> p in parts)
                 foreach (string comp in SplitComponents(p.Value)) AddComponent(p.Key, comp, objects, assign);
             foreach (Action a in assign) a();
-            foreach (KeyValuePair<GameObject, string> p in parts) p.Key.SetActive(true);
+            foreach (KeyValuePair<GameObject, string> p in parts) if (!inactive.Contains(p.Key)) p.Key.SetActive(true);
         }
 
         /// <summary>A reference to another object: the object itself, its component of the field's type, or for a

@@ -215,6 +215,7 @@ namespace UnityEngine
                     object v = f.GetValue(c);
                     Object mapped;
                     if (v is Object o && !ReferenceEquals(o, null) && map.TryGetValue(o, out mapped)) f.SetValue(c, mapped);
+                    else if (v is Events.UnityEvent e) f.SetValue(c, e.CopyFor(map));
                     else if (v is Object[] arr)
                     {
                         Object[] copyArr = (Object[])arr.Clone();

@@ -1,6 +1,6 @@
-// Stand-in for the uTools tween plug-in: position/scale/alpha tweens (from, to, delay, duration) run on the frame loop.
-using System;
+// Stand-in for the uTools tween plug-in: position/scale/alpha tweens (from, to, delay, duration) run on the frame loop; onFinished (a scene can wire it) fires when one ends.
 using UnityEngine;
+using UnityEngine.Events;
 
 namespace uTools
 {
@@ -14,7 +14,7 @@ namespace uTools
         public float duration = 1f;
         public EaseType method = EaseType.linear;
         public LoopStyle loopStyle = LoopStyle.Once;
-        public event Action onFinished;
+        public UnityEvent onFinished = new UnityEvent();
         private float elapsed;
         private bool finished;
 
@@ -40,7 +40,7 @@ namespace uTools
             {
                 finished = true;
                 enabled = false;
-                if (onFinished != null) onFinished();
+                onFinished.Invoke();
             }
         }
 
