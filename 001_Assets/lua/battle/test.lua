@@ -1,5 +1,6 @@
 -- The battle story "test" (TianyuBattle.DoScriptEvent("test")): the story begins with the battle
--- paused, the camera moves, a story unit comes in, a line is said, the story ends.
+-- paused, the camera moves, a story unit comes in, a line is said, the camera is handed back to
+-- the actor, the story ends.
 return function(engine, template)
 	engine:TalkStart()
 	engine:BattlePause(true)
@@ -9,6 +10,7 @@ return function(engine, template)
 	engine:Talk("<name>", "...", 0, "92301", 22, 0)
 	engine:WaitAll()
 	engine:RemoveUnit(50100)
+	engine:CameraReset()
 	engine:BattlePause(false)
 	engine:TalkEnd()
 	engine:StoryEnd()
