@@ -20,6 +20,7 @@ using TianyuSkillType = FendeLix.Plugins.GameSkill.ZaldaraSkillType;
 using CommonAIClient.Client;
 using Pomelo.DotNetClient;
 using System.Security.Cryptography.X509Certificates;
+using Battle;
 
 #endregion
 
@@ -283,6 +284,11 @@ public partial class TianyuBattle
 
     protected virtual void OnUpdate(int delta)
     {
+        // the scene's map loads once the loader can start it; its end corrects the units' positions (OnMapInited)
+        if (mBattleLoader != null)
+        {
+            mBattleLoader.updateInitMap();
+        }
         //-------观战选择默认可用的视野
         if (GameSceneMgr.Instance.isLoadingComplate && doSearchObserver)
         {
@@ -420,6 +426,8 @@ public partial class TianyuBattle
         UpdateTalkBtnClickTime(delta);
         UpdateDelayRocker(delta);
         UpdateChange();
+        // the quit countdown InitQuit set, then the way back to the city
+        ShowTip(delta, !(mBattle is BattleLocal));
 
         UpdateEditorUIEff(delta);
 

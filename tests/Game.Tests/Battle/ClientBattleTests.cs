@@ -89,6 +89,18 @@ namespace Game.Tests.Battle
             Assert.True(client.IsDisposed);
         }
 
+        // Job 11: the battle's frames poll the scene's map file in (scenes/220108.txt FileName); the loader is then done.
+        [Fact]
+        public void TheBattlePollsTheScenesMapIn()
+        {
+            BattleLoader.initCurrentScene();
+            BattleRun run = Enter(BattleClientType.Local);
+            EngineLoop.Step(0.1f);
+            Assert.NotNull(GameObject.Find("MapNode"));
+            Assert.True(run.Client.BattleLoader.loadFinish);
+            Leave();
+        }
+
         // Job 7: the move keys walk the actor through the finger controller, the J key launches slot 0's skill.
         [Fact]
         public void TheMoveKeysWalkTheActorAndTheSkillKeyLaunches()
