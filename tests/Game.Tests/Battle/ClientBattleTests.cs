@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using Assets.Scripts.Setting;
+using CommonAI.Zone;
 using CommonAI.ZoneClient;
+using CommonLang.IO;
 using UnityEngine;
 using Xunit;
 
@@ -99,6 +102,34 @@ namespace Game.Tests.Battle
             Assert.NotNull(GameObject.Find("MapNode"));
             Assert.True(run.Client.BattleLoader.loadFinish);
             Leave();
+        }
+
+        // Job 13: a Lua line starts a recorded battle through LuaFuncBind; "BattleRun" plays it, and its end hands Lua the file.
+        [Fact]
+        public void LuaStartsARecordedBattleThroughLuaFuncBind()
+        {
+            Enter(BattleClientType.Local, true);
+            EngineLoop.SceneBuilder = Start.Program.Build;
+            MemoryStream record = new MemoryStream();
+            OutputStream output = new OutputStream(record);
+            output.PutS32(220108);
+            output.PutS32(1);
+            output.PutS32(100);
+            output.PutExtAny(new AddUnitEvent() { ObjectID = 70, Sync = new SyncUnitInfo() { ObjectID = 70, TemplateID = 10001, Force = 2, Name = "wolf", x = 3, y = 4 } });
+            string file = Path.Combine(Path.GetTempPath(), "replay" + Guid.NewGuid().ToString("N") + ".rec");
+            File.WriteAllBytes(file, record.ToArray());
+            string url = new Uri(file).AbsoluteUri;
+            SLua.LuaState.main.doString("LuaFuncBind.StartBattleReplay('" + url + "', function(u) replayed = u end)");
+            for (int i = 0; i < 100 && (BattleRun.Instance == null || !TianyuBattle.GetAllUnits().ContainsKey(70)); i++)
+            {
+                EngineLoop.Step(0.1f);
+                System.Threading.Thread.Sleep(10);
+            }
+            Assert.IsType<BattleClientLocal_Replay>(BattleRun.Instance.Client);
+            Assert.IsType<TianyuAIMonster>(TianyuBattle.GetAllUnits()[70]);
+            Leave();
+            Assert.Equal(url, SLua.LuaState.main.doString("return replayed"));
+            File.Delete(file);
         }
 
         // Job 7: the move keys walk the actor through the finger controller, the J key launches slot 0's skill.
