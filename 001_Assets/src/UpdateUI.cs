@@ -106,7 +106,7 @@ public partial class UpdateUI : MPQUpdaterListener
         catch (Exception e)
         {
             Debug.LogException(e);
-            PopupBoxRetry();
+            PopupBoxRetry("SERVERCONNECTLOST");
         }
     }
 
@@ -119,10 +119,13 @@ public partial class UpdateUI : MPQUpdaterListener
         }
     }
 
-    private void PopupBoxRetry()
+    // the failure's alert (its texts from the game's config: Lua, which holds the public ones, is not up yet);
+    // its button tries again a little later
+    private void PopupBoxRetry(string key)
     {
-        // No screen to retry from here: try again a little later.
-        GameGlobal.Instance.StartCoroutine(RetryLater());
+        PopupBox.Instance.ShowAlert(ConfigMgr.Instance.GameCfg.GetTextByKey(GameConfig.Type.LocalText, key),
+            () => GameGlobal.Instance.StartCoroutine(RetryLater()), TextAnchor.MiddleCenter,
+            ConfigMgr.Instance.GameCfg.GetTextByKey(GameConfig.Type.LocalText, "popupbox_cancel"));
     }
 
     private IEnumerator RetryLater()
@@ -146,7 +149,7 @@ public partial class UpdateUI : MPQUpdaterListener
             case MPQUpdater.MPQUpdaterEvent_NoSpace:
                 updater.Dispose();
                 updater = null;
-                PopupBoxRetry();
+                PopupBoxRetry(e.EventType == MPQUpdater.MPQUpdaterEvent_NoSpace ? "SPACEFULL" : "SERVERCONNECTLOST");
                 break;
         }
     }
