@@ -121,7 +121,8 @@ public partial class TianyuBattle
 
         BattleHongPingMgr.Instance.Clear();
 
-        HudManager.Instance.CloseHud.ClearTip();
+        // no close button when the game starts straight into battle (HudManager.InitHud)
+        if (HudManager.Instance.CloseHud != null) HudManager.Instance.CloseHud.ClearTip();
 
         // Pets are hidden before OverBattle runs.
         ShowAllPet(false);

@@ -199,6 +199,12 @@ namespace GameServer
                 bind.s2c_player = player;
                 bind.s2c_sceneType = SceneType;
             }
+            else if (rsp is pomelo.area.eventSingleDungeonFinishResponse)
+            {
+                // a finished event dungeon sends the player back to the city after a counted wait
+                ((pomelo.area.eventSingleDungeonFinishResponse)rsp).tips = "back to the city in {0} s";
+                ((pomelo.area.eventSingleDungeonFinishResponse)rsp).wait_second = 5;
+            }
         }
 
         private List<PlayerBasic> RolesOf(string uid)
