@@ -46,6 +46,7 @@ namespace Start
                 Thread.Sleep((int)(dt * 1000));
             }
             Debug.Log("start: stopped after " + Time.frameCount + " frames");
+            EngineLoop.End();
             return 0;
         }
 

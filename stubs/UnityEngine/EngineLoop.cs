@@ -68,6 +68,14 @@ namespace UnityEngine
         /// <summary>Destroys an object after this frame's LateUpdate, as Unity's Destroy does.</summary>
         internal static void DestroyAtFrameEnd(Object obj) { destroying.Add(obj); }
 
+        /// <summary>Ends the player as Unity does on quit: OnApplicationQuit (where Application.Quit hasn't sent it), then the scene's objects destroyed, then those kept on load.</summary>
+        public static void End()
+        {
+            if (!Application.isQuitting) Application.Quit();
+            GameObject.UnloadScene();
+            GameObject.UnloadScene(true);
+        }
+
         /// <summary>Sends OnApplicationQuit to every live component.</summary>
         public static void Quit()
         {

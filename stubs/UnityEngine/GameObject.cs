@@ -66,9 +66,9 @@ namespace UnityEngine
             roots.Remove(go);
             if (isRoot) roots.Add(go);
         }
-        internal static void UnloadScene()
+        internal static void UnloadScene(bool all = false)
         {
-            foreach (GameObject root in roots.ToArray()) if (!root.keepOnLoad) DestroyImmediate(root);
+            foreach (GameObject root in roots.ToArray()) if (all || !root.keepOnLoad) DestroyImmediate(root);
         }
 
         public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }

@@ -54,7 +54,11 @@ namespace CommonAI.Zone.Instance
         public static int AllocZoneCount { get; private set; }
 
         /// <summary>Events wait here and go to the listener on the next update.</summary>
-        public void queueEvent(CommonAI.Zone.Event evt, object tag = null) { lock (events) events.Enqueue(evt); }
+        public void queueEvent(CommonAI.Zone.Event evt, object tag = null)
+        {
+            if (evt is ChatEvent) LoggerFactory.GetLogger("zone").Log("chat to " + ((ChatEvent)evt).ToPlayerUUID + ": " + ((ChatEvent)evt).Message);
+            lock (events) events.Enqueue(evt);
+        }
         public int PendingEventCount { get { lock (events) return events.Count; } }
         public CommonAI.Zone.Event[] PeekEvents() { lock (events) return events.ToArray(); }
 
