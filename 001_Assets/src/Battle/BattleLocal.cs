@@ -5,6 +5,7 @@ using CommonAI.Zone.ZoneEditor;
 using CommonAI.ZoneClient;
 using CommonAIClient.Client;
 using CommonLang;
+using FendeLix.PlayerVisibleData;
 
 namespace Battle
 {
@@ -100,6 +101,10 @@ namespace Battle
             else
             {
                 SyncUnitInfo sync = new SyncUnitInfo() { ObjectID = unit.ID, TemplateID = unit.Info.ID, Force = unit.Force, Level = unit.Level, Name = unit.Name, x = unit.X, y = unit.Y, direction = unit.Direction };
+                if (unit is InstancePlayer)
+                {
+                    sync.VisibleInfo = new PlayerVisibleDataB2C() { BaseInfo = (unit.Info.Properties as TianyuUnitProperties).ServerData.BaseInfo };
+                }
                 obj = TemplateManager.Factory.CreateClientUnit(Layer, unit.Info, sync, null);
             }
             obj.ObjectID = unit.ID;

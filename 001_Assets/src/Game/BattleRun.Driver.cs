@@ -67,7 +67,14 @@ public partial class BattleRun
         SceneData scene = TianyuBattleManager.DataRoot.LoadScene(UserDatas.SceneID);
         BattleLocal battle = new BattleLocal(TianyuBattleManager.DataRoot, scene);
         PointData start = scene.Points.Find(p => p.Name == "start");
-        UnitInfo actor = TianyuBattleManager.Templates.GetUnit(UserDatas.ActorTemplateID);
+        UnitInfo actor = (UnitInfo)TianyuBattleManager.Templates.GetUnit(UserDatas.ActorTemplateID).Clone();
+        // the plug-in names a player from its base info (the Moba score list): the bound role's name and level
+        if (!Assets.Scripts.Setting.ProjectSetting.IsStartWithBattleRun)
+        {
+            TianyuUnitBaseInfo baseInfo = (actor.Properties as TianyuUnitProperties).ServerData.BaseInfo;
+            baseInfo.name = DataMgr.Instance.UserData.Name;
+            baseInfo.UnitLv = (int)DataMgr.Instance.UserData.GetAttribute(UserDatas.NotiFyStatus.LEVEL);
+        }
         battle.AddActor(actor, actor.Name, 1, scene.DefaultUnitLevel, start == null ? 0 : start.X, start == null ? 0 : start.Y, 0);
         return battle;
     }

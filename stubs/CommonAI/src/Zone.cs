@@ -368,16 +368,19 @@ namespace CommonAI.Zone
         public int Level;
         public string Name;
         public float x, y, direction;
-        public object VisibleInfo;
+        public string PlayerUUID;
+        public CommonAI.ZoneClient.IUnitVisibleData VisibleInfo;
         public void WriteExternal(IOutputStream output)
         {
             output.PutU32(ObjectID); output.PutUTF(Name);
             output.PutS32(TemplateID); output.PutU8(Force); output.PutS32(Level); output.PutF32(x); output.PutF32(y); output.PutF32(direction);
+            output.PutUTF(PlayerUUID); output.PutExtAny(VisibleInfo);
         }
         public void ReadExternal(IInputStream input)
         {
             ObjectID = input.GetU32(); Name = input.GetUTF();
             TemplateID = input.GetS32(); Force = input.GetU8(); Level = input.GetS32(); x = input.GetF32(); y = input.GetF32(); direction = input.GetF32();
+            PlayerUUID = input.GetUTF(); VisibleInfo = input.GetExtAny() as CommonAI.ZoneClient.IUnitVisibleData;
         }
     }
 

@@ -263,6 +263,7 @@ namespace CommonAI.ZoneClient
                     unit.Direction = add.Sync.direction;
                     unit.Force = add.Sync.Force;
                     unit.Name = add.Sync.Name;
+                    unit.PlayerUUID = add.Sync.PlayerUUID;
                     unit.MaxHP = info.MaxHP;
                     AddObject(unit);
                 }

@@ -5,6 +5,8 @@ using Assets.Scripts.Setting;
 using CommonAI.Zone;
 using CommonAI.ZoneClient;
 using CommonLang.IO;
+using FendeLix.PlayerVisibleData;
+using FendeLix.Plugins;
 using UnityEngine;
 using Xunit;
 
@@ -105,6 +107,7 @@ namespace Game.Tests.Battle
         }
 
         // Job 13: a Lua line starts a recorded battle through LuaFuncBind; "BattleRun" plays it, and its end hands Lua the file.
+        // Job 8: the replay watches the recording's force-0 player and shows the other force's player in the target panel.
         [Fact]
         public void LuaStartsARecordedBattleThroughLuaFuncBind()
         {
@@ -113,20 +116,31 @@ namespace Game.Tests.Battle
             MemoryStream record = new MemoryStream();
             OutputStream output = new OutputStream(record);
             output.PutS32(220108);
-            output.PutS32(1);
+            output.PutS32(3);
             output.PutS32(100);
             output.PutExtAny(new AddUnitEvent() { ObjectID = 70, Sync = new SyncUnitInfo() { ObjectID = 70, TemplateID = 10001, Force = 2, Name = "wolf", x = 3, y = 4 } });
+            foreach (byte force in new byte[] { 0, 1 })
+            {
+                PlayerVisibleDataB2C visible = new PlayerVisibleDataB2C() { BaseInfo = new ZaldaraUnitBaseInfo() { name = "player" + force, HeadIcon = "head" + force } };
+                output.PutS32(100);
+                output.PutExtAny(new AddUnitEvent() { ObjectID = 71u + force, Sync = new SyncUnitInfo() { ObjectID = 71u + force, TemplateID = 92301, Force = force, Name = "player" + force, PlayerUUID = "uuid" + force, VisibleInfo = visible } });
+            }
             string file = Path.Combine(Path.GetTempPath(), "replay" + Guid.NewGuid().ToString("N") + ".rec");
             File.WriteAllBytes(file, record.ToArray());
             string url = new Uri(file).AbsoluteUri;
             SLua.LuaState.main.doString("LuaFuncBind.StartBattleReplay('" + url + "', function(u) replayed = u end)");
-            for (int i = 0; i < 100 && (BattleRun.Instance == null || !TianyuBattle.GetAllUnits().ContainsKey(70)); i++)
+            for (int i = 0; i < 100 && (BattleRun.Instance == null || !HudManager.Instance.TargetInfo.Visible); i++)
             {
                 EngineLoop.Step(0.1f);
                 System.Threading.Thread.Sleep(10);
             }
             Assert.IsType<BattleClientLocal_Replay>(BattleRun.Instance.Client);
             Assert.IsType<TianyuAIMonster>(TianyuBattle.GetAllUnits()[70]);
+            Assert.Equal("uuid0", BattleRun.Instance.Client.ObServerPlayerID);
+            Assert.Equal("uuid1", HudManager.Instance.TargetInfo.ViewPlayerUUID);
+            Assert.Equal("player1", HudManager.Instance.TargetInfo.TargetName);
+            Assert.Equal("head1", HudManager.Instance.TargetInfo.HeadIcon);
+            Assert.Equal("1000/1000", HudManager.Instance.TargetInfo.HPText);
             Leave();
             Assert.Equal(url, SLua.LuaState.main.doString("return replayed"));
             File.Delete(file);
