@@ -593,15 +593,13 @@ public void FilterCallBack(EffectBackInfo effectinfo)
     string vb = Path.GetFileNameWithoutExtension(vstr);
     GameObject vc = null;
     System.Object vd = null;
-    // Effects without a render target are neither taken from the cache nor loaded here, so nothing
-    // is spawned for them.
     if (va != null && va.hasRepeatEffect(vb, out vc, out vd))
     {//特效缓存
         // A cached object for this file name on the target is replayed directly, with its stored
         // user data rather than this request's info.
         PlayEffectBundle(vc, vd);
     }
-    else if(va != null)
+    else
     {
         if(!LoadingEffect.ContainsKey(vstr))
         {

@@ -446,16 +446,17 @@ namespace CommonAI.Zone.Instance
             public StateSkill(InstanceUnit unit, SkillState skill, LaunchSkillParam param) : base(unit) { Skill = skill; Param = param; }
             private static readonly Logger log = LoggerFactory.GetLogger("zone");
             private int mPassTimeMS;
-            /// <summary>Once the skill's action has run its time, the hit lands on the launch's target (or the nearest enemy in range) through the formula, goes to the clients, puts the action's buff on the target, and the unit is idle.</summary>
+            /// <summary>Once the skill's action has run its time, its effect goes to the clients at the launcher, the hit lands on the launch's target (or the nearest enemy in range) through the formula, goes to the clients, puts the action's buff on the target, and the unit is idle.</summary>
             protected override void onUpdate()
             {
                 mPassTimeMS += zone.UpdateIntervalMS;
                 if (SkillData.ActionQueue.Count > 0 && mPassTimeMS < SkillData.ActionQueue[0].TotalTimeMS) return;
+                SkillTemplate.UnitActionData action = SkillData.ActionQueue.Count > 0 ? SkillData.ActionQueue[0] : new SkillTemplate.UnitActionData();
+                if (action.ActionEffect != null) zone.queueEvent(new AddEffectEvent() { senderID = unit.ID, x = unit.X, y = unit.Y, direction = unit.Direction, effect = action.ActionEffect });
                 InstanceUnit target = zone.getUnit(Param.TargetUnitID);
                 if (!CanHit(target)) target = zone.getNearestUnit(unit.X, unit.Y, CanHit);
                 if (target != null)
                 {
-                    SkillTemplate.UnitActionData action = SkillData.ActionQueue.Count > 0 ? SkillData.ActionQueue[0] : new SkillTemplate.UnitActionData();
                     int damage = target.doHitAttack(unit, new AttackSource(new AttackProp { Attack = action.Attack, Properties = TemplateManager.Factory.CreateAttackProperties() }, Skill));
                     zone.queueEvent(new UnitHitEvent(target.ID, unit.ID, damage));
                     log.Log("hit: " + unit.Name + "(" + unit.ID + ") skill " + SkillData.ID + " -> " + target.Name + "(" + target.ID + ") damage " + damage + ", HP left " + target.CurrentHP + "/" + target.MaxHP);

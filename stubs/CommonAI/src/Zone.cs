@@ -105,7 +105,7 @@ namespace CommonAI.Zone
         public float AttackKeepRange = 0;
         public float AttackAngle = (float)Math.PI;
         public bool IsSingleAction = true;
-        public partial class UnitActionData { public float MoveToTargetSpeedSEC; public int TotalTimeMS; public int Attack; public int Buff; }
+        public partial class UnitActionData { public float MoveToTargetSpeedSEC; public int TotalTimeMS; public int Attack; public int Buff; public LaunchEffect ActionEffect; }
         public List<UnitActionData> ActionQueue = new List<UnitActionData>();
         public int CoolDownMS = 0;
         public int TemplateID { get { return ID; } }

@@ -23,18 +23,20 @@ namespace CommonAI.Zone.ZoneEditor
             foreach (Dictionary<string, string> row in ReadTable(DataRoot + "skills.txt"))
             {
                 SkillTemplate s = new SkillTemplate() { Properties = factory.CreateSkillProperties() };
-                // ActionTimeMS, Attack, Buff: the skill's one action, how long it lasts, the attack its hit carries and the buff it puts on the target
-                string t, a, b;
+                // ActionTimeMS, Attack, Buff, ActionEffect: the skill's one action, how long it lasts, the attack its hit carries, the buff it puts on the target and the effect (file) it plays at the launcher
+                string t, a, b, e;
                 if (row.TryGetValue("ActionTimeMS", out t) && t.Length > 0)
                     s.ActionQueue.Add(new SkillTemplate.UnitActionData()
                     {
                         TotalTimeMS = int.Parse(t),
                         Attack = row.TryGetValue("Attack", out a) && a.Length > 0 ? int.Parse(a) : 0,
                         Buff = row.TryGetValue("Buff", out b) && b.Length > 0 ? int.Parse(b) : 0,
+                        ActionEffect = row.TryGetValue("ActionEffect", out e) && e.Length > 0 ? new LaunchEffect() { Name = e } : null,
                     });
                 row.Remove("ActionTimeMS");
                 row.Remove("Attack");
                 row.Remove("Buff");
+                row.Remove("ActionEffect");
                 Fill(s, s.Properties, row);
                 Templates.AddSkill(s);
             }
