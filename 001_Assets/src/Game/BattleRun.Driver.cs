@@ -116,8 +116,8 @@ public partial class BattleRun
         if (!mBattleStarted && mClient.IsReady())
         {
             mBattleStarted = true;
-            mClient.FBStart();
             mClient.ChangeCityOrBattle();
+            mClient.FBStart();
             mClient.InitStoryGameObject();
             mClient.InitDreamCamera();
             mClient.SceneEffect();

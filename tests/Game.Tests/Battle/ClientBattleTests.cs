@@ -76,6 +76,29 @@ namespace Game.Tests.Battle
             Leave();
         }
 
+        // Job 7: after a login (the hero fights by itself) a skill key after its earlier target has died and left the zone picks anew.
+        [Fact]
+        public void ASkillKeyAfterTheTargetHasLeftPicksAnew()
+        {
+            TianyuAIActor actor = Enter(BattleClientType.Local, true).Client.Actor;
+            GameGlobal.Instance.FGCtrl.MoveKeyDown(1, 0);
+            for (int i = 0; i < 50 && actor.X < 15; i++)
+            {
+                EngineLoop.Step(0.1f);
+            }
+            GameGlobal.Instance.FGCtrl.MoveKeyUp(0, 0);
+            GameGlobal.Instance.FGCtrl.KeyDown(KeyCode.J);
+            TianyuAIUnit target = actor.Target.TargetUnit;
+            for (int i = 0; i < 600 && !target.IsDisposed; i++)
+            {
+                EngineLoop.Step(0.1f);
+            }
+            Assert.True(target.IsDisposed);
+            GameGlobal.Instance.FGCtrl.KeyDown(KeyCode.J);
+            Assert.NotSame(target, actor.Target.TargetUnit);
+            Leave();
+        }
+
         // Job 6: the driver builds the local battle, the zone's units come in wrapped, frames run, the scene's end disposes it.
         [Fact]
         public void BattleRunBuildsTheLocalBattleWrapsItsUnitsAndDisposesWithTheScene()

@@ -140,7 +140,7 @@ public class TianyuAIUnit : TianyuAICell, IUnit
     public int MP { get { return ZUnit.MP; } }
     public int MaxMP { get { return ZUnit.MaxMP; } }
     public string ObjectName { get { return ZUnit.Name; } }
-    public bool IsDead { get { return ZUnit.IsDead; } }
+    public bool IsDead { get { return ZUnit == null || ZUnit.IsDead; } }
     public int TemplateID { get { return Info.TemplateID; } }
     public UnitTarget Target { get { return mTarget; } }
     public BattleInfoBarU InfoBar { get; private set; }
