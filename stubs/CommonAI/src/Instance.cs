@@ -119,9 +119,11 @@ namespace CommonAI.Zone.Instance
         protected virtual void Disposing() { }
     }
 
+    /// <summary>An item lying in the zone, of its template Info.</summary>
     public class InstanceItem : InstanceZoneObject
     {
-        public InstanceItem(InstanceZone zone) : base(zone) { }
+        public readonly ItemTemplate Info;
+        public InstanceItem(InstanceZone zone, ItemTemplate info) : base(zone) { Info = info; }
     }
 
     public class InstanceFlag : InstanceZoneObject

@@ -132,6 +132,7 @@ namespace CommonAI.Zone.Instance
             DeadCount++;
             onDead(attacker);
             Statistic.onDead(attacker);
+            dropItem();
             if (attacker != null && attacker != this) Parent.Formula.OnUnitDead(this, attacker);
             OnDead?.Invoke(this, attacker);
             if (removeSelf) Parent.RemoveObject(this);
@@ -206,11 +207,21 @@ namespace CommonAI.Zone.Instance
                 DeadCount++;
                 onDead(attacker);
                 Statistic.onDead(attacker);
+                dropItem();
                 if (attacker != null) { attacker.onKill(this); attacker.Statistic.onKill(this); }
                 Parent.Formula.OnUnitDead(this, attacker);
                 OnDead?.Invoke(this, attacker);
             }
             return reduce;
+        }
+
+        /// <summary>A dying unit drops its template's item (DropItemID of items.txt) where it is.</summary>
+        private void dropItem()
+        {
+            ItemTemplate item = Templates.GetItem(Info.DropItemID);
+            if (item == null) return;
+            InstanceItem dropped = Parent.AddItem(item, X, Y);
+            LoggerFactory.GetLogger("zone").Log("drop: " + Name + "(" + ID + ") -> " + item.Name + "(" + dropped.ID + ") at " + Math.Round(X, 1) + "," + Math.Round(Y, 1));
         }
 
         /// <summary>Summons a unit beside this one, if the rules let it; they may change its info and name.</summary>
@@ -381,6 +392,15 @@ namespace CommonAI.Zone.Instance
             updateTracingTarget();
             updateGuard();
             if (mCurrentState is StateIdle) doSomething();
+            // a player unit picks up the items it touches: the clients see it got each, and a taken one leaves the zone
+            if (IsPlayer) Parent.ForEachNearObjects<InstanceItem>(X, Y, BodyBlockSize, delegate (InstanceItem item, ref bool cancel)
+            {
+                bool remove;
+                if (!tryGotItem(item, out remove)) return;
+                LoggerFactory.GetLogger("zone").Log("pick up: " + Name + "(" + ID + ") <- " + item.Info.Name + "(" + item.ID + ")");
+                queueEvent(new UnitGotInstanceItemEvent(ID, item.ID));
+                if (remove) Parent.RemoveObject(item);
+            });
         }
         protected override void onRemoved() { Parent.Formula.OnUnitRemoved(this); OnRemoved?.Invoke(this); }
 
@@ -602,14 +622,14 @@ namespace CommonAI.Zone.Instance
     public class InstanceGuard : InstanceUnit
     {
         public InstanceGuard(InstanceZone zone, AddUnit add) : base(zone, add) { }
-        /// <summary>What a guard does next: chases the unit it hates most that may be attacked (forgetting those that may not), else walks home, else idles.</summary>
+        /// <summary>What a guard does next: chases the unit it hates most that may be attacked (forgetting those that may not) unless it already chases it or casts, else walks home, else idles.</summary>
         public override void doSomething()
         {
             InstanceUnit target;
             while ((target = mHateSystem.GetHated()) != null && !Parent.IsAttackable(this, target, SkillTemplate.CastTarget.ENEMY, AttackReason.NormalAttack, Info)) mHateSystem.Remove(target);
             if (target != null)
             {
-                if (TracingTarget != target || CurrentState is StateIdle) followAndAttack(target, AttackReason.NormalAttack);
+                if (TracingTarget != target || !(CurrentState is StateFollowAndAttack || CurrentState is StateSkill)) followAndAttack(target, AttackReason.NormalAttack);
             }
             else if (X != mOrginPosition.x || Y != mOrginPosition.y) backToOrgin();
             else if (!(CurrentState is StateIdle)) startIdle();

@@ -82,6 +82,16 @@ namespace CommonAI.Zone.Instance
             spell.added();
             return spell;
         }
+        /// <summary>An item dropped at (x, y) enters the zone, and the clients' layers through an AddItemEvent.</summary>
+        public InstanceItem AddItem(ItemTemplate info, float x, float y)
+        {
+            InstanceItem item = new InstanceItem(this, info);
+            item.setPos(x, y);
+            objects.Add(item);
+            item.added();
+            queueEvent(new AddItemEvent(item.ID, info.ID, x, y));
+            return item;
+        }
         public void RemoveObject(InstanceZoneObject obj)
         {
             if (!objects.Remove(obj)) return;

@@ -1,4 +1,4 @@
-// Stand-in for the maker's battle engine CommonAI.Zone, the events the client's battle handles (effects, scripts, camera, time scale, hits, deaths, items, cooldowns) and the effect record they carry.
+// Stand-in for the maker's battle engine CommonAI.Zone, the events the client's battle handles (effects, scripts, camera, time scale, hits, deaths, items dropped and picked up, cooldowns) and the effect record they carry.
 using CommonLang.IO;
 using CommonLang.IO.Attribute;
 
@@ -128,6 +128,18 @@ namespace CommonAI.Zone
         public UnitHitEvent(uint id, uint attacker, int damage) : base(id) { AttackerID = attacker; Damage = damage; }
         public override void WriteExternal(IOutputStream output) { base.WriteExternal(output); output.PutU32(AttackerID); output.PutS32(Damage); }
         public override void ReadExternal(IInputStream input) { base.ReadExternal(input); AttackerID = input.GetU32(); Damage = input.GetS32(); }
+    }
+
+    /// <summary>An item (ObjectID, of the template TemplateID) dropped at (x, y) enters the zone.</summary>
+    [MessageType(0x113E)]
+    public class AddItemEvent : ObjectEvent
+    {
+        public int TemplateID;
+        public float x, y;
+        public AddItemEvent() { }
+        public AddItemEvent(uint id, int template, float x, float y) : base(id) { TemplateID = template; this.x = x; this.y = y; }
+        public override void WriteExternal(IOutputStream output) { base.WriteExternal(output); output.PutS32(TemplateID); output.PutF32(x); output.PutF32(y); }
+        public override void ReadExternal(IInputStream input) { base.ReadExternal(input); TemplateID = input.GetS32(); x = input.GetF32(); y = input.GetF32(); }
     }
 
     /// <summary>The unit (ObjectID) picked up the item object ItemObjectID.</summary>

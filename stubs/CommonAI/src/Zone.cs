@@ -77,6 +77,8 @@ namespace CommonAI.Zone
         public int LifeTimeMS = 0;
         public bool IsMoveable = true;
         public bool IsAttackable = true;
+        /// <summary>The item (ItemTemplate ID) the unit drops where it dies (0: none).</summary>
+        public int DropItemID;
         public int TemplateID { get { return ID; } }
         public object Clone()
         {

@@ -247,7 +247,7 @@ namespace CommonAI.ZoneClient
             mRequests.Add(request);
         }
 
-        /// <summary>An event from the zone: a unit added enters the layer, an object removed leaves it, a unit's dead event leaves it dead (HP 0), responses go to their requests, game over to GameOver, every event to MessageReceived.</summary>
+        /// <summary>An event from the zone: a unit added enters the layer, an object removed leaves it, a unit's dead event leaves it dead (HP 0), an item dropped enters and a picked one leaves, responses go to their requests, game over to GameOver, every event to MessageReceived.</summary>
         public void ProcessEvent(Event e)
         {
             AddUnitEvent add = e as AddUnitEvent;
@@ -274,6 +274,16 @@ namespace CommonAI.ZoneClient
             if (e is UnitDeadEvent && GetObject((e as UnitDeadEvent).ObjectID) is ZoneUnit)
             {
                 (GetObject((e as UnitDeadEvent).ObjectID) as ZoneUnit).HP = 0;
+            }
+            AddItemEvent drop = e as AddItemEvent;
+            if (drop != null && Templates.GetItem(drop.TemplateID) != null)
+            {
+                AddObject(new ZoneItem(Templates.GetItem(drop.TemplateID), this) { ObjectID = drop.ObjectID, X = drop.x, Y = drop.y });
+            }
+            // a picked item leaves the layer quietly: the battle flies it to its picker and takes it out itself
+            if (e is UnitGotInstanceItemEvent)
+            {
+                mObjects.RemoveByKey((e as UnitGotInstanceItemEvent).ItemObjectID);
             }
             ActorResponse response = e as ActorResponse;
             if (response != null)

@@ -8,7 +8,7 @@ using CommonLang.IO;
 namespace CommonAI.Zone.ZoneEditor
 {
     /// <summary>
-    /// The data root's files: skills.txt, buffs.txt and units.txt (a header row of field names,
+    /// The data root's files: skills.txt, buffs.txt, units.txt and items.txt (a header row of field names,
     /// then one template a row; a name the template lacks is looked up on its plug-in
     /// properties, Field.Member on the object a field holds; an empty cell keeps the default; BaseSkill and Skills are skill ids, Skills
     /// comma-separated) and scenes/ID.txt (Kind: scene, point, unit, script (a story the scene
@@ -55,6 +55,12 @@ namespace CommonAI.Zone.ZoneEditor
                 row.Remove("Skills");
                 Fill(u, u.Properties, row);
                 Templates.AddUnit(u);
+            }
+            foreach (Dictionary<string, string> row in ReadTable(DataRoot + "items.txt"))
+            {
+                ItemTemplate i = new ItemTemplate();
+                Fill(i, null, row);
+                Templates.AddItem(i);
             }
         }
 

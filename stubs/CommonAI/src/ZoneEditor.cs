@@ -65,6 +65,7 @@ namespace CommonAI.Zone.ZoneEditor
         private readonly HashMap<int, SkillTemplate> skills = new HashMap<int, SkillTemplate>();
         private readonly HashMap<int, BuffTemplate> buffs = new HashMap<int, BuffTemplate>();
         private readonly HashMap<int, SpellTemplate> spells = new HashMap<int, SpellTemplate>();
+        private readonly HashMap<int, ItemTemplate> items = new HashMap<int, ItemTemplate>();
 
         public TemplateManager()
         {
@@ -75,6 +76,8 @@ namespace CommonAI.Zone.ZoneEditor
         public void AddSkill(SkillTemplate s) { skills.Put(s.ID, s); }
         public void AddBuff(BuffTemplate b) { buffs.Put(b.ID, b); }
         public void AddSpell(SpellTemplate s) { spells.Put(s.ID, s); }
+        public void AddItem(ItemTemplate i) { items.Put(i.ID, i); }
+        public ItemTemplate GetItem(int id) { return items.Get(id); }
         public UnitInfo GetUnit(int id) { return units.Get(id); }
         public SkillTemplate GetSkill(int id) { return skills.Get(id); }
         public SkillTemplate getSkill(int id) { return GetSkill(id); }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Assets.Scripts.Setting;
 using CommonAI.Zone;
 using CommonAI.ZoneClient;
@@ -73,6 +74,39 @@ namespace Game.Tests.Battle
             GameGlobal.Instance.FGCtrl.KeyDown(KeyCode.J);
             TianyuAIUnit target = Assert.IsType<TianyuAIMonster>(actor.Target.TargetUnit);
             Assert.NotEqual(actor.Force, target.Force);
+            Leave();
+        }
+
+        // Job 11: a wolf the hero kills drops its item (units.txt DropItemID, items.txt), shown with its name; the hero
+        // walking over it picks it up: it flies to the hero and goes.
+        [Fact]
+        public void AWolfsDroppedItemFliesToTheHeroWhoWalksOverIt()
+        {
+            TianyuAIActor actor = Enter(BattleClientType.Local).Client.Actor;
+            TianyuAIItem item = null;
+            for (int i = 0; i < 300 && item == null; i++)
+            {
+                if (i % 10 == 0)
+                {
+                    GameGlobal.Instance.FGCtrl.KeyDown(KeyCode.J);
+                }
+                EngineLoop.Step(0.1f);
+                item = TianyuBattle.GetAllUnits().Values.FirstOrDefault(u => u is TianyuAIItem) as TianyuAIItem;
+            }
+            Assert.NotNull(item);
+            uint id = item.ObjectID;
+            Transform bars = GameObject.Find("InfoBarShowNode").transform;
+            BattleInfoBarU bar = Enumerable.Range(0, bars.childCount).Select(i => bars.GetChild(i).GetComponent<BattleInfoBarU>())
+                .First(b => b.parent == GameObject.Find("Item" + id).transform);
+            Assert.Equal("wolf fang", bar.mName.text);
+            Vector2 to = item.ZonePos - actor.ZonePos;
+            GameGlobal.Instance.FGCtrl.MoveKeyDown(to.x, -to.y); // the stick's up is the zone's -y
+            for (int i = 0; i < 50 && TianyuBattle.GetAllUnits().ContainsKey(id); i++)
+            {
+                EngineLoop.Step(0.1f);
+            }
+            GameGlobal.Instance.FGCtrl.MoveKeyUp(0, 0);
+            Assert.False(TianyuBattle.GetAllUnits().ContainsKey(id));
             Leave();
         }
 

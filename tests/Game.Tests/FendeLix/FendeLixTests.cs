@@ -153,6 +153,27 @@ namespace Game.Tests.FendeLix
             Assert.Same(player, scene.getUnit(player.ID));
         }
 
+        [Fact] // job 23
+        public void RouBoDaze_AfterAChase_Ends_AndTheMonsterChasesAgain()
+        {
+            EditorScene scene = PluginZone.Scene(PluginZone.DataRoot());
+            ZaldaraUnitProperties prop = (ZaldaraUnitProperties)TemplateManager.Factory.CreateUnitProperties();
+            prop.ServerData.Skills = new ZaldaraUnitSkillInfo();
+            prop.AI = ZaldaraUnitProperties.AIType.RouBo;
+            InstanceUnit monster = scene.AddUnit(new UnitInfo { ID = 1, UType = UnitInfo.UnitType.Monster, MaxHP = 1000, Properties = prop, BaseSkillID = new LaunchSkill(0) }, "roubo", 2, 1, 0, 0, 0);
+            InstanceUnit player = PluginZone.Add(scene, UnitInfo.UnitType.Player, 1);
+            player.transport(5, 0);
+            for (int i = 0; i < 30 && !(monster.CurrentState is InstanceUnit.StateSkill); i++) scene.Update(100);
+            Assert.Equal(2f, monster.X, 3); // its pause, then its chase to the bite
+            player.transport(4, 0); // steps in close, where each bite's roll may leave it dazed
+            for (int i = 0; i < 100 && !(monster.CurrentState is ZaldaraInstanceMonster.StateFaDai); i++) scene.Update(100);
+            Assert.IsType<ZaldaraInstanceMonster.StateFaDai>(monster.CurrentState);
+            player.transport(10, 0); // out of its bite's reach: awake, it always chases
+            scene.Update(1000); // the daze's time
+            scene.Update(100);
+            Assert.IsType<InstanceUnit.StateFollowAndAttack>(monster.CurrentState);
+        }
+
         [Fact] // job 21
         public void SkillRegistry_FallsBackToZero_AndSkill5100110SetsItsCoefficient()
         {

@@ -54,6 +54,8 @@ public class TianyuAIItem : TianyuAICell
         if (mFlyTime >= FlyTime)
         {
             mFlyTime = -1f;
+            // finished inside this update: the battle disposes the item after it, not in it
+            DisposeDelayMS = 1;
             if (mFinish != null)
             {
                 mFinish(ObjectID);
