@@ -468,9 +468,13 @@ public partial class ComAIEffectPlayer : IDisposable
     /// </summary>
     private void DestroyOrUnloadAEffect(GameObject eff)
     {
-        EffectMgr.Instance.StopEffect();
-        // The object is marked as unloaded before it is handed back to the resource manager.
+        // The object is marked as unloaded before it is handed back to the resource manager. One
+        // that ended by itself was unloaded, and lowered the count, already.
         UnitEffectMono uem = eff.GetComponent<UnitEffectMono>();
+        if (uem == null || !uem.isUnload)
+        {
+            EffectMgr.Instance.StopEffect();
+        }
         if (uem != null)
         {
             if (!uem.isUnload)

@@ -223,6 +223,7 @@ public class UnitEffectMono : MonoBehaviour
             if (!isUnload)
             {
                 isUnload = true;
+                EffectMgr.Instance.StopEffect();
                 if (mRemoveBeforeCallback != null)
                 {
                     mRemoveBeforeCallback(gameObject);

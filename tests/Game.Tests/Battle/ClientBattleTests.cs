@@ -112,6 +112,22 @@ namespace Game.Tests.Battle
             Leave();
         }
 
+        // Job 11: the battle plays each zone effect at its sender, more than EffectMgr.MaxEffect of them, as each that
+        // ends by itself makes room for the next.
+        [Fact]
+        public void EffectsThatEndByThemselvesMakeRoomForMore()
+        {
+            TianyuBattle battle = Enter(BattleClientType.Local).Client;
+            LaunchEffect effect = new LaunchEffect() { Name = "/res/effect/skill/ef_skill_1002.assetbundles" };
+            for (int i = 1; i <= EffectMgr.Instance.MaxEffect + 10; i++)
+            {
+                battle.PlayEffectByDirection(effect, EffectPriority.Scene_Effect, new Vector2(i, 10), 0);
+                EngineLoop.Step(0.1f);
+                Assert.Contains(UnityEngine.Object.FindObjectsOfType<UnitEffectMono>(), e => e.transform.position.x == i);
+            }
+            Leave();
+        }
+
         // Job 7: after a login (the hero fights by itself) a skill key after its earlier target has died and left the zone picks anew.
         [Fact]
         public void ASkillKeyAfterTheTargetHasLeftPicksAnew()
