@@ -100,6 +100,7 @@ namespace Assets.Scripts.Game.Story.Action
             //30 FPS 之下， 每毫秒 0.03 帧
             _time = (uint)(time / 1000f * 30f);
             _action = action;
+            _type = Time;
 
             if (_time > 0)
                 _type = Time;
