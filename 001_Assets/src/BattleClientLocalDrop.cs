@@ -73,14 +73,14 @@ public class BattleClientLocalDrop
         int normalCount = 0;
         int eliteCount = 0;
         int bossCount = 0;
+        System.Array.Clear(_mMonsterTotal, 0, _mMonsterTotal.Length);
         foreach (TianyuMonsterData data in monsterData)
         {
             switch (data.MonsterType)
             {
                 case TianyuUnitProperties.MonsterType.Normal:
                     normalCount += data.UnitTotal;
-                    // A tier that does not appear in monsterData keeps whatever count its slot
-                    // already held.
+                    // A tier that does not appear in monsterData keeps the zero count set above.
                     _mMonsterTotal[0] = normalCount;
                     break;
                 case TianyuUnitProperties.MonsterType.Elite:
@@ -102,9 +102,9 @@ public class BattleClientLocalDrop
 
     /// <summary>
     /// Splits total into heap integer parts that add up to total exactly. The first heap-1 parts
-    /// are drawn between 0.8 and 1.2 times the average and truncated; the last part takes the
-    /// remainder. For example, total 103 and heap 4 give an average of 25; draws of 22, 27 and 29
-    /// leave 25 for the last. heap must be at least 1.
+    /// are drawn between 0.8 and 1.2 times the average, truncated and capped at what is left of
+    /// total; the last part takes the remainder. For example, total 103 and heap 4 give an
+    /// average of 25; draws of 22, 27 and 29 leave 25 for the last. heap must be at least 1.
     /// </summary>
     public int[] GetRandomHeap(int total, int heap)
     {
@@ -113,7 +113,7 @@ public class BattleClientLocalDrop
         int sum = 0;
         for (int i = 0; i < heap - 1; i++)
         {
-            heaps[i] = (int)Random.Range(average * 0.8f, average * 1.2f);
+            heaps[i] = Mathf.Min((int)Random.Range(average * 0.8f, average * 1.2f), total - sum);
             sum += heaps[i];
         }
         heaps[heap - 1] = total - sum;
