@@ -70,6 +70,7 @@ public class BattleResLoader
             mDeps = null;
         }
         mDepsLoadIndex = 0;
+        ++mLoadingSerial;
 
         // A null callback still cancels the previous request but starts nothing.
         if (callback == null)
@@ -94,7 +95,7 @@ public class BattleResLoader
         mDeps = MFUnityAssetBundleManager.GetInstance().GetDepList(mAssetBundleName);
 
         //加载依赖
-        LoadDeps(++mLoadingSerial, mDepsLoadIndex);
+        LoadDeps(mLoadingSerial, mDepsLoadIndex);
     }
 
     /// <summary>
@@ -112,7 +113,7 @@ public class BattleResLoader
                 // A stale bundle is unloaded unless the current request also depends on it.
                 if (loadingSerial != mLoadingSerial)
                 {
-                    if (!mDeps.Contains(assetBundleName))
+                    if (mDeps == null || !mDeps.Contains(assetBundleName))
                     {
                         MFUnityAssetBundleManager.GetInstance().UnloadAssetBundleImmediate(assetBundleName, false, true);
                     }
@@ -134,7 +135,7 @@ public class BattleResLoader
                     {
                         if (loadingSerial != mLoadingSerial)
                         {
-                            if (!mDeps.Contains(assetBundleName))
+                            if (mDeps == null || !mDeps.Contains(assetBundleName))
                             {
                                 MFUnityAssetBundleManager.GetInstance().UnloadAssetBundleImmediate(assetBundleName, false, true);
                             }
@@ -173,7 +174,7 @@ public class BattleResLoader
         {
             if (loadingSerial != mLoadingSerial)//使回调失效
             {
-                if (!mDeps.Contains(depName))
+                if (mDeps == null || !mDeps.Contains(depName))
                 {
                     MFUnityAssetBundleManager.GetInstance().UnloadAssetBundleImmediate(depName, false, true);
                 }
