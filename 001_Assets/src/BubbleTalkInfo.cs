@@ -244,6 +244,7 @@ public class BubbleTalkInfo : CommonUnity3D.UGUI.DisplayRootBehaviour
                 {
                     _sprite.RemoveFromParent(true);
                     Destroy(_sprite.Transform.gameObject, 0.3f);
+                    _sprite = null;
                 }
             }
             
@@ -332,7 +333,7 @@ public class BubbleTalkInfo : CommonUnity3D.UGUI.DisplayRootBehaviour
                 {
                     if (st.Equals("name"))
                     {
-                        content = content.Replace(match.Value, string.Format("<font color='ff0ad10a'>{0}</font>", name));
+                        content = content.Replace(match.Value, string.Format("<color=#0ad10aff>{0}</color>", name));
                     }
                     else
                     {
