@@ -251,9 +251,9 @@ public class CameraManager : MonoBehaviour
         {
             mRotateTime += (int)(Time.deltaTime * 1000);
 
-            // After the hold, the camera turns back to mRotation over dur2 ms. This check only
-            // fires while the time is inside that window.
-            if (mRotateTime >= (mKeepRotateTime + mRotateDur1) && mRotateTime < (mKeepRotateTime + mRotateDur1 + mRotateDur2))
+            // After the hold, the camera turns back to mRotation over dur2 ms. This check fires
+            // once the hold has passed.
+            if (mRotateTime >= (mKeepRotateTime + mRotateDur1))
             {
                 iTween.RotateTo(mGameObj, mRotation, (float)mRotateDur2 / 1000);
                 mDoRotate = false;
@@ -782,8 +782,10 @@ public class CameraManager : MonoBehaviour
         }
         mOnNPCTalkCameraMoveOK = callback;
 
-        mCameraTargetAngle = pitchNode.transform.localEulerAngles - BattleCamera.agl[BattleCamera.mCurZoomIndex];
-        mCameraTargetPos = positionNode.transform.localPosition - BattleCamera.pos[BattleCamera.mCurZoomIndex] + Vector3.down;
+        mCameraNpcAngle = BattleCamera.agl[BattleCamera.mCurZoomIndex];
+        mCameraNpcPos = BattleCamera.pos[BattleCamera.mCurZoomIndex] - Vector3.down;
+        mCameraTargetAngle = pitchNode.transform.localEulerAngles - mCameraNpcAngle;
+        mCameraTargetPos = positionNode.transform.localPosition - mCameraNpcPos;
 
         Vector2 vec = TianyuBattle.Instance.Actor.ZonePos;
         Vector3 BossPos = Extensions.ZonePos2NavPos((float)TianyuBattle.Instance.TotalHeight, vec.x, vec.y, 0);
