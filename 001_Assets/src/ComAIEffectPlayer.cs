@@ -137,13 +137,21 @@ public partial class ComAIEffectPlayer : IDisposable
         if (isLoadOk)
         {
             EffectMgr.Instance.PlayEffect();
+            EffectBackInfo pending = null;
+            // A later request for this file that was stopped while loading is dropped, and the
+            // object goes to this request (nUserData) instead.
+            if (LoadingEffect.TryGetValue((nUserData as EffectBackInfo).FileName, out pending) && pending != nUserData && StopBuffList.Contains(pending.ID))
+            {
+                StopBuffList.Remove(pending.ID);
+                LoadingEffect.Remove(pending.FileName);
+            }
             if (PlayEffectBundle(o, nUserData))
             {
                 EffectBackInfo ebi = nUserData as EffectBackInfo;
                 EffectBackInfo ebinfo = null;
                 // LoadingEffect keeps one entry per file, and a repeat request while loading
                 // overwrites it. The object is placed using the first request (nUserData) but is
-                // registered under the latest request's ID and target.
+                // registered under the latest request's ID and target, unless that one was stopped.
                 if (LoadingEffect.TryGetValue(ebi.FileName, out ebinfo))
                 {
                     ebi = ebinfo;
@@ -174,6 +182,7 @@ public partial class ComAIEffectPlayer : IDisposable
                 }
             }
         }
+        LoadingEffect.Remove((nUserData as EffectBackInfo).FileName);
     }
 
     public bool PlayEffectBundle(GameObject o, System.Object nUserData)
