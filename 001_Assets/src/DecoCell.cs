@@ -15,7 +15,7 @@ public class DecoCell
             CellSkinProperty csp = smr.gameObject.GetComponent<CellSkinProperty>();
             if (csp != null)
             {
-                Object.Destroy(csp);
+                Object.DestroyImmediate(csp);
             }
         }
         MeshRenderer[] smrs2 = root.GetComponentsInChildren<MeshRenderer>(true);
@@ -24,7 +24,7 @@ public class DecoCell
             CellSkinProperty csp = smr.gameObject.GetComponent<CellSkinProperty>();
             if (csp != null)
             {
-                Object.Destroy(csp);
+                Object.DestroyImmediate(csp);
             }
         }
 
