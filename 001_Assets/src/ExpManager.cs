@@ -292,9 +292,9 @@ public class ExpManager : MonoBehaviour
         float fExp = (float)DataMgr.Instance.UserData.TryToGetIntAttribute(UserDatas.NotiFyStatus.EXP, 0);
         float fMaxExp = (float)DataMgr.Instance.UserData.TryToGetIntAttribute(UserDatas.NotiFyStatus.MAXEXP, 0);
 
-        // If the new EXP is lower than the stored one, the bar snaps to the new value with no
-        // animation, even across a level-up.
-        if (cExp < fExp )
+        // If the new EXP is lower than the stored one without a level-up, the bar snaps to the new
+        // value with no animation.
+        if (cExp < fExp && lastLevel >= cLevel)
         {
             float percent = (float)cExp / (float)mExp;
             m_bBatStart = false;
