@@ -198,13 +198,13 @@ public class FloatingTipsU
 
     /// <summary>
     /// Substring match: the text counts as a repeat if it contains the text of any shown or waiting
-    /// portrait tip. A tip whose Text is empty matches every input.
+    /// portrait tip. Tips without text (picture tips) are skipped.
     /// </summary>
     private bool IsRepeatFloating(string text)
     {
         foreach (FloatingHelper fh in mFloatingList)
         {
-            if (fh.Orientation == PORTRAIT && text.Contains(fh.Text))
+            if (fh.Orientation == PORTRAIT && !string.IsNullOrEmpty(fh.Text) && text.Contains(fh.Text))
             {
 				return true;
             }
@@ -212,7 +212,7 @@ public class FloatingTipsU
 
         foreach (FloatingHelper fh in mFloatingWaitList)
         {
-            if (fh.Orientation == PORTRAIT && text.Contains(fh.Text))
+            if (fh.Orientation == PORTRAIT && !string.IsNullOrEmpty(fh.Text) && text.Contains(fh.Text))
             {
 				return true;
             }
