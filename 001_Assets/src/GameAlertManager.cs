@@ -74,7 +74,8 @@ public class GameAlertManager
                 {
                         InitAlert();
                 }
-                mStaticTips.AddAlert(content);
+                if (mStaticTips != null)
+                        mStaticTips.AddAlert(content);
         }
 
         public void CloseAllAlertUI()
