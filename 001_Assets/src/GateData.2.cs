@@ -26,10 +26,12 @@ public class GateData
     {
         m_tbChapterMap.Clear();
         string[] tRowsArray = nText.Split('\n');
-        // Rows 0-3 are headers. Every later row needs chapter ID, name, section ID and resource
-        // ID, or conversion throws.
+        // Rows 0-3 are headers. Every later non-blank row needs chapter ID, name, section ID and
+        // resource ID, or conversion throws.
         for (int i = 4; i < tRowsArray.Length; i++)         //逐行解析
         {
+            if (tRowsArray[i].Trim().Length == 0)
+                continue;
             string[] tFactor = tRowsArray[i].Split(',');
             int nChapterID = Convert.ToInt32(tFactor[0]);   //章节ID
             if (!m_tbChapterMap.ContainsKey(nChapterID))
