@@ -133,7 +133,7 @@ public class HeroInfoHud : IObserver<UserDatas>
         UECanvas bxz = mRoot.GetUI("bxz") as UECanvas;
         NewUGuiManger.Instance.InitAnchorLayer(bxz, 12);
         UECanvas gnk = mRoot.GetUI("gnk1") as UECanvas;
-        NewUGuiManger.Instance.InitAnchorLayer(bxz, 1);
+        NewUGuiManger.Instance.InitAnchorLayer(gnk, 1);
 
 
         mName = mRoot.GetUI("xzmn1") as UELabel;
@@ -673,8 +673,8 @@ public class HeroInfoHud : IObserver<UserDatas>
                 }
             }
         }
-        AddBuffIcon(buff.IconName);
         buffList.Add(buff);
+        AddBuffIcon(buff.IconName);
     }
 
     /// <summary>
