@@ -463,6 +463,14 @@ public class HudManager : DisplayNode
             SmallMap.Clear();
             SmallMap = null;
         }
+        if (MainMenuInfo != null)
+        {
+            MainMenuInfo.Release();
+        }
+        if (CloseHud != null)
+        {
+            CloseHud.Dispose();
+        }
         MainMenuInfo = null; CloseHud = null; JinDuHud = null;
     }
 
