@@ -139,6 +139,7 @@ public class InnerUpdateUI : MPQUpdaterListener
         {
             // Any running updater is disposed first so that only one download is ever active.
             DisposeUpdater();
+            ReupdateCount = 0;
             updater = UnityDriver.CreateMPQUpdater(new Uri(new Uri(UpdateUI.Instance.mVersionUrl), ProjectSetting.UPDATE_FILE_NAME), new string[1] { remote },
                 ProjectSetting.UPDATE_FILE_NAME, save_root, bundle_root, false, chapterIndex, this);
             updater.DoNotUnzip = true;
@@ -271,8 +272,18 @@ public class InnerUpdateUI : MPQUpdaterListener
                 EventManager.Fire("Event.welfareCenter.InnerUpdate.refreshBtn");
                 break;
             case MPQUpdater.MPQUpdaterEvent_Fail:
-                // A failure restarts the download straight away from the same URLs.
-                ReUpdate();
+                // The first failure after a start restarts the download from the same URLs; a
+                // further failure stops it until the next start.
+                if (ReupdateCount < 1)
+                {
+                    ReupdateCount++;
+                    ReUpdate();
+                }
+                else
+                {
+                    DisposeUpdater();
+                    EventManager.Fire("Event.welfareCenter.InnerUpdate.refreshBtnText");
+                }
                 break;
             case MPQUpdater.MPQUpdaterEvent_NoSpace:
                 // The updater is kept until the player dismisses the alert.
