@@ -232,8 +232,8 @@ public class ItemEffectToBag : UnityEngine.MonoBehaviour {
 			OnDestroy();
 			return;
         }
-		base.gameObject.transform.SetParent(this.mTargetIcon.Transform, false);
-		base.gameObject.transform.localPosition = this.mTargetIcon.Transform.position;
+		base.gameObject.transform.SetParent(ItemDropUnitManager.Instance.ItemDropLayer.Transform, false);
+		base.gameObject.transform.position = this.mTargetIcon.Transform.position;
 		System.Collections.Generic.List<UnityEngine.Vector3> list = new System.Collections.Generic.List<UnityEngine.Vector3>();
 		UnityEngine.Vector3 position = UGUIMgr.Instance.UICamera.WorldToScreenPoint(this.mTargetNode.Transform.position);
 		position.x += this.mTargetNode.Width / 2f;
