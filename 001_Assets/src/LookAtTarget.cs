@@ -170,7 +170,7 @@ public class LookAtTarget : MonoBehaviour
             }
             UIZhuan.transform.localEulerAngles = new Vector3(0, 0, angle);
         }
-        else
+        else if (mIsShow)
         {
             DoEnd();
         }
