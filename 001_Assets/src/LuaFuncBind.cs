@@ -57,10 +57,11 @@ public class LuaFuncBind {
             return;
         }
         // go is moved under a new holder at its own position and stays there; SetParent with false
-        // keeps go's local position, rotation and scale.
+        // keeps go's local rotation and scale, and its local position is reset to the holder's origin.
         GameObject holder = new GameObject(go.name);
         holder.transform.position = go.transform.position;
         go.transform.SetParent(holder.transform, false);
+        go.transform.localPosition = Vector3.zero;
         RenderTexture texture = null;
         IconGenerator.instance.GetTextureByModel(out texture, img.Size2D, holder, arg);
         SetRenderingImage(img, texture);
