@@ -297,6 +297,8 @@ public class NewUGui : UIComponent
     {
 
         NewUGui ugui = Create(path, layer, cacheLv, tag);
+        if (ugui == null)
+            return null;
         // The mask flag is set before the panel is passed to AddMenu for its layer.
         ugui.IsNeedAddMaskLayer = isShowMaskLayer;
         NewUGuiManger.Instance.AddMenu(ugui, layer);
@@ -466,6 +468,15 @@ public class NewUGui : UIComponent
             mMaskLayer = null;
         }
         IsNeedAddMaskLayer = false;
+        if (Childrens.Count > 0)
+        {
+            foreach (NewUGui ugui in Childrens)
+            {
+                luaFunction.Instance.doLuaFunction("closeUi", ugui.Tag);
+            }
+            Childrens.Clear();
+        }
+
         if (IsCached)
         {
             Visible = false;
@@ -474,16 +485,6 @@ public class NewUGui : UIComponent
         {
             RemoveFromParent(true);
             ClearAll();
-        }
-
-
-        if (Childrens.Count > 0)
-        {
-            foreach (NewUGui ugui in Childrens)
-            {
-                luaFunction.Instance.doLuaFunction("closeUi", ugui.Tag);
-            }
-            Childrens.Clear();
         }
 		
 		// Guidance, story and unit titles are restored only in a battle run not started as a
