@@ -151,6 +151,7 @@ public class NpcInteractBarU : MonoBehaviour
         }
 
         item.isShowBar = isHaveFunct;
+        item.mVisible = true;
 
         obj.SetActive(isHaveFunct);
         obj.transform.localEulerAngles = Vector3.zero;
