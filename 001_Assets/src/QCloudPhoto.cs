@@ -157,6 +157,7 @@ public class QCloudPhoto : MonoBehaviour {
 		DownloadTask task;
 		if (downloadCallbacks.TryGetValue (url, out task)) {
 			task.Cancel();
+			downloadCallbacks.Remove (url);
 		} else {
 			downloadCache.Release(url);
 		}
@@ -219,6 +220,9 @@ public class QCloudPhoto : MonoBehaviour {
 		using (task.www = new WWW(url))
         	{
 			yield return task.www;
+			if (task.www == null) {
+				yield break;
+			}
 			
 			if (string.IsNullOrEmpty(task.www.error))
 			{
@@ -293,7 +297,9 @@ public class QCloudPhoto : MonoBehaviour {
 			return;
 		}
 
-		Directory.Delete(Application.temporaryCachePath+"/photoCache", true);
+		if (Directory.Exists(Application.temporaryCachePath+"/photoCache")) {
+			Directory.Delete(Application.temporaryCachePath+"/photoCache", true);
+		}
 	}
 
 	private float lastPurgeTime = 0.0f;
