@@ -49,7 +49,7 @@ public class SeekTip
 			mNodeGen.Transform.pivot = new Vector2(0.5f, 0.5f);
 			mNodeGen.Scale = new Vector2(0.6f, 0.6f);
 			NewUGuiManger.Instance.GetHUDLayer().AddChild(mNodeGen);
-			mNodeGen.X = mNode.X + (10);
+			mNodeGen.X = mNodeGen.X + (10);
 			mNodeGen.Visible = false;
 		}
     }
