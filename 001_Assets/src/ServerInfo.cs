@@ -1,8 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Built from one comma-separated line: fields 0-10 and 15 are always read, 17 and 18 only when the
-/// line has more than 17 fields. Fields 11-14 and 16 are never read.
+/// Built from one comma-separated line: fields 0-10 and 15 are always read, 17 only when the
+/// line has more than 17 fields and 18 only when it has more than 18. Fields 11-14 and 16 are never read.
 /// </summary>
 public class ServerInfo
 {
@@ -40,7 +40,7 @@ public class ServerInfo
         {
             ZoneName = strs[17];
             int tmp = 0;
-            isSuc = int.TryParse(strs[18], out tmp);
+            isSuc = strs.Length > 18 && int.TryParse(strs[18], out tmp);
             if (isSuc)
                 ZoneIndex = tmp;
             else
