@@ -24,6 +24,7 @@ public class StoryManager : IStoryManager
 
 	public StoryManager(string luaFunc)
 	{
+		_luaFunc = luaFunc;
 		InitStoryEngine();
 	}
 
