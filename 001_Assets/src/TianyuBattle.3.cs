@@ -739,8 +739,12 @@ public partial class TianyuBattle
         TianyuUnitProperties tianyuUnitProperity = unit.Properties;
         if (lastShowInfounit != null)
         {
-            // The previous unit is detached before the new one is subscribed. This goes through
-            // RemoveTargetInfo, so the scene-type rule there applies.
+            // The previous unit's handlers are detached before the new one is subscribed. The rest
+            // goes through RemoveTargetInfo, so the scene-type rule there applies.
+            lastShowInfounit.OnHPChange -= HudManager.Instance.TargetInfo.SetHP;
+            lastShowInfounit.OnMPChange -= HudManager.Instance.TargetInfo.SetAnger;
+            lastShowInfounit.OnBuffAdd -= HudManager.Instance.TargetInfo.BuffAdd;
+            lastShowInfounit.OnBuffRemove -= HudManager.Instance.TargetInfo.BuffRemove;
             RemoveTargetInfo(lastShowInfounit);
         }
         lastShowInfounit = unit;
@@ -816,6 +820,7 @@ public partial class TianyuBattle
             lastShowInfounit.OnMPChange -= HudManager.Instance.TargetInfo.SetAnger;
             lastShowInfounit.OnBuffAdd -= HudManager.Instance.TargetInfo.BuffAdd;
             lastShowInfounit.OnBuffRemove -= HudManager.Instance.TargetInfo.BuffRemove;
+            lastShowInfounit = null;
             HudManager.Instance.TargetInfo.RemoveTarget();
             Actor.Target.SetTarget(0, null);
         }
