@@ -983,7 +983,7 @@ public partial class TianyuBattle {
             // Distory has nothing to destroy.
             if(path != string.Empty) {
                 GameObject objres = (GameObject)ResourceManager.ResourceMgr.Instance.loadPrefab(GameObjectPath.EDITOR_UI, path);
-                NGUITools.AddChild(BattleUIMgr.Instance.gameObject, objres);
+                objres = NGUITools.AddChild(BattleUIMgr.Instance.gameObject, objres);
                 // Positions are fractions of the screen. For example, xPer 0.5 on a
                 // 1920-pixel-wide screen gives x = 960, converted through the main camera.
                 Vector3 pos = Camera.main.ScreenToWorldPoint(new Vector3(xPer * Screen.width, yPer * Screen.height, 0));
