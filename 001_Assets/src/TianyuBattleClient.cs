@@ -519,6 +519,9 @@ public partial class TianyuBattle
             HudManager.Instance.HeroInfo.SetAnger(HudManager.Instance.HeroInfo.mNewAnger, HudManager.Instance.HeroInfo.mMaxAnger);
         }
 
+        if (HudManager.Instance.TargetInfo == null)
+            return;
+
         if (HudManager.Instance.TargetInfo.targetHP != 0)
         {
             int sourceHp = HudManager.Instance.TargetInfo.targetHP;
