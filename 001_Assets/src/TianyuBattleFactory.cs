@@ -124,7 +124,7 @@ public class TianyuBattleFactory : BattleFactory
 	{
 		get
 		{
-			return 14;
+			return (int)LayerSetting.STAGE_NAV;
 		}
 	}
 
