@@ -192,7 +192,7 @@ public class TianyuSoundManager : CommonUI.Sound.SoundManager
 
         // mPrevBGMName is freed only once the fade-out finishes, so the outgoing clip keeps
         // playing while it fades.
-        if (!string.IsNullOrEmpty(mCurrentBGMName))
+        if (!string.IsNullOrEmpty(mCurrentBGMName) && string.IsNullOrEmpty(mPrevBGMName))
         {
             mPrevBGMName = mCurrentBGMName;
         }
@@ -480,11 +480,14 @@ public class TianyuSoundManager : CommonUI.Sound.SoundManager
         }
         // The previous track is freed only after the volume reaches 0, so it is never unloaded
         // while still audible.
-        RemoveStaticMap(mPrevBGMName);
+        if (mPrevBGMName != mCurrentBGMName)
+            RemoveStaticMap(mPrevBGMName);
+        mPrevBGMName = null;
         mBGMSource.Stop();
-        // The old clip is destroyed before the new one is assigned. It may be the same object
-        // RemoveStaticMap just freed.
-        UnityEngine.Object.DestroyImmediate(mBGMSource.clip, true);
+        // Unless it is the new clip, the old clip is destroyed before the new one is assigned. It
+        // may be the same object RemoveStaticMap just freed.
+        if (mBGMSource.clip != ac)
+            UnityEngine.Object.DestroyImmediate(mBGMSource.clip, true);
         mBGMSource.clip = ac;
         mBGMSource.volume = Default_BGM_Value;
         // The new clip is always loaded and set to full volume; with BGM turned off it only stays
@@ -611,6 +614,7 @@ public class TianyuSoundManager : CommonUI.Sound.SoundManager
             CleanStaticMap();
         }
 
+        RemoveDynamicMap(mCurrntVoiceName);
         CleanVoice();
 
         // The names are reset so the same voice can be played again after cleanup.
