@@ -317,6 +317,7 @@ public class UnitEffectMono : MonoBehaviour
             if (animators[i] != null)
             {
                 animators[i].enabled = true;
+                animators[i].speed = 1f;
             }
         }
     }
@@ -438,8 +439,9 @@ public class UnitEffectMono : MonoBehaviour
         {
             if (animators[i] != null)
             {
-                // Pause disables only animators whose transition has finished; others keep
-                // running, since speed is not changed here.
+                // Pause freezes animators with a speed of zero and disables those whose
+                // transition has finished.
+                animators[i].speed = 0f;
                 if (animators[i].GetAnimatorTransitionInfo(0).normalizedTime >= 1)
                 {
                     animators[i].enabled=false;
@@ -479,7 +481,8 @@ public class UnitEffectMono : MonoBehaviour
         {
             if (animators[i] != null)
             {
-                // Resume sets speed back to 1, which undoes the speed of 0 that StopEffect sets.
+                // Resume sets speed back to 1, which undoes the speed of 0 that pauseEffect and
+                // StopEffect set.
                 animators[i].speed = 1;
             }
         }
