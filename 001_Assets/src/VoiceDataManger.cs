@@ -25,23 +25,25 @@ public class VoiceDataManger
         {
             // Actions run while the lock is held, so AddTask calls from other threads wait until
             // the whole batch finishes.
-            foreach (QueueTask task in QueueList)
+            QueueTask[] batch = QueueList.ToArray();
+            QueueList.Clear();
+            foreach (QueueTask task in batch)
             {
                 task.action(task.data);
                 
             }
-            // If an action throws, Clear is skipped and the whole batch stays queued.
-            QueueList.Clear();
+            // Tasks added by an action during the batch stay queued for the next call.
         }
 
         // Download tasks always run after the general tasks within one call.
         lock (QueueLockerDown)
         {
-            foreach (QueueDownTask task in QueueDownList)
+            QueueDownTask[] downBatch = QueueDownList.ToArray();
+            QueueDownList.Clear();
+            foreach (QueueDownTask task in downBatch)
             {
                 task.action(task.data);
             }
-            QueueDownList.Clear();
         }
     }
 
