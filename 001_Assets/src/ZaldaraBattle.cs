@@ -300,6 +300,7 @@ public partial class TianyuBattle
             {
                 //加载完成时，已经取消了
                 AssetBoundleLoader.RemoveObject(obj);
+                return;
             }
             mClickTerrainEff = obj;
             if (mClickTerrainEff != null)
@@ -868,7 +869,7 @@ public partial class TianyuBattle
 
     public void ReliveAni(int playerId)
     {
-        if (playerId == Actor.ObjectID && !ProjectSetting.IsStartWithBattleRun)
+        if (Actor.PlayerUUID == playerId.ToString() && !ProjectSetting.IsStartWithBattleRun)
         {
             luaFunction.Instance.doLuaFunction("CloseUiByTag", UITAG.GetTag("GameUiCommonDead"));
         }
