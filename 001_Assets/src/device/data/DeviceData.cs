@@ -69,7 +69,7 @@ namespace device.data
                     {
                         // Values are stored through ToString; for example, the JSON number 2
                         // becomes "2".
-                        this.device.Add(kv.Key, kv.Value.ToString());
+                        this.device.Add(kv.Key, kv.Value == null ? null : kv.Value.ToString());
                     }
                 }
 
