@@ -27,6 +27,7 @@ namespace FendeLix.Plugins.Units
 
         protected bool isFristAddEnemy = true;
         private List<LaunchSkill> mToAliesSkills = new List<LaunchSkill>();
+        private List<InstanceZone.UnitDamageHandler> mShareHandlers = new List<InstanceZone.UnitDamageHandler>();
         private int curSkillIndex = 0;
         private int LoopSkillListCount = 0;
         private bool mIsLoopSkill = false;
@@ -131,15 +132,14 @@ namespace FendeLix.Plugins.Units
                 // inside the zone's unit-added event.
                 if (prop.ServerData.ShareTemplateID == obj.Info.TemplateID)
                 {
-                    // Every linked monster adds its own handler, and it is detached only when that
-                    // linked unit dies; if this monster dies first, the handler keeps running
-                    // against it.
+                    // Every linked monster adds its own handler, and it is detached when either
+                    // unit dies or this monster is disposed.
                     InstanceZone.UnitDamageHandler handler = (z, u, attacker, reduceHP, source) =>
                     {
                         // The health pool lives on this monster. Damage dealt to the linked unit
                         // comes off this monster's CurrentHP, and the result is copied back so
                         // both show the same bar.
-                        if (prop.ServerData.ShareTemplateID == u.Info.TemplateID)
+                        if (u == obj)
                         {
                             u.MaxHP = this.MaxHP;
                             this.CurrentHP = this.CurrentHP - reduceHP;
@@ -152,7 +152,12 @@ namespace FendeLix.Plugins.Units
                         }
                     };
                     zone.OnUnitDamage += handler;
+                    mShareHandlers.Add(handler);
                     mone.OnDead += (unit, attacker) =>
+                    {
+                        zone.OnUnitDamage -= handler;
+                    };
+                    this.OnDead += (unit, attacker) =>
                     {
                         zone.OnUnitDamage -= handler;
                     };
@@ -173,6 +178,14 @@ namespace FendeLix.Plugins.Units
             // which compares equal to the one added in the constructor, so the subscription is
             // dropped.
             if (Parent != null) Parent.OnUnitAdded -= new InstanceZone.UnitAddedHandler(UnitAdded);
+            if (Parent != null)
+            {
+                foreach (InstanceZone.UnitDamageHandler h in mShareHandlers)
+                {
+                    Parent.OnUnitDamage -= h;
+                }
+            }
+            mShareHandlers.Clear();
             base.Disposing();
         }
 
