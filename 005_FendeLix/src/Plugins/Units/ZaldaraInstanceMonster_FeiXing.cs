@@ -68,8 +68,8 @@ namespace FendeLix.Plugins.Units
         private bool mIsXunLuo = false;
 
         /// <summary>
-        /// The speed buffs are cloned here from the default IDs and values, so Parameter3 to
-        /// Parameter6 read later in InitAIParameter do not change these two buffs.
+        /// The speed buffs are cloned here from the default IDs and values, and rebuilt in
+        /// InitAIParameter from Parameter3 to Parameter6.
         /// </summary>
         public ZaldaraInstanceMonster_FeiXing(InstanceZone zone, AddUnit add)
             : base(zone, add)
@@ -99,6 +99,12 @@ namespace FendeLix.Plugins.Units
             mBuffSlow = info.Parameter4;
             mQuickValue = info.Parameter5;
             mSlowValue = info.Parameter6;
+            mBuff_Quick = Templates.getBuff(mBuffQuick) != null ? (BuffTemplate)Templates.getBuff(mBuffQuick).Clone() : null;
+            if (mBuff_Quick != null)
+                (mBuff_Quick.Properties as ZaldaraBuffProperties).BuffAttributes.BuffAbs = mQuickValue;
+            mBuff_Slow = Templates.getBuff(mBuffSlow) != null ? (BuffTemplate)Templates.getBuff(mBuffSlow).Clone() : null;
+            if (mBuff_Slow != null)
+                (mBuff_Slow.Properties as ZaldaraBuffProperties).BuffAttributes.BuffAbs = -mSlowValue;
         }
 
         public override void attackTo(ZoneWayPoint path)
@@ -154,8 +160,8 @@ namespace FendeLix.Plugins.Units
         /// <param name="path">路线</param>
         public void StartXunLuo(ZoneWayPoint path)
         {
-            // The route start is kept because PopNextPos compares it with the last point it
-            // reached to detect a finished loop.
+            // The route start is kept because PopNextPos compares it with the next point to
+            // detect a finished loop.
             mStartPos = path;
             mRunningPath = new StateXunLuo(this, mStartPos);
             mXunLuo = mRunningPath as StateXunLuo;
@@ -281,10 +287,10 @@ namespace FendeLix.Plugins.Units
             {
                 if (mCurrent != null)
                 {
-                    // The last point matching the start means the loop came back around, so queued
+                    // The next point matching the start means the loop came back around, so queued
                     // targets are dropped and EndXunLuo is called, yet this call still returns the
                     // next point.
-                    if (mLast != null && mStart.Pos == mLast.Pos)
+                    if (mLast != null && mStart.Pos == mCurrent.Pos)
                     {
                         mTargets.Clear();
                         (unit as ZaldaraInstanceMonster_FeiXing).EndXunLuo();
