@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using CommonAI.EVA;
 using CommonAI.Zone;
 using CommonAI.Zone.Instance;
@@ -72,6 +73,10 @@ namespace FendeLix.Plugins.Units
         /// 挤怒状态计时
         /// </summary>
         private float mAngryTime;
+        /// <summary>
+        /// 挤怒时关闭自动释放的技能
+        /// </summary>
+        private List<InstanceUnit.SkillState> mAutoSkills = new List<InstanceUnit.SkillState>();
 
         /// <summary>
         /// The last non-auto skill becomes the rage skill; the last auto skill other than the
@@ -148,9 +153,16 @@ namespace FendeLix.Plugins.Units
         protected override void OnBackToOrgin()
         {
             base.OnBackToOrgin();
-            // Clearing the battle flag pauses the rage timer, but mAngryTime is never reset here,
-            // so time carries over to the next fight.
+            // Clearing the battle flag stops the rage timer, and rage state and time are reset
+            // for the next fight.
             isInBattle = false;
+            foreach (InstanceUnit.SkillState state in mAutoSkills)
+            {
+                state.LaunchSkill.AutoLaunch = true;
+            }
+            mAutoSkills.Clear();
+            isAngry = false;
+            mAngryTime = 0;
         }
 
         /// <summary>
@@ -216,6 +228,10 @@ namespace FendeLix.Plugins.Units
                     {
                         foreach (InstanceUnit.SkillState state in SkillStatus)
                         {
+                            if (state.LaunchSkill.AutoLaunch)
+                            {
+                                mAutoSkills.Add(state);
+                            }
                             state.LaunchSkill.AutoLaunch = false;
                         }
                     }
