@@ -158,9 +158,9 @@ namespace FendeLix.Plugins.Units
 
         protected override bool CheckBinding(InstanceZoneObject target)
         {
-            // A disabled unit that is dead, invincible or in mirror GodMode refuses the binding.
+            // An enabled unit that is dead, invincible or in mirror GodMode refuses the binding.
             // All other cases go to the base check.
-            if (target == null || !target.Enable)
+            if (target != null && target.Enable)
             {
                 if (target is InstanceUnit)
                 {
