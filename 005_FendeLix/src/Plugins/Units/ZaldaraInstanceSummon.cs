@@ -309,6 +309,7 @@ namespace FendeLix.Plugins.Units
                     {
                         TargetUnit = target;
                         changeState(new InstanceUnit.StateFollowAndAttack(this, target, st.Data.ExpectTarget, false), false);
+                        return true;
                     }
                     else
                     {
