@@ -137,6 +137,11 @@ public partial class ComAIEffectPlayer : IDisposable
         if (isLoadOk)
         {
             EffectMgr.Instance.PlayEffect();
+            // An object from the loader's cache still carries isUnload from its last use; it
+            // counts again from here, so discarding it lowers the count.
+            UnitEffectMono cached = o.GetComponent<UnitEffectMono>();
+            if (cached != null)
+                cached.isUnload = false;
             EffectBackInfo pending = null;
             // A later request for this file that was stopped while loading is dropped, and the
             // object goes to this request (nUserData) instead.
