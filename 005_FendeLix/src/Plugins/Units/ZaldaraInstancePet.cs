@@ -273,8 +273,8 @@ namespace FendeLix.Plugins.Units
         {
             if (st != null)
             {
-                // For a movable pet this branch only changes state and always returns false, so
-                // the caller keeps trying the next skill.
+                // For a movable pet a started chase returns true, so the caller stops at the first
+                // skill; a target too far from the owner returns false.
                 if (Info.IsMoveable)
                 {
                     // The range check is against the owner's position, not the pet's, so the pet
@@ -283,6 +283,7 @@ namespace FendeLix.Plugins.Units
                     {
                         TargetUnit = target;
                         changeState(new StateFollowAndAttack(this, target, st.Data.ExpectTarget));
+                        return true;
                     }
                     else
                     {
