@@ -128,6 +128,23 @@ namespace Game.Tests.Battle
             Leave();
         }
 
+        // A buff effect stopped while it loads does not block its file: the next request for it loads and shows.
+        [Fact]
+        public void AnEffectStoppedWhileLoadingLoadsAgainLater()
+        {
+            Enter(BattleClientType.Local);
+            ComAIEffectPlayer player = new ComAIEffectPlayer();
+            LaunchEffect effect = new LaunchEffect() { Name = "/res/effect/buff/ef_buff_reload.assetbundles" };
+            int first = player.PlayEffect(effect, EffectPriority.Self_Buff, null, new Vector3(3, 0, 10), false, true);
+            player.StopBuffEffect(first);
+            EngineLoop.Step(0.1f);
+            player.PlayEffect(effect, EffectPriority.Self_Buff, null, new Vector3(3, 0, 10), false, true);
+            EngineLoop.Step(0.1f);
+            Assert.Contains(UnityEngine.Object.FindObjectsOfType<UnitEffectMono>(), e => e.transform.position.x == 3);
+            player.Dispose();
+            Leave();
+        }
+
         // Job 7: after a login (the hero fights by itself) a skill key after its earlier target has died and left the zone picks anew.
         [Fact]
         public void ASkillKeyAfterTheTargetHasLeftPicksAnew()

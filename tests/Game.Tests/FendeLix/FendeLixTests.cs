@@ -11,6 +11,7 @@ using CommonLang.IO;
 using FendeLix.Plugins;
 using FendeLix.Plugins.Units;
 using FendeLix.Plugins.ZaldaraSkillTemplate;
+using FendeLix.XLS.Data;
 using Xunit;
 
 namespace Game.Tests.FendeLix
@@ -172,6 +173,103 @@ namespace Game.Tests.FendeLix
             scene.Update(1000); // the daze's time
             scene.Update(100);
             Assert.IsType<InstanceUnit.StateFollowAndAttack>(monster.CurrentState);
+        }
+
+        // the plug-in's unit properties with an empty skill table
+        static ZaldaraUnitProperties Prop()
+        {
+            ZaldaraUnitProperties prop = (ZaldaraUnitProperties)TemplateManager.Factory.CreateUnitProperties();
+            prop.ServerData.Skills = new ZaldaraUnitSkillInfo();
+            return prop;
+        }
+
+        [Fact]
+        public void SharedHealth_AHitOnOneLinkedUnitComesOffThePoolOnce_AndStopsWhenThePoolDies()
+        {
+            EditorScene scene = PluginZone.Scene(PluginZone.DataRoot());
+            ZaldaraUnitProperties boss = Prop();
+            boss.ServerData.ShareTemplateID = 20;
+            InstanceUnit pool = scene.AddUnit(new UnitInfo { ID = 10, UType = UnitInfo.UnitType.Monster, MaxHP = 1000, Properties = boss }, "pool", 2, 1, 0, 0, 0);
+            UnitInfo twin = new UnitInfo { ID = 20, UType = UnitInfo.UnitType.Monster, MaxHP = 1000, Properties = Prop() };
+            InstanceUnit a = scene.AddUnit(twin, "a", 2, 1, 1, 0, 0);
+            scene.AddUnit(twin, "b", 2, 1, 2, 0, 0);
+            InstanceUnit player = PluginZone.Add(scene, UnitInfo.UnitType.Player, 1);
+            AttackSource source = new AttackSource(new AttackProp { Attack = 40, Properties = new ZaldaraAttackProperties() });
+            int full = pool.CurrentHP;
+            int dealt = a.doHitAttack(player, source);
+            Assert.Equal(full - dealt, pool.CurrentHP);
+            Assert.Equal(pool.CurrentHP, a.CurrentHP);
+            pool.kill(player, false);
+            a.doHitAttack(player, source);
+            Assert.False(a.IsDead);
+        }
+
+        [Fact]
+        public void JiNu_RageEndsWhenTheMonsterWalksHome()
+        {
+            PluginZone.Events events = new PluginZone.Events();
+            EditorScene scene = PluginZone.Scene(PluginZone.DataRoot(), events);
+            ZaldaraUnitProperties prop = Prop();
+            prop.AI = ZaldaraUnitProperties.AIType.JingYing_JiNu;
+            ZaldaraInstanceMonster_JingYing_JiNu jinu = (ZaldaraInstanceMonster_JingYing_JiNu)scene.AddUnit(
+                new UnitInfo { ID = 1, UType = UnitInfo.UnitType.Monster, MaxHP = 1000, Properties = prop, BaseSkillID = new LaunchSkill(0) }, "jinu", 2, 1, 0, 0, 0);
+            jinu.InitAIParameter(new MonsterAIInfo { Parameter2 = 100, Parameter6 = 300 }); // always engages; rage after 300 ms
+            InstanceUnit player = PluginZone.Add(scene, UnitInfo.UnitType.Player, 1);
+            player.transport(5, 0);
+            jinu.followAndAttack(player, AttackReason.NormalAttack);
+            for (int i = 0; i < 4; i++) scene.Update(100);
+            Assert.False(jinu.getSkillState(0).LaunchSkill.AutoLaunch); // enraged
+            jinu.backToOrgin();
+            Assert.True(jinu.getSkillState(0).LaunchSkill.AutoLaunch);
+            events.Clear();
+            jinu.followAndAttack(player, AttackReason.NormalAttack);
+            scene.Update(100);
+            string rage = ZaldaraInstanceMonster.AISHOWSTATE + (int)AIShowType.FenNu + ",";
+            Assert.DoesNotContain(events, e => e is ScriptCommandEvent s && s.message.StartsWith(rage));
+        }
+
+        [Fact]
+        public void Summon_ChasesWithTheFirstSkillThatMayStrike()
+        {
+            EditorTemplates root = PluginZone.DataRoot();
+            root.Templates.AddSkill(new SkillTemplate { ID = 901, ExpectTarget = SkillTemplate.CastTarget.ENEMY, Properties = new ZaldaraSkillProperties() });
+            root.Templates.AddSkill(new SkillTemplate { ID = 902, ExpectTarget = SkillTemplate.CastTarget.ALL, Properties = new ZaldaraSkillProperties() });
+            EditorScene scene = PluginZone.Scene(root);
+            InstanceUnit master = PluginZone.Add(scene, UnitInfo.UnitType.Player, 1);
+            InstanceUnit enemy = PluginZone.Add(scene, UnitInfo.UnitType.Player, 2);
+            enemy.transport(3, 0);
+            UnitInfo info = new UnitInfo { ID = 30, UType = UnitInfo.UnitType.Summon, MaxHP = 1000, Properties = Prop(), LifeTimeMS = 60000 };
+            info.Skills.Add(new LaunchSkill(901));
+            info.Skills.Add(new LaunchSkill(902));
+            ZaldaraInstanceSummon summon = (ZaldaraInstanceSummon)scene.AddUnit(info, "summon", 1, 1, 1, 0, 0, master);
+            summon.SummonerUnit = master;
+            summon.TargetUnit = enemy;
+            scene.Update(100);
+            InstanceUnit.StateFollowAndAttack chase = Assert.IsType<InstanceUnit.StateFollowAndAttack>(summon.CurrentState);
+            Assert.Same(enemy, chase.TargetUnit);
+            Assert.Equal(SkillTemplate.CastTarget.ENEMY, chase.ExpectTarget);
+        }
+
+        [Fact]
+        public void Pet_ChasesItsMastersLockTargetWithTheFirstSkillThatMayStrike()
+        {
+            EditorTemplates root = PluginZone.DataRoot();
+            root.Templates.AddSkill(new SkillTemplate { ID = 901, ExpectTarget = SkillTemplate.CastTarget.ENEMY, Properties = new ZaldaraSkillProperties() });
+            root.Templates.AddSkill(new SkillTemplate { ID = 902, ExpectTarget = SkillTemplate.CastTarget.ALL, Properties = new ZaldaraSkillProperties() });
+            EditorScene scene = PluginZone.Scene(root);
+            ZaldaraInstancePlayer master = (ZaldaraInstancePlayer)PluginZone.Add(scene, UnitInfo.UnitType.Player, 1);
+            InstanceUnit enemy = PluginZone.Add(scene, UnitInfo.UnitType.Player, 2);
+            enemy.transport(3, 0);
+            master.setLockTarget(enemy);
+            UnitInfo info = new UnitInfo { ID = 31, UType = UnitInfo.UnitType.Pet, MaxHP = 1000, Properties = Prop() };
+            info.Skills.Add(new LaunchSkill(901));
+            info.Skills.Add(new LaunchSkill(902));
+            ZaldaraInstancePet pet = (ZaldaraInstancePet)scene.AddUnit(info, "pet", 1, 1, 1, 0, 0, master);
+            pet.SummonerUnit = master;
+            scene.Update(100);
+            InstanceUnit.StateFollowAndAttack chase = Assert.IsType<InstanceUnit.StateFollowAndAttack>(pet.CurrentState);
+            Assert.Same(enemy, chase.TargetUnit);
+            Assert.Equal(SkillTemplate.CastTarget.ENEMY, chase.ExpectTarget);
         }
 
         [Fact] // job 21

@@ -22,5 +22,27 @@ namespace Game.Tests.Login
             Assert.Equal(90, PublicConst.Appid);
             Assert.Equal(UpdateUI.LOGIN_SCENE, SceneManager.GetActiveScene().name);
         }
+
+        // The background chapter download from a version file that isn't there fails, is tried once
+        // more, then stops until it is started again.
+        [Fact]
+        public void ChapterDownloadThatKeepsFailingStopsAfterOneRetry()
+        {
+            Host.Boot();
+            string versionUrl = UpdateUI.Instance.mVersionUrl, updateUrl = UpdateUI.Instance.mUpdateUrl;
+            string missing = new System.Uri(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "no-chapter-update") + "/").AbsoluteUri;
+            try
+            {
+                UpdateUI.Instance.mVersionUrl = UpdateUI.Instance.mUpdateUrl = missing;
+                InnerUpdateUI.Instance.Start_Updater(missing);
+                Assert.True(Host.RunUntil(() => !InnerUpdateUI.Instance.isUpdating, 5));
+                Assert.Equal(MPQ.Updater.MPQUpdater.MPQUpdaterEvent_Fail, InnerUpdateUI.Instance.mMPQUpdaterEvent);
+            }
+            finally
+            {
+                UpdateUI.Instance.mVersionUrl = versionUrl;
+                UpdateUI.Instance.mUpdateUrl = updateUrl;
+            }
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
@@ -27,6 +28,16 @@ namespace Game.Tests.Login
             CreateAndEnter("Hero");
             Assert.Equal("Hero", DataMgr.Instance.UserData.Name);
             Assert.Equal(1, PlayerPrefs.GetInt("lastLoginServerId"));
+        }
+
+        // A server line of the older list (18 fields, no zone index) is read, with zone index 0.
+        [Fact]
+        public void ServerLineWithoutZoneIndexIsRead()
+        {
+            ServerList list = new ServerList(new List<string> { "1,1,2,1,1,0,StandIn,1,127.0.0.1,3000,1,0,0,0,0,1,0,Zone1" });
+            ServerInfo server = Assert.Single(list.mServerList);
+            Assert.Equal("Zone1", server.ZoneName);
+            Assert.Equal(0, server.ZoneIndex);
         }
 
         // A full server: the gate puts the player in the queue, the queue panel counts down, and at

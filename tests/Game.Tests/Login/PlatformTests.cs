@@ -36,5 +36,23 @@ namespace Game.Tests.Login
             Assert.True(Host.RunUntil(() => ran != null));
             Assert.Equal("voice", ran);
         }
+
+        // A voice task that queues another leaves it for the next update; each runs once.
+        [Fact]
+        public void AVoiceTaskQueuedByAnotherRunsOnceOnTheNextUpdate()
+        {
+            int first = 0, second = 0;
+            VoiceDataManger.AddTask(new VoiceDataManger.QueueTask { action = o =>
+            {
+                first++;
+                VoiceDataManger.AddTask(new VoiceDataManger.QueueTask { action = p => second++ });
+            } });
+            VoiceDataManger.UpdateTask();
+            Assert.Equal(1, first);
+            Assert.Equal(0, second);
+            VoiceDataManger.UpdateTask();
+            Assert.Equal(1, first);
+            Assert.Equal(1, second);
+        }
     }
 }

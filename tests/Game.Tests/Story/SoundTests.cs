@@ -30,5 +30,35 @@ namespace Game.Tests.Story
             Assert.Equal("music_battle", bgm.clip.name);
             Assert.True(bgm.isPlaying);
         }
+
+        // Going back to a track during or after quick switches plays it again.
+        [Fact]
+        public void BgmSwitchedBackAfterQuickSwitchesPlaysAgain()
+        {
+            Fresh.Engine();
+            TianyuSoundManager sound = TianyuSoundManager.GetTianyuInstance();
+            string town = "/res/sound/dynamic/bgm/music_zhucheng.assetBundles", battle = "/res/sound/dynamic/bgm/music_battle.assetBundles";
+            sound.PlayBGM(town);
+            EngineLoop.Step(0.1f);
+            AudioSource bgm = GameObject.Find("BGM_Source").GetComponent<AudioSource>();
+
+            sound.PlayBGM(battle);
+            EngineLoop.Run(5, 0.1f);
+            sound.PlayBGM(town);
+            EngineLoop.Run(30, 0.1f);
+            Assert.True(bgm.clip != null);
+            Assert.Equal("music_zhucheng", bgm.clip.name);
+
+            sound.PlayBGM(battle);
+            EngineLoop.Run(5, 0.1f);
+            sound.PlayBGM("/res/sound/dynamic/bgm/music_fuben.assetBundles");
+            EngineLoop.Run(30, 0.1f);
+            Assert.Equal("music_fuben", bgm.clip.name);
+            sound.PlayBGM(town);
+            EngineLoop.Run(30, 0.1f);
+            Assert.True(bgm.clip != null);
+            Assert.Equal("music_zhucheng", bgm.clip.name);
+            Assert.True(bgm.isPlaying);
+        }
     }
 }

@@ -128,6 +128,24 @@ namespace Game.Tests.UI
             Assert.False(alert.Visible);
         }
 
+        // A notice while the game was started straight into a battle run (no notice UI) is dropped quietly.
+        [Fact]
+        public void ANoticeInABattleRunStartIsDropped()
+        {
+            StartUI();
+            ProjectSetting.IsStartWithBattleRun = true;
+            try
+            {
+                GameAlertManager.Instance.Dispose();
+                GameAlertManager.Instance.ShowNotify("saved");
+            }
+            finally
+            {
+                ProjectSetting.IsStartWithBattleRun = false;
+                GameAlertManager.Instance.Dispose();
+            }
+        }
+
         [Fact]
         public void BusySpinnerBlocksUIInputShowsLateAndTimesOut()
         {
