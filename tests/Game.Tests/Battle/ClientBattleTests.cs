@@ -52,7 +52,7 @@ namespace Game.Tests.Battle
             TianyuNetManage.Instance.IsNet = false;
         }
 
-        // Job 6: after login the battle type picks the battle: a local type runs the plug-in's zone here, a network one the game server's.
+        // After login the battle type picks the battle: a local type runs the plug-in's zone here, a network one the game server's.
         [Fact]
         public void TheBattleTypePicksALocalOrANetworkBattle()
         {
@@ -62,7 +62,7 @@ namespace Game.Tests.Battle
             Leave();
         }
 
-        // Job 7: an enemy skill's key aims at the nearest enemy in reach, a wolf.
+        // An enemy skill's key aims at the nearest enemy in reach, a wolf.
         [Fact]
         public void TheSkillKeyTargetsTheNearestEnemy()
         {
@@ -79,7 +79,7 @@ namespace Game.Tests.Battle
             Leave();
         }
 
-        // Job 11: a wolf the hero kills drops its item (units.txt DropItemID, items.txt), shown with its name; the hero
+        // A wolf the hero kills drops its item (units.txt DropItemID, items.txt), shown with its name; the hero
         // walking over it picks it up: it flies to the hero and goes.
         [Fact]
         public void AWolfsDroppedItemFliesToTheHeroWhoWalksOverIt()
@@ -112,7 +112,7 @@ namespace Game.Tests.Battle
             Leave();
         }
 
-        // Job 11: the battle plays each zone effect at its sender, more than EffectMgr.MaxEffect of them, as each that
+        // The battle plays each zone effect at its sender, more than EffectMgr.MaxEffect of them, as each that
         // ends by itself makes room for the next.
         [Fact]
         public void EffectsThatEndByThemselvesMakeRoomForMore()
@@ -145,7 +145,7 @@ namespace Game.Tests.Battle
             Leave();
         }
 
-        // Job 7: after a login (the hero fights by itself) a skill key after its earlier target has died and left the zone picks anew.
+        // After a login (the hero fights by itself) a skill key after its earlier target has died and left the zone picks anew.
         [Fact]
         public void ASkillKeyAfterTheTargetHasLeftPicksAnew()
         {
@@ -168,7 +168,7 @@ namespace Game.Tests.Battle
             Leave();
         }
 
-        // Job 6: the driver builds the local battle, the zone's units come in wrapped, frames run, the scene's end disposes it.
+        // The driver builds the local battle, the zone's units come in wrapped, frames run, the scene's end disposes it.
         [Fact]
         public void BattleRunBuildsTheLocalBattleWrapsItsUnitsAndDisposesWithTheScene()
         {
@@ -184,7 +184,7 @@ namespace Game.Tests.Battle
             Assert.True(client.IsDisposed);
         }
 
-        // Job 11: the battle's frames poll the scene's map file in (scenes/220108.txt FileName); the loader is then done.
+        // The battle's frames poll the scene's map file in (scenes/220108.txt FileName); the loader is then done.
         [Fact]
         public void TheBattlePollsTheScenesMapIn()
         {
@@ -196,8 +196,8 @@ namespace Game.Tests.Battle
             Leave();
         }
 
-        // Job 13: a Lua line starts a recorded battle through LuaFuncBind; "BattleRun" plays it, and its end hands Lua the file.
-        // Job 8: the replay watches the recording's force-0 player and shows the other force's player in the target panel.
+        // A Lua line starts a recorded battle through LuaFuncBind; "BattleRun" plays it, and its end hands Lua the file.
+        // The replay watches the recording's force-0 player and shows the other force's player in the target panel.
         [Fact]
         public void LuaStartsARecordedBattleThroughLuaFuncBind()
         {
@@ -236,7 +236,7 @@ namespace Game.Tests.Battle
             File.Delete(file);
         }
 
-        // Job 7: the move keys walk the actor through the finger controller, the J key launches slot 0's skill.
+        // The move keys walk the actor through the finger controller, the J key launches slot 0's skill.
         [Fact]
         public void TheMoveKeysWalkTheActorAndTheSkillKeyLaunches()
         {
@@ -260,7 +260,7 @@ namespace Game.Tests.Battle
             Leave();
         }
 
-        // Job 8: the battle type picks the mode; Fam walks its queue calling each arrival, Moba puts the actor's side first.
+        // The battle type picks the mode; Fam walks its queue calling each arrival, Moba puts the actor's side first.
         [Fact]
         public void TheBattleTypePicksTheLocalModeAndItsRuleRuns()
         {
@@ -289,7 +289,7 @@ namespace Game.Tests.Battle
             Leave();
         }
 
-        // Job 8: in the Moba scene the score list's request reaches the plug-in's player, whose statistics come back to the list.
+        // In the Moba scene the score list's request reaches the plug-in's player, whose statistics come back to the list.
         [Fact]
         public void TheMobaScoreRequestIsAnsweredByThePlugIn()
         {

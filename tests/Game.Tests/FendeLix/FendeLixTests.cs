@@ -18,7 +18,7 @@ namespace Game.Tests.FendeLix
 {
     public class FendeLixTests
     {
-        [Fact] // job 18
+        [Fact]
         public void Factory_HandsOutFormulaPropertiesUnitsAndScene()
         {
             EditorTemplates root = PluginZone.DataRoot();
@@ -36,7 +36,7 @@ namespace Game.Tests.FendeLix
             Assert.IsType<ZaldaraZoneLayer>(f.CreateClientZoneLayer(root, null));
         }
 
-        [Fact] // job 19
+        [Fact]
         public void Message_WritesAndReadsItselfBack()
         {
             ZaldaraGetStatisticResponse rsp = new ZaldaraGetStatisticResponse { MessageID = 7 };
@@ -51,7 +51,7 @@ namespace Game.Tests.FendeLix
             Assert.Equal(ms.Length, ms.Position);
         }
 
-        [Fact] // job 20
+        [Fact]
         public void UnitHit_GoesThroughFormulaAndVirtual()
         {
             EditorScene scene = PluginZone.Scene(PluginZone.DataRoot());
@@ -64,7 +64,7 @@ namespace Game.Tests.FendeLix
             Assert.Equal(1000 - 56, target.CurrentHP);
         }
 
-        [Fact] // jobs 6, 20
+        [Fact]
         public void LaunchedSkill_LandsItsHitThroughTheFormulaWhenItsActionEnds()
         {
             EditorTemplates root = PluginZone.DataRoot();
@@ -88,7 +88,7 @@ namespace Game.Tests.FendeLix
             Assert.Equal(180, hit.Damage);
         }
 
-        [Fact] // job 23
+        [Fact]
         public void Monster_EngagesWhatItSeesAfterItsPause_AndWalksHomeOnceItIsGone()
         {
             PluginZone.Events events = new PluginZone.Events();
@@ -112,7 +112,7 @@ namespace Game.Tests.FendeLix
             Assert.IsType<InstanceUnit.StateIdle>(monster.CurrentState);
         }
 
-        [Fact] // jobs 6, 23
+        [Fact]
         public void Zone_EndsOnceWhenAForceHasNoLivingUnitLeft_OrItsTimeLimitHasPassed()
         {
             PluginZone.Events events = new PluginZone.Events();
@@ -135,7 +135,7 @@ namespace Game.Tests.FendeLix
             Assert.Equal(0, Assert.IsType<GameOverEvent>(Assert.Single(events, e => e is GameOverEvent)).WinForce);
         }
 
-        [Fact] // jobs 6, 23
+        [Fact]
         public void DeadMonster_LeavesTheZoneAfterAMoment_ADeadPlayerStays()
         {
             EditorScene scene = PluginZone.Scene(PluginZone.DataRoot());
@@ -154,7 +154,7 @@ namespace Game.Tests.FendeLix
             Assert.Same(player, scene.getUnit(player.ID));
         }
 
-        [Fact] // job 23
+        [Fact]
         public void RouBoDaze_AfterAChase_Ends_AndTheMonsterChasesAgain()
         {
             EditorScene scene = PluginZone.Scene(PluginZone.DataRoot());
@@ -272,7 +272,7 @@ namespace Game.Tests.FendeLix
             Assert.Equal(SkillTemplate.CastTarget.ENEMY, chase.ExpectTarget);
         }
 
-        [Fact] // job 21
+        [Fact]
         public void SkillRegistry_FallsBackToZero_AndSkill5100110SetsItsCoefficient()
         {
             EditorTemplates root = PluginZone.DataRoot();
@@ -291,7 +291,7 @@ namespace Game.Tests.FendeLix
             Assert.Equal(180, target.doHitAttack(attacker, source)); // Attack 50 * coefficient 3.6 for Strengthen 3
         }
 
-        [Fact] // job 20
+        [Fact]
         public void BuffAttribute_CountsWhileTheBuffLasts()
         {
             EditorScene scene = PluginZone.Scene(PluginZone.DataRoot());
@@ -308,7 +308,7 @@ namespace Game.Tests.FendeLix
             Assert.Equal(40, target.doHitAttack(attacker, source));
         }
 
-        [Fact] // job 22
+        [Fact]
         public void DataLoading_TablesUnderTheClientsRoot_SetSkillLevelsAndAMonstersStats()
         {
             string folder = ProjectSetting.DataFolder;
@@ -331,7 +331,7 @@ namespace Game.Tests.FendeLix
             Assert.Equal(70, (leader.Virtual as ZaldaraVirtual).MirrorProp.getPropValue(ExtraPropList.ExtraPropType.Attack));
         }
 
-        [Fact] // job 23
+        [Fact]
         public void TriggerAction_QueuesItsEventOnTheZone()
         {
             EditorScene scene = PluginZone.Scene(PluginZone.DataRoot());

@@ -6,7 +6,7 @@ namespace Game.Tests.Login
 {
     public class BootTests
     {
-        // Job 1: the boot scene's StartSetting sets the flags, GameUpdater starts the SDK and, once
+        // The boot scene's StartSetting sets the flags, GameUpdater starts the SDK and, once
         // the texts are ready, the logo on GameGlobal; then PublicConst.InitData and the launcher
         // update run once, and the launcher loads the login scene.
         [Fact]

@@ -5,7 +5,7 @@ namespace Game.Tests.Login
 {
     public class ChapterTests
     {
-        // Job 14: the chapter table joins its sections by chapter id; the soul diagram places a node
+        // The chapter table joins its sections by chapter id; the soul diagram places a node
         // at its row's position.
         [Fact]
         public void ChaptersGetTheirSectionsAndSoulRowsPlaceNodes()

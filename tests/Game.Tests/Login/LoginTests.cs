@@ -16,7 +16,7 @@ namespace Game.Tests.Login
             Assert.True(Host.RunUntil(() => SceneManager.GetActiveScene().name == "BattleRun", 20));
         }
 
-        // Job 2: SDK sign-in, the server list over HTTP, entry through gate and connector, a new
+        // SDK sign-in, the server list over HTTP, entry through gate and connector, a new
         // role created, then bound, and "BattleRun" loads.
         [Fact]
         public void SignInListEnterCreateBindLoadsBattleRun()

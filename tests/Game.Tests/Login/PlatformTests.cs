@@ -7,7 +7,7 @@ namespace Game.Tests.Login
 {
     public class PlatformTests
     {
-        // Job 12: the boot's SDK start reports the device to IOSToUnity; a cloud photo downloads once
+        // The boot's SDK start reports the device to IOSToUnity; a cloud photo downloads once
         // into the file cache, and a second ask is answered from memory at once; voice tasks queued
         // on another thread run on the frame loop.
         [Fact]

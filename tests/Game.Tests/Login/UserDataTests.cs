@@ -12,7 +12,7 @@ namespace Game.Tests.Login
             public void BeforeDetach(UserDatas subject) { }
         }
 
-        // Job 3: the player's data: a notified change reaches the observers, numbers kept as text
+        // The player's data: a notified change reaches the observers, numbers kept as text
         // read as ints, and the server's player record fills the data.
         [Fact]
         public void ChangesReachObserversAndPlayerRecordIsRead()

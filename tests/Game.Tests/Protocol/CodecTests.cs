@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Game.Tests.Protocol
 {
-    // Job 15: messages go through the precompiled ProtobufSerializer as the client's serializer hands them on.
+    // Messages go through the precompiled ProtobufSerializer as the client's serializer hands them on.
     public class CodecTests
     {
         static readonly ProtobufSerializer Model = new ProtobufSerializer();

@@ -48,7 +48,7 @@ namespace Game.Tests.Story
             return s.Trim();
         }
 
-        // Job 10 (damage numbers): a hit shows its number in the kind's digits, a heal in green with a
+        // Damage numbers: a hit shows its number in the kind's digits, a heal in green with a
         // plus, and a mana change from the MP template in yellow.
         [Fact]
         public void EachKindOfNumberUsesItsTemplateAndDigits()

@@ -23,7 +23,7 @@ namespace Game.Tests.Story
             public override void MakeDamplingJoint(GameObject body, GameObject from, GameObject to) { }
         }
 
-        // Job 11 (resource loading): a unit model is requested through ResourceMgr, loads on a later frame
+        // Resource loading: a unit model is requested through ResourceMgr, loads on a later frame
         // as a placeholder named for its asset, and once collected the next request gets it back from the cache.
         [Fact]
         public void UnitModelLoadsAsPlaceholderAndComesBackFromTheCache()
@@ -49,7 +49,7 @@ namespace Game.Tests.Story
             Assert.True(again.activeInHierarchy);
         }
 
-        // Job 11 (map loading): a newer map request ends the one still loading with a failure; the newer
+        // Map loading: a newer map request ends the one still loading with a failure; the newer
         // gets the map placeholder.
         [Fact]
         public void NewerMapRequestCancelsTheStaleOne()

@@ -5,7 +5,7 @@ namespace Game.Tests.Story
 {
     public class SoundTests
     {
-        // Job 11 (sound): a BGM loads through the bundle manager into the static map, plays on the BGM
+        // Sound: a BGM loads through the bundle manager into the static map, plays on the BGM
         // source, and the next BGM fades the first out before it takes the source.
         [Fact]
         public void BgmLoadsFromItsBundleAndTheNextFadesItOut()

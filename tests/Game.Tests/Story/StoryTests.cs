@@ -14,7 +14,7 @@ namespace Game.Tests.Story
             public void ExitStory() { Exited++; }
         }
 
-        // Job 9 (story playback): the battle story script fills the engine through Lua, StoryEnd starts the
+        // Story playback: the battle story script fills the engine through Lua, StoryEnd starts the
         // player, and the player runs the actions a frame at a time (the wait holds the queue) until the
         // talk end, pausing the battle client while it runs.
         [Fact]

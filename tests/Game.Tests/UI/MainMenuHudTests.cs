@@ -6,7 +6,7 @@ namespace Game.Tests.UI
 {
     public class MainMenuHudTests
     {
-        // Job 5: entering the game opens the main-menu HUD (BattleRun → HudManager.InitHud →
+        // Entering the game opens the main-menu HUD (BattleRun → HudManager.InitHud →
         // MainMenuHud); the server's module list hides a module not open yet, and a red point
         // pushed for an open one shows on its icon.
         [Fact]

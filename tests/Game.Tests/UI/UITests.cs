@@ -179,7 +179,7 @@ namespace Game.Tests.UI
             Assert.False(CountDownMgr.Instance.mUI.mRoot.Visible);
         }
 
-        // Job 4: entering a scene shows the loading; the loading cover the UI holds goes once the actor is in,
+        // Entering a scene shows the loading; the loading cover the UI holds goes once the actor is in,
         // and the scene's load completes: the UI takes input again.
         [Fact]
         public void EnteredSceneCompletesItsLoadOnceTheActorIsIn()
