@@ -606,29 +606,29 @@ public void FilterEffect(EffectBackInfo info, EffectPriority priority=EffectPrio
 	
 public void FilterCallBack(EffectBackInfo effectinfo)
 {
-    AssetCellUnit va = effectinfo.RenderTarget;
-    string vstr = effectinfo.FileName;
-    string vb = Path.GetFileNameWithoutExtension(vstr);
-    GameObject vc = null;
-    System.Object vd = null;
-    if (va != null && va.hasRepeatEffect(vb, out vc, out vd))
+    AssetCellUnit renderTarget = effectinfo.RenderTarget;
+    string fileName = effectinfo.FileName;
+    string effectName = Path.GetFileNameWithoutExtension(fileName);
+    GameObject cachedObject = null;
+    System.Object cachedUserData = null;
+    if (renderTarget != null && renderTarget.hasRepeatEffect(effectName, out cachedObject, out cachedUserData))
     {//特效缓存
         // A cached object for this file name on the target is replayed directly, with its stored
         // user data rather than this request's info.
-        PlayEffectBundle(vc, vd);
+        PlayEffectBundle(cachedObject, cachedUserData);
     }
     else
     {
-        if(!LoadingEffect.ContainsKey(vstr))
+        if(!LoadingEffect.ContainsKey(fileName))
         {
-	        LoadingEffect.Add(vstr,effectinfo);
-            new UnitLoader(vstr, vb, new AssetBoundleLoader.LoadResCallBack(EffectBundleLoadBack), effectinfo, !TianyuBattle.Instance.IsReady());
+	        LoadingEffect.Add(fileName,effectinfo);
+            new UnitLoader(fileName, effectName, new AssetBoundleLoader.LoadResCallBack(EffectBundleLoadBack), effectinfo, !TianyuBattle.Instance.IsReady());
         }
         else
         {
             // Only one load per file is in flight; this request replaces the pending info, so the
             // loaded object ends up stored under this request's ID.
-            LoadingEffect.Put(vstr, effectinfo);
+            LoadingEffect.Put(fileName, effectinfo);
         }
     }
     

@@ -522,13 +522,13 @@ public class TianyuSoundManager : CommonUI.Sound.SoundManager
         mBGMSource.Pause();
     }
 
-    public void setBGMvale(float va)
+    public void setBGMvale(float volume)
     {
         if (mBGMSource == null)
         {
             return;
         }
-        mBGMSource.volume = va;
+        mBGMSource.volume = volume;
     }
 
     public void ResumeBGM()
