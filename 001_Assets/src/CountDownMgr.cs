@@ -21,8 +21,7 @@ public class CountDownMgr
     {
         get
         {
-            bool flag = CountDownMgr.mInstance == null;
-            if (flag)
+            if (CountDownMgr.mInstance == null)
             {
                 CountDownMgr.mInstance = new CountDownMgr();
             }
@@ -46,8 +45,7 @@ public class CountDownMgr
     /// </summary>
     public void Update(float deltaTime)
     {
-        bool flag = this.mIsShow;
-        if (flag)
+        if (this.mIsShow)
         {
             this.UpdateTip(deltaTime);
         }
@@ -55,8 +53,7 @@ public class CountDownMgr
 
     public void Dispose()
     {
-        bool flag = this.mUI != null;
-        if (flag)
+        if (this.mUI != null)
         {
             this.mUI.Dispose();
             this.mUI = null;
@@ -70,16 +67,13 @@ public class CountDownMgr
     private void UpdateTip(float deltaTime)
     {
         this.mTime -= deltaTime;
-        int num = Mathf.FloorToInt(this.mTime);
-        bool flag = num > 0;
-        if (flag)
+        int seconds = Mathf.FloorToInt(this.mTime);
+        if (seconds > 0)
         {
-            bool flag2 = this.mShowTime != num;
-            if (flag2)
+            if (this.mShowTime != seconds)
             {
-                this.mShowTime = num;
-                bool flag3 = this.mUI != null;
-                if (flag3)
+                this.mShowTime = seconds;
+                if (this.mUI != null)
                 {
                     this.mUI.ShowLabel(string.Format(this.mTip, this.mShowTime));
                 }
@@ -97,8 +91,7 @@ public class CountDownMgr
     /// </summary>
     public void ShowCountDown(string s, int t)
     {
-        bool flag = this.mUI != null && t > 0;
-        if (flag)
+        if (this.mUI != null && t > 0)
         {
             this.mIsShow = true;
             this.mTip = s;
@@ -113,8 +106,7 @@ public class CountDownMgr
     {
         this.mIsShow = false;
         this.mTime = 0f;
-        bool flag = this.mUI != null;
-        if (flag)
+        if (this.mUI != null)
         {
             this.mUI.Show(false);
         }
@@ -125,18 +117,15 @@ public class CountDownMgr
     /// </summary>
     public void HideUI(bool hide)
     {
-        bool flag = this.mUI != null;
-        if (flag)
+        if (this.mUI != null)
         {
-            bool flag2 = hide;
-            if (flag2)
+            if (hide)
             {
                 this.mUI.Show(!hide);
             }
             else
             {
-                bool flag3 = this.mIsShow;
-                if (flag3)
+                if (this.mIsShow)
                 {
                     this.mUI.Show(!hide);
                 }
@@ -162,8 +151,7 @@ public class CountDownMgr
 
         public void Dispose()
         {
-            bool flag = this.mRoot != null;
-            if (flag)
+            if (this.mRoot != null)
             {
                 this.mRoot.CloseAndDestroy();
             }
