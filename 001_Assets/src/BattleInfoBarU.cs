@@ -60,7 +60,7 @@ public class BattleInfoBarU : MonoBehaviour
         {
             GameObject go = new GameObject("InfoBarShowNode");
             // Layer 5 is Unity's built-in UI layer, so the node is drawn by the UI camera.
-            go.layer = 5;
+            go.layer = (int)PublicConst.LayerSetting.UI;
 
             mShowNode = go.transform;
             mShowNode.SetParent(prefab.transform.parent);

@@ -412,7 +412,7 @@ public class BattleLoader : IDisposable
                 GameObject nav = (GameObject)UnityEngine.Object.Instantiate(asset);
                 // The root and every collider object get the same layer; other children keep
                 // theirs.
-                nav.layer = 14;
+                nav.layer = (int)PublicConst.LayerSetting.STAGE_NAV;
                 nav.transform.SetParent(root.transform);
                 BoxCollider[] bcs = nav.GetComponentsInChildren<BoxCollider>(true);
                 for (int b = 0; b < bcs.Length; b++)

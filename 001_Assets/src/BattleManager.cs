@@ -66,7 +66,7 @@ public class BattleManager
         RaycastHit hit;
         // Casts down from 100 units above and hits only layer 14. On a miss the height is left
         // unchanged, so a cell position keeps y 0.
-        if (Physics.Raycast(root + Vector3.up * 100, Vector3.down, out hit, Mathf.Infinity, 1 << 14))
+        if (Physics.Raycast(root + Vector3.up * 100, Vector3.down, out hit, Mathf.Infinity, 1 << (int)PublicConst.LayerSetting.STAGE_NAV))
         {
             groundHeight = hit.point.y;
             root.y = groundHeight;
@@ -83,12 +83,12 @@ public class BattleManager
     public Vector3 AdjustHeight(GameObject root)
     {
         int preLayer = root.layer;
-        root.layer = 2;
+        root.layer = (int)PublicConst.LayerSetting.IgnoreRaycast;
         float groundHeight = 0;
         root.layer = preLayer;
         RaycastHit hit;
         // Casts along the object's own down axis. On a miss the current position is returned.
-        if (Physics.Raycast(root.transform.position + root.transform.up * 100, root.transform.up * -1, out hit, Mathf.Infinity, 1 << 14))
+        if (Physics.Raycast(root.transform.position + root.transform.up * 100, root.transform.up * -1, out hit, Mathf.Infinity, 1 << (int)PublicConst.LayerSetting.STAGE_NAV))
         {
             groundHeight = hit.point.y;
             Vector3 _pos = root.transform.position;

@@ -129,7 +129,7 @@ public class BattleNumberBarU: MonoBehaviour
         if (mShowNode == null)
         {
             GameObject obj = new GameObject("NumberBarShowNode");
-            obj.layer = 5;      //Layers.UI;   假号包没有Layers这个类
+            obj.layer = (int)PublicConst.LayerSetting.UI;      //Layers.UI;   假号包没有Layers这个类
             mShowNode = obj.transform;
             mShowNode.SetParent(prefab.transform.parent);
             mShowNode.localScale = Vector3.one;

@@ -233,7 +233,7 @@ public class ExpManager : MonoBehaviour
                         // The reference is set only when loading completes, so a call made before
                         // then has nothing to collect.
                         updateActionObj = gameobj;
-                        UIDepthUnit.SetLayer(gameobj, 5);
+                        UIDepthUnit.SetLayer(gameobj, PublicConst.LayerSetting.UI);
                     }, null
                     );
     }
@@ -268,7 +268,7 @@ public class ExpManager : MonoBehaviour
                         gameobj.transform.localScale = new Vector3(1f, 1f, 1f);
                             
                         gameobj.transform.localPosition = new Vector3(-10f, y_off, 0f);
-                        UIDepthUnit.SetLayer(gameobj, 5);
+                        UIDepthUnit.SetLayer(gameobj, PublicConst.LayerSetting.UI);
                         updateActionObj_2 = gameobj;
                     }, null
                     );

@@ -174,7 +174,7 @@ public class ItemEffectToBag : UnityEngine.MonoBehaviour {
 	}
 
 	private void OnLightStart() {
-		UIDepthUnit.SetLayer(base.gameObject, 5);
+		UIDepthUnit.SetLayer(base.gameObject, PublicConst.LayerSetting.UI);
 	}
 
 	private void AlertDropItem() {
@@ -191,7 +191,7 @@ public class ItemEffectToBag : UnityEngine.MonoBehaviour {
 				this.mTargetIcon.Scale = new UnityEngine.Vector2(0.6f, 0.6f);
 				this.mTargetIcon.Y += 100f;
 				o.transform.SetParent(this.mTargetIcon.Transform, false);
-				UIDepthUnit.SetLayer(o, 5);
+				UIDepthUnit.SetLayer(o, PublicConst.LayerSetting.UI);
 				o.transform.localPosition = new UnityEngine.Vector3(0f, this.mTargetIcon.Height / 2f, 0f);
 				CommonUnity3D.UGUIAction.ScaleAction scaleAction = new CommonUnity3D.UGUIAction.ScaleAction();
 				scaleAction.ScaleX = 1f;
@@ -342,7 +342,7 @@ public class ItemEffectToBag : UnityEngine.MonoBehaviour {
 			this.mTargetIcon.RemoveFromParent(false);
 		}
 		// This undoes layer 5, which was set in OnLightStart.
-		UIDepthUnit.SetLayer(base.gameObject, 0);
+		UIDepthUnit.SetLayer(base.gameObject, PublicConst.LayerSetting.Default);
 		if (this.m_FinishCallBack != null) {
 			this.m_FinishCallBack.Invoke();
 		}

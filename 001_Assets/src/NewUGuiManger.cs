@@ -90,7 +90,7 @@ public class NewUGuiManger : UIEditor
         GameObject objResult = new GameObject();
         objResult.name = "NewUGuiRoot";
         // Layer 5 is Unity's built-in UI layer.
-        objResult.layer = 5;
+        objResult.layer = (int)PublicConst.LayerSetting.UI;
         // Looks the camera up by absolute path. When that object is missing, the root stays at the
         // top of the scene.
         if (GameObject.Find("/MFClientRoot/UICamera"))

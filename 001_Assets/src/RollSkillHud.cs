@@ -54,7 +54,7 @@ public class RollSkillHud : MonoBehaviour {
         Transform[] trans = obj.GetComponentsInChildren<Transform>();
         foreach (Transform tran in trans)
         {
-            tran.gameObject.layer = 5;
+            tran.gameObject.layer = (int)PublicConst.LayerSetting.UI;
         }
         // 将要设置Layer的物体放到层编号为5（专门加载到UI上）
         obj.transform.SetParent(rollSkill.transform);
@@ -189,7 +189,7 @@ public class RollSkillHud : MonoBehaviour {
         Transform[] trans = obj.GetComponentsInChildren<Transform>();
         foreach (Transform tran in trans)
         {
-            tran.gameObject.layer = 5;
+            tran.gameObject.layer = (int)PublicConst.LayerSetting.UI;
         }
         // 将要设置Layer的物体放到层编号为5（专门加载到UI上）
         obj.transform.SetParent(rollSkill.transform);
@@ -220,7 +220,7 @@ public class RollSkillHud : MonoBehaviour {
         Transform[] trans = obj.GetComponentsInChildren<Transform>();
         foreach (Transform tran in trans)
         {
-            tran.gameObject.layer = 5;
+            tran.gameObject.layer = (int)PublicConst.LayerSetting.UI;
         }
         // 将要设置Layer的物体放到层编号为5（专门加载到UI上）
         obj.transform.SetParent(rollSkill.transform);

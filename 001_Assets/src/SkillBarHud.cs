@@ -68,7 +68,7 @@ public class SkillBarHud : MonoBehaviour {
         {
             // Layer 5 is Unity's built-in UI layer. Every child is moved to it, not just the root,
             // so the whole effect draws with the HUD.
-            tran.gameObject.layer = 5;
+            tran.gameObject.layer = (int)PublicConst.LayerSetting.UI;
         }
         obj.transform.SetParent(skills[index].transform);
         obj.SetActive(false);
@@ -158,7 +158,7 @@ public class SkillBarHud : MonoBehaviour {
         Transform[] transforms = obj.GetComponentsInChildren<Transform>();
         foreach (Transform tran in transforms)
         {
-            tran.gameObject.layer = 5;
+            tran.gameObject.layer = (int)PublicConst.LayerSetting.UI;
         }
         // Shifted by one because slot 0 has no CD effect. For example, userdata 0 goes on
         // skills[1].
@@ -206,7 +206,7 @@ public class SkillBarHud : MonoBehaviour {
         Transform[] transforms = obj.GetComponentsInChildren<Transform>();
         foreach (Transform tran in transforms)
         {
-            tran.gameObject.layer = 5;
+            tran.gameObject.layer = (int)PublicConst.LayerSetting.UI;
         }
         obj.transform.SetParent(skills[index + 1].transform);
         // 修正手动调整复技能点位置
