@@ -106,17 +106,17 @@ public class AutoTaskHelper
 	/// </summary>
 	private float GetAnimatorTimeOver(GameObject go)
 	{
-		float num = 0f;
-		Animator componentInChildren = go.GetComponentInChildren<Animator>();
-		if (componentInChildren != null)
+		float totalLength = 0f;
+		Animator animator = go.GetComponentInChildren<Animator>();
+		if (animator != null)
 		{
-			RuntimeAnimatorController runtimeAnimatorController = componentInChildren.runtimeAnimatorController;
+			RuntimeAnimatorController runtimeAnimatorController = animator.runtimeAnimatorController;
 			for (int i = 0; i < runtimeAnimatorController.animationClips.Length; i++)
 			{
-				num += runtimeAnimatorController.animationClips[i].length;
+				totalLength += runtimeAnimatorController.animationClips[i].length;
 			}
 		}
-		return num;
+		return totalLength;
 	}
 
 	public bool AnimatorPlaying

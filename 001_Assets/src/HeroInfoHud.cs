@@ -975,9 +975,9 @@ public class HeroInfoHud : IObserver<UserDatas>
     {
         string key = "welfare" + m_textID;
         string count = luaFunction.Instance.getLuaString("textConfig/welfareText", key);
-        int num = int.Parse(count);
+        int entryCount = int.Parse(count);
         string text = luaFunction.Instance.getLuaString("textConfig/welfareText", "welfare" + m_textID + "_" + index);
-        if (m_SpeakCount == num)
+        if (m_SpeakCount == entryCount)
         {
             m_SpeakCount = 0;
         }

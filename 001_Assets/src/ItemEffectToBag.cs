@@ -76,7 +76,7 @@ public class ItemEffectToBag : UnityEngine.MonoBehaviour {
 	private void DoDelayTime() {
 		if (this.mTarget != null) {
 			float realtimeSinceStartup = UnityEngine.Time.realtimeSinceStartup;
-			float num = UnityEngine.Vector3.Distance(CommonAIClient.Unity.Utils.Extensions.Position(base.gameObject), this.mTarget.Position);
+			float distance = UnityEngine.Vector3.Distance(CommonAIClient.Unity.Utils.Extensions.Position(base.gameObject), this.mTarget.Position);
 			if (realtimeSinceStartup > this.mlastTime + this.mUpdateInterval) {
 				// The counter advances at most once per mUpdateInterval. With the defaults of 1s
 				// and 13 ticks, the item starts after about 13 seconds, and only while it is on
@@ -88,7 +88,7 @@ public class ItemEffectToBag : UnityEngine.MonoBehaviour {
 				this.mlastTime = realtimeSinceStartup;
 				this.mTimeCount++;
 			}
-			if (num <= this.mTargetDistance) {
+			if (distance <= this.mTargetDistance) {
 				this.Starting();
 				return;
 			}
@@ -184,9 +184,9 @@ public class ItemEffectToBag : UnityEngine.MonoBehaviour {
 
 	private void loadComplete(UnityEngine.GameObject o, object userdata, bool isLoaded) {
 		if (o != null && o is UnityEngine.GameObject) {
-			object obj = luaFunction.Instance.doLuaFunction("CreateItemIcon", this.Item, ItemDropUnitManager.Instance.ItemDropLayer);
-			if (obj != null) {
-				this.mTargetIcon = (obj as CommonUnity3D.UGUI.DisplayNode);
+			object icon = luaFunction.Instance.doLuaFunction("CreateItemIcon", this.Item, ItemDropUnitManager.Instance.ItemDropLayer);
+			if (icon != null) {
+				this.mTargetIcon = (icon as CommonUnity3D.UGUI.DisplayNode);
 				this.mTargetIcon.Name = "alertItem";
 				this.mTargetIcon.Scale = new UnityEngine.Vector2(0.6f, 0.6f);
 				this.mTargetIcon.Y += 100f;

@@ -629,8 +629,8 @@ public class MainMenuHud
         // type3Count is static and is incremented by every type3 Icon constructor. It is reset
         // here so that rebuilding the list does not inflate the row total used by RefreshMenu.
         type3Count = 0;
-        int num = int.Parse(luaFunction.Instance.getLuaString("textConfig/MainMenu", "MAINMENU_ICON_NUM"));
-        for (int i = 1; i <= num; i++)
+        int iconCount = int.Parse(luaFunction.Instance.getLuaString("textConfig/MainMenu", "MAINMENU_ICON_NUM"));
+        for (int i = 1; i <= iconCount; i++)
         {
             UECanvas iconNode = mRoot.GetUI(luaFunction.Instance.getLuaString("textConfig/MainMenu", "ICON_NODE_NAME_" + i)) as UECanvas;
             UETextButton iconBtn = mRoot.GetUI(iconNode, luaFunction.Instance.getLuaString("textConfig/MainMenu", "ICON_BTN_NAME_" + i)) as UETextButton;

@@ -754,18 +754,18 @@ public partial class TianyuBattle
         if (message.StartsWith("camera"))
         {
             string s = message.Substring(6);
-            string[] MyString = s.Split(':');
-            int int_time = int.Parse(MyString[0]);
-            string num = string.Empty;
-            if (MyString.Length > 1)
+            string[] parts = s.Split(':');
+            int int_time = int.Parse(parts[0]);
+            string cameraName = string.Empty;
+            if (parts.Length > 1)
             {
-                num = "Camera" + MyString[1];
+                cameraName = "Camera" + parts[1];
             }
-            if (num != string.Empty)
+            if (cameraName != string.Empty)
             {
                 // The fade starts before the dream camera switch is requested.
                 iTween.CameraFadeTo(1f, 1f);
-                doDreamCamera(true, num, int_time, 1f);
+                doDreamCamera(true, cameraName, int_time, 1f);
             }
             return;
         }

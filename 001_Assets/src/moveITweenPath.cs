@@ -75,20 +75,20 @@ public class moveITweenPath : MonoBehaviour
 	private void Update()
 	{
 		iTween.PutOnPath(base.gameObject, this.movePath, this.percentage);
-		float num = this.percentage;
-		Vector3 vector = iTween.PointOnPath(this.movePath, num);
+		float percent = this.percentage;
+		Vector3 vector = iTween.PointOnPath(this.movePath, percent);
 		// Within lookAheadAmount of either end the look-ahead point would leave 0..1, so the
 		// facing stays as last set.
-		if (num - this.lookAheadAmount >= 0f && num + this.lookAheadAmount <= 1f)
+		if (percent - this.lookAheadAmount >= 0f && percent + this.lookAheadAmount <= 1f)
 		{
 			Vector3 pos;
 			if (this.characterDirection == moveITweenPath.Direction.Forward)
 			{
-				pos = iTween.PointOnPath(this.movePath, num + this.lookAheadAmount);
+				pos = iTween.PointOnPath(this.movePath, percent + this.lookAheadAmount);
 			}
 			else
 			{
-				pos = iTween.PointOnPath(this.movePath, num - this.lookAheadAmount);
+				pos = iTween.PointOnPath(this.movePath, percent - this.lookAheadAmount);
 			}
 			base.gameObject.transform.LookAt(pos);
 			// Keep only yaw so the object stays upright on sloped paths.

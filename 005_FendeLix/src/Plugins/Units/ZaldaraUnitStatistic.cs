@@ -300,10 +300,10 @@ namespace FendeLix.Plugins.Units
                 // of 3 gives -25.
                 if (reduceHP<0)
                 {
-                    int num=1;
+                    int teamSize=1;
                     ZaldaraInstancePlayer player = Owner as ZaldaraInstancePlayer;
-                    num = (player.Virtual as ZaldaraVirtual).TeamNumber;
-                    reduceHP = (int)(reduceHP * 0.75f / num);
+                    teamSize = (player.Virtual as ZaldaraVirtual).TeamNumber;
+                    reduceHP = (int)(reduceHP * 0.75f / teamSize);
                 }
             }
             base.onAttack(target, reduceHP);
