@@ -15,7 +15,7 @@ public class Lua_CommonUI_Cell_Game_CSpriteMeta : LuaObject
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int constructor(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             CSpriteMeta objHandle;
@@ -27,52 +27,52 @@ public class Lua_CommonUI_Cell_Game_CSpriteMeta : LuaObject
             checkType<CPJAtlas>(l, 3, out atlas);
             objHandle = new CSpriteMeta(set, atlas);
             pushValue(l, objHandle);
-            num = 1;
+            resultCount = 1;
         }
         catch (Exception exception)
         {
             // The exception text is raised as an error in the calling Lua script, so Lua sees an
             // error instead of a return value.
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int get_Animates(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             CSpriteMeta self = (CSpriteMeta) checkSelf(l);
             pushValue(l, self.Animates);
-            num = 1;
+            resultCount = 1;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int get_Atlas(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             CSpriteMeta self = (CSpriteMeta) checkSelf(l);
             pushValue(l, self.Atlas);
-            num = 1;
+            resultCount = 1;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     /// <summary>
@@ -82,107 +82,107 @@ public class Lua_CommonUI_Cell_Game_CSpriteMeta : LuaObject
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int get_CD_TYPE_ATK(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             // Pushed as a byte to match the byte type argument of getCDAnimates, getFrameCDCount
             // and getFrameCD.
             pushValue(l, (byte) 1);
-            num = 1;
+            resultCount = 1;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int get_CD_TYPE_DEF(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             pushValue(l, (byte) 2);
-            num = 1;
+            resultCount = 1;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int get_CD_TYPE_EXT(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             pushValue(l, (byte) 3);
-            num = 1;
+            resultCount = 1;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int get_CD_TYPE_MAP(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             pushValue(l, (byte) 0);
-            num = 1;
+            resultCount = 1;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int get_Collides(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             CSpriteMeta self = (CSpriteMeta) checkSelf(l);
             pushValue(l, self.Collides);
-            num = 1;
+            resultCount = 1;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int get_Data(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             CSpriteMeta self = (CSpriteMeta) checkSelf(l);
             pushValue(l, self.Data);
-            num = 1;
+            resultCount = 1;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     /// <summary>
@@ -192,24 +192,24 @@ public class Lua_CommonUI_Cell_Game_CSpriteMeta : LuaObject
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int getFrameImageCount(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             CSpriteMeta self = (CSpriteMeta) checkSelf(l);
-            int num2;
-            checkType(l, 2, out num2);
-            int num3;
-            checkType(l, 3, out num3);
-            int num4 = self.getFrameImageCount(num2, num3);
-            pushValue(l, num4);
-            num = 1;
+            int anim;
+            checkType(l, 2, out anim);
+            int frame;
+            checkType(l, 3, out frame);
+            int result = self.getFrameImageCount(anim, frame);
+            pushValue(l, result);
+            resultCount = 1;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     /// <summary>
@@ -219,212 +219,212 @@ public class Lua_CommonUI_Cell_Game_CSpriteMeta : LuaObject
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int getFrameTileID(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             CSpriteMeta self = (CSpriteMeta) checkSelf(l);
-            int num2;
-            checkType(l, 2, out num2);
-            int num3;
-            checkType(l, 3, out num3);
-            int num4;
-            checkType(l, 4, out num4);
-            int num5 = self.getFrameTileID(num2, num3, num4);
-            pushValue(l, num5);
-            num = 1;
+            int anim;
+            checkType(l, 2, out anim);
+            int frame;
+            checkType(l, 3, out frame);
+            int sub;
+            checkType(l, 4, out sub);
+            int result = self.getFrameTileID(anim, frame, sub);
+            pushValue(l, result);
+            resultCount = 1;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int getFrameImageX(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             CSpriteMeta self = (CSpriteMeta) checkSelf(l);
-            int num2;
-            checkType(l, 2, out num2);
-            int num3;
-            checkType(l, 3, out num3);
-            int num4;
-            checkType(l, 4, out num4);
+            int anim;
+            checkType(l, 2, out anim);
+            int frame;
+            checkType(l, 3, out frame);
+            int sub;
+            checkType(l, 4, out sub);
             // The result is a float, so Lua may get a fractional number here, unlike the
             // int-valued getters.
-            float num5 = self.getFrameImageX(num2, num3, num4);
-            pushValue(l, num5);
-            num = 1;
+            float result = self.getFrameImageX(anim, frame, sub);
+            pushValue(l, result);
+            resultCount = 1;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int getFrameImageY(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             CSpriteMeta self = (CSpriteMeta) checkSelf(l);
-            int num2;
-            checkType(l, 2, out num2);
-            int num3;
-            checkType(l, 3, out num3);
-            int num4;
-            checkType(l, 4, out num4);
-            float num5 = self.getFrameImageY(num2, num3, num4);
-            pushValue(l, num5);
-            num = 1;
+            int anim;
+            checkType(l, 2, out anim);
+            int frame;
+            checkType(l, 3, out frame);
+            int sub;
+            checkType(l, 4, out sub);
+            float result = self.getFrameImageY(anim, frame, sub);
+            pushValue(l, result);
+            resultCount = 1;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int getFrameImageWidth(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             CSpriteMeta self = (CSpriteMeta) checkSelf(l);
-            int num2;
-            checkType(l, 2, out num2);
-            int num3;
-            checkType(l, 3, out num3);
-            int num4;
-            checkType(l, 4, out num4);
-            float num5 = self.getFrameImageWidth(num2, num3, num4);
-            pushValue(l, num5);
-            num = 1;
+            int anim;
+            checkType(l, 2, out anim);
+            int frame;
+            checkType(l, 3, out frame);
+            int sub;
+            checkType(l, 4, out sub);
+            float result = self.getFrameImageWidth(anim, frame, sub);
+            pushValue(l, result);
+            resultCount = 1;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int getFrameImageHeight(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             CSpriteMeta self = (CSpriteMeta) checkSelf(l);
-            int num2;
-            checkType(l, 2, out num2);
-            int num3;
-            checkType(l, 3, out num3);
-            int num4;
-            checkType(l, 4, out num4);
-            float num5 = self.getFrameImageHeight(num2, num3, num4);
-            pushValue(l, num5);
-            num = 1;
+            int anim;
+            checkType(l, 2, out anim);
+            int frame;
+            checkType(l, 3, out frame);
+            int sub;
+            checkType(l, 4, out sub);
+            float result = self.getFrameImageHeight(anim, frame, sub);
+            pushValue(l, result);
+            resultCount = 1;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int getCDAnimates(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             CSpriteMeta self = (CSpriteMeta) checkSelf(l);
-            byte num2;
+            byte type;
             // The collision type is read as a byte, the same form the CD_TYPE_* getters push.
-            checkType(l, 2, out num2);
-            int[][] objHandle = self.getCDAnimates(num2);
+            checkType(l, 2, out type);
+            int[][] objHandle = self.getCDAnimates(type);
             // The explicit cast picks pushValue's object[] overload. The elements pushed are the
             // inner int[] arrays.
             pushValue(l, (object[]) objHandle);
-            num = 1;
+            resultCount = 1;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int getFrameCDCount(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             CSpriteMeta self = (CSpriteMeta) checkSelf(l);
-            int num2;
-            checkType(l, 2, out num2);
-            int num3;
-            checkType(l, 3, out num3);
-            byte num4;
+            int anim;
+            checkType(l, 2, out anim);
+            int frame;
+            checkType(l, 3, out frame);
+            byte type;
             // As in getCDAnimates, slot 4 is the byte collision type. In getFrameCD an int index
             // in slot 5 follows it.
-            checkType(l, 4, out num4);
-            int num5 = self.getFrameCDCount(num2, num3, num4);
-            pushValue(l, num5);
-            num = 1;
+            checkType(l, 4, out type);
+            int result = self.getFrameCDCount(anim, frame, type);
+            pushValue(l, result);
+            resultCount = 1;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int getFrameCD(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             CSpriteMeta self = (CSpriteMeta) checkSelf(l);
-            int num2;
-            checkType(l, 2, out num2);
-            int num3;
-            checkType(l, 3, out num3);
-            byte num4;
-            checkType(l, 4, out num4);
-            int num6;
-            checkType(l, 5, out num6);
-            CCD objHandle = self.getFrameCD(num2, num3, num4, num6);
+            int anim;
+            checkType(l, 2, out anim);
+            int frame;
+            checkType(l, 3, out frame);
+            byte type;
+            checkType(l, 4, out type);
+            int index;
+            checkType(l, 5, out index);
+            CCD objHandle = self.getFrameCD(anim, frame, type, index);
             pushValue(l, objHandle);
-            num = 1;
+            resultCount = 1;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int getVisibleBounds(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             // lua_gettop counts self too: 1 means no arguments, 2 means one int and 3 means two
@@ -440,60 +440,60 @@ public class Lua_CommonUI_Cell_Game_CSpriteMeta : LuaObject
             if (argCount == 2)
             {
                 CSpriteMeta self = (CSpriteMeta) checkSelf(l);
-                int num2;
-                checkType(l, 2, out num2);
-                CCD objHandle = self.getVisibleBounds(num2);
+                int anim;
+                checkType(l, 2, out anim);
+                CCD objHandle = self.getVisibleBounds(anim);
                 pushValue(l, objHandle);
                 return 1;
             }
             if (argCount == 3)
             {
                 CSpriteMeta self = (CSpriteMeta) checkSelf(l);
-                int num2;
-                checkType(l, 2, out num2);
-                int num3;
-                checkType(l, 3, out num3);
-                CCD objHandle = self.getVisibleBounds(num2, num3);
+                int anim;
+                checkType(l, 2, out anim);
+                int frame;
+                checkType(l, 3, out frame);
+                CCD objHandle = self.getVisibleBounds(anim, frame);
                 pushValue(l, objHandle);
                 return 1;
             }
             // Any other count reaches this point, including 0 or more than 3, and fails with this
             // message.
             LuaDLL.luaL_error(l, "No matched override function to call");
-            num = 0;
+            resultCount = 0;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int getCDBounds(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             // Only self is read; extra Lua arguments are ignored.
             CSpriteMeta self = (CSpriteMeta) checkSelf(l);
             CCD objHandle = self.getCDBounds();
             pushValue(l, objHandle);
-            num = 1;
+            resultCount = 1;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int getAnimateIndex(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             CSpriteMeta self = (CSpriteMeta) checkSelf(l);
@@ -501,83 +501,83 @@ public class Lua_CommonUI_Cell_Game_CSpriteMeta : LuaObject
             // What comes back for a name that is not present is decided by
             // CSpriteMeta.getAnimateIndex.
             checkType(l, 2, out str);
-            int num2 = self.getAnimateIndex(str);
-            pushValue(l, num2);
-            num = 1;
+            int result = self.getAnimateIndex(str);
+            pushValue(l, result);
+            resultCount = 1;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int getAnimateName(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             CSpriteMeta self = (CSpriteMeta) checkSelf(l);
-            int num2;
-            checkType(l, 2, out num2);
-            string str = self.getAnimateName(num2);
+            int anim;
+            checkType(l, 2, out anim);
+            string str = self.getAnimateName(anim);
             pushValue(l, str);
-            num = 1;
+            resultCount = 1;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int getAnimateCount(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             CSpriteMeta self = (CSpriteMeta) checkSelf(l);
-            int num2 = self.getAnimateCount();
-            pushValue(l, num2);
-            num = 1;
+            int result = self.getAnimateCount();
+            pushValue(l, result);
+            resultCount = 1;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int getFrameCount(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             CSpriteMeta self = (CSpriteMeta) checkSelf(l);
-            int num2;
-            checkType(l, 2, out num2);
-            int num3 = self.getFrameCount(num2);
-            pushValue(l, num3);
-            num = 1;
+            int anim;
+            checkType(l, 2, out anim);
+            int result = self.getFrameCount(anim);
+            pushValue(l, result);
+            resultCount = 1;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int render(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             CSpriteMeta self = (CSpriteMeta) checkSelf(l);
@@ -585,120 +585,120 @@ public class Lua_CommonUI_Cell_Game_CSpriteMeta : LuaObject
             // Slot 2 must be a Graphics, followed by two ints (slots 3 and 4) and two floats
             // (slots 5 and 6), passed in order.
             checkType<Graphics>(l, 2, out graphics);
-            int num2;
-            checkType(l, 3, out num2);
-            int num3;
-            checkType(l, 4, out num3);
-            float num4;
-            checkType(l, 5, out num4);
-            float num5;
-            checkType(l, 6, out num5);
-            self.render(graphics, num2, num3, num4, num5);
+            int anim;
+            checkType(l, 3, out anim);
+            int frame;
+            checkType(l, 4, out frame);
+            float x;
+            checkType(l, 5, out x);
+            float y;
+            checkType(l, 6, out y);
+            self.render(graphics, anim, frame, x, y);
             // render returns nothing to Lua, so zero results are reported; addVertex and
             // beginImage do the same.
-            num = 0;
+            resultCount = 0;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int addVertex(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             CSpriteMeta self = (CSpriteMeta) checkSelf(l);
             VertexBuffer buffer;
             // Same argument layout as render, with a VertexBuffer in slot 2 instead of a Graphics.
             checkType<VertexBuffer>(l, 2, out buffer);
-            int num2;
-            checkType(l, 3, out num2);
-            int num3;
-            checkType(l, 4, out num3);
-            float num4;
-            checkType(l, 5, out num4);
-            float num5;
-            checkType(l, 6, out num5);
-            self.addVertex(buffer, num2, num3, num4, num5);
-            num = 0;
+            int anim;
+            checkType(l, 3, out anim);
+            int frame;
+            checkType(l, 4, out frame);
+            float x;
+            checkType(l, 5, out x);
+            float y;
+            checkType(l, 6, out y);
+            self.addVertex(buffer, anim, frame, x, y);
+            resultCount = 0;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int beginImage(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             CSpriteMeta self = (CSpriteMeta) checkSelf(l);
             Graphics graphics;
             checkType<Graphics>(l, 2, out graphics);
             self.beginImage(graphics);
-            num = 0;
+            resultCount = 0;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int getFrameImageTransform(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             CSpriteMeta self = (CSpriteMeta) checkSelf(l);
-            int num2;
-            checkType(l, 2, out num2);
-            int num3;
-            checkType(l, 3, out num3);
-            int num4;
-            checkType(l, 4, out num4);
-            Trans objHandle = self.getFrameImageTransform(num2, num3, num4);
+            int anim;
+            checkType(l, 2, out anim);
+            int frame;
+            checkType(l, 3, out frame);
+            int sub;
+            checkType(l, 4, out sub);
+            Trans objHandle = self.getFrameImageTransform(anim, frame, sub);
             // Trans reaches Lua as its integer value through pushEnum, so scripts compare it
             // against numbers.
             pushEnum(l, (int) objHandle);
-            num = 1;
+            resultCount = 1;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     public static int getAvaliableTileID(IntPtr l)
     {
-        int num;
+        int resultCount;
         try
         {
             CSpriteMeta self = (CSpriteMeta) checkSelf(l);
-            int num2 = self.getAvaliableTileID();
-            pushValue(l, num2);
-            num = 1;
+            int result = self.getAvaliableTileID();
+            pushValue(l, result);
+            resultCount = 1;
         }
         catch (Exception exception)
         {
             LuaDLL.luaL_error(l, exception.ToString());
-            num = 0;
+            resultCount = 0;
         }
-        return num;
+        return resultCount;
     }
 
     /// <summary>
