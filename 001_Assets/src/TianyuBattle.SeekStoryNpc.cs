@@ -445,11 +445,11 @@ public partial class TianyuBattle
     /// </summary>
     public virtual bool DoCacheScript(string prefix)
     {
-        bool flag = false;
+        bool ranScript = false;
         if (!ProjectSetting.IsStartWithBattleRun)
         {
             mBattleInitd = true;
-            string temp = string.Empty;
+            string cachedName = string.Empty;
             int i = 0;
             // If several cached names contain the prefix, the last one wins. Only that one is run
             // and removed; the rest stay queued.
@@ -458,15 +458,15 @@ public partial class TianyuBattle
                 int index = mCacheLuaList[i].IndexOf(prefix);
                 if (index >= 0)
                 {
-                    temp = mCacheLuaList[i];
+                    cachedName = mCacheLuaList[i];
                 }
             }
-            if (!string.IsNullOrEmpty(temp))
+            if (!string.IsNullOrEmpty(cachedName))
             {
-                flag = true;
+                ranScript = true;
                 // Because mBattleInitd is already true, the stripped name is not queued again.
-                DoScriptEvent(temp.Replace(prefix, string.Empty));
-                mCacheLuaList.Remove(temp);
+                DoScriptEvent(cachedName.Replace(prefix, string.Empty));
+                mCacheLuaList.Remove(cachedName);
             }
 
             if (IsCity)
@@ -475,7 +475,7 @@ public partial class TianyuBattle
                 luaFunction.Instance.doLuaFunction("ShowAchieveComplateCache");
             }
         }
-        return flag;
+        return ranScript;
     }
 
     /// <summary>
