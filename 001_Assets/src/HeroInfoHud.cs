@@ -530,9 +530,9 @@ public class HeroInfoHud : IObserver<UserDatas>
             return;
         }
 
-        float temp1 = (float)newHP;
-        float temp2 = (float)maxHP;
-        float value = temp2 == 0.0f ? 0.0f : temp1 / temp2;
+        float current = (float)newHP;
+        float max = (float)maxHP;
+        float value = max == 0.0f ? 0.0f : current / max;
         value = Math.Max(Math.Min(1.0f, value), 0.0f);
         mHP.Value = value * 100.0f;
 
@@ -565,9 +565,9 @@ public class HeroInfoHud : IObserver<UserDatas>
             return;
         }
 
-        float temp1 = (float)newAnger;
-        float temp2 = (float)maxAnger;
-        float value = temp2 == 0.0f ? 0.0f : temp1 / temp2;
+        float current = (float)newAnger;
+        float max = (float)maxAnger;
+        float value = max == 0.0f ? 0.0f : current / max;
         value = Math.Max(Math.Min(1.0f, value), 0.0f);
         mAnger.Value = value * 100.0f;
         mAngerLabel.Text = newAnger + "/" + maxAnger;
@@ -1090,9 +1090,9 @@ public class HeroInfoHud : IObserver<UserDatas>
             return;
         }
 
-        float temp1 = (float)newHP;
-        float temp2 = (float)maxHP;
-        float value = temp2 == 0.0f ? 0.0f : temp1 / temp2;
+        float current = (float)newHP;
+        float max = (float)maxHP;
+        float value = max == 0.0f ? 0.0f : current / max;
         value = Math.Max(Math.Min(1.0f, value), 0.0f);
         mPetHp.Value = value * 100.0f;
 

@@ -520,8 +520,8 @@ public class LoginController : MonoBehaviour
                 // shown as-is, and confirming it switches account.
                 if (exception.Message == "closed")
                 {
-                    string str67 = ConfigMgr.Instance.GameCfg.GetTextByKey(GameConfig.Type.LocalText, "SERVERCONNECTLOST");
-                    PopupBox.Instance.ShowAlert(str67, () => { }, TextAnchor.MiddleCenter);
+                    string alertText = ConfigMgr.Instance.GameCfg.GetTextByKey(GameConfig.Type.LocalText, "SERVERCONNECTLOST");
+                    PopupBox.Instance.ShowAlert(alertText, () => { }, TextAnchor.MiddleCenter);
                 }
                 else
                 {
