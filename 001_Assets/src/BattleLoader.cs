@@ -62,7 +62,7 @@ public class BattleLoader : IDisposable
         initSceneDataOver = false;
         initLoadScene = false;
         isLoadBegin = false;
-        mSceneData = sData;
+        mSceneData = sData ?? TianyuBattleManager.DataRoot.LoadScene(sceneId);
 
         LoadTemplate();
         MFUnityAssetBundleManager.GetInstance().UnloadUnusedAssets();
