@@ -132,7 +132,7 @@ public class Lua_CommonUI_Display_Text_BaseRichTextLayer_Line : SLua.LuaObject {
 	{
 		// Scripts look this type up by this exact string, so changing it breaks every script that
 		// uses the name.
-		SLua.LuaObject.getTypeTable(l,"BaseRichTextLayerLin");
+		SLua.LuaObject.getTypeTable(l,"BaseRichTextLayerLine");
 		SLua.LuaObject.addMember(l, new LuaInterface.LuaCSFunction(RenderLine));
 		SLua.LuaObject.addMember(l, new LuaInterface.LuaCSFunction(HideLine));
 		// No setter is passed, so scripts can read these properties but cannot assign them.
