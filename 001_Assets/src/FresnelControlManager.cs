@@ -79,11 +79,12 @@ public class FresnelControlManager : MonoBehaviour
 		bLock = false;
 	}
 
-	public void AddFresnel(float runTime, float initPower, float area, StateType state, Fresnel.FresnelActType actType = Fresnel.FresnelActType.change, float powerMinus = 0.05f)
+	public Fresnel AddFresnel(float runTime, float initPower, float area, StateType state, Fresnel.FresnelActType actType = Fresnel.FresnelActType.change, float powerMinus = 0.05f)
 	{
 		Fresnel mTmp = new Fresnel(this,runTime, initPower, area, state, actType, powerMinus);
 		mfresnelList.Add(mTmp);
 		mHaveEffect = true;        
+		return mTmp;
 	}
 
 	public void AddKeepFresnel(StateType statetype)
@@ -205,7 +206,7 @@ public class FresnelControlManager : MonoBehaviour
 					for(int i = 0;i < mfresnelList.Count; ++i)
 					{
 						Fresnel list_tmp = mfresnelList[i];
-						if(list_tmp.mActType == Fresnel.FresnelActType.immediately)//立即生效
+						if(list_tmp.mActType == Fresnel.FresnelActType.immediately && list_tmp != _tmp)//立即生效
 						{
 							list_tmp.refresh(Time.deltaTime);
 						}
@@ -223,6 +224,10 @@ public class FresnelControlManager : MonoBehaviour
 	public void RemoveFresnelList(Fresnel fre)
 	{
        mfresnelList.Remove(fre);
+		if(mCurIndex >= mfresnelList.Count)
+		{
+			mCurIndex = 0;
+		}
 	}
 
 	public void OnDispose()

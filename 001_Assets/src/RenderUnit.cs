@@ -292,7 +292,7 @@ public class RenderUnit : DisplayCell
     {
         if (mFresnel != null)
         {
-            mFresnel.AddFresnel(time, 0, 0.5f, FresnelControlManager.StateType.BianHong, FresnelControlManager.Fresnel.FresnelActType.change, 0.05f);
+            mHong = mFresnel.AddFresnel(time, 0, 0.5f, FresnelControlManager.StateType.BianHong, FresnelControlManager.Fresnel.FresnelActType.change, 0.05f);
         }
         foreach (var child in mAttachParts)
         {
@@ -321,7 +321,7 @@ public class RenderUnit : DisplayCell
     {
         if (mFresnel != null)
         {
-            mFresnel.AddFresnel(time, 0, 0.5f, FresnelControlManager.StateType.BianLan, FresnelControlManager.Fresnel.FresnelActType.change, 0.05f);
+            mLan = mFresnel.AddFresnel(time, 0, 0.5f, FresnelControlManager.StateType.BianLan, FresnelControlManager.Fresnel.FresnelActType.change, 0.05f);
         }
         foreach (var child in mAttachParts)
         {
