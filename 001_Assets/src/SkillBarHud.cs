@@ -454,10 +454,8 @@ public class SkillBarHud : MonoBehaviour {
     /// </summary>
     public void OnDrag(GameObject obj, Vector2 pos)
     {
-        // pos is a per-event delta. It is added on top of the start position stored by
-        // OnDragBegin.
-        mDragPos.x += pos.x;
-        mDragPos.y += pos.y;
+        // pos is a per-event delta. The start position stored by OnDragBegin is kept as it is, for
+        // OnDragEnd to compare the pointer against.
     }
 
     public void OnDragEnd(GameObject obj)
