@@ -670,7 +670,7 @@ public class ComAIItemEffect : MFMonoBehaviour
                         effect.Name = this.PickUpEffect;
                         effect.BindBody = true;
                         ComAIEffectPlayer p = new ComAIEffectPlayer();
-                        p.PlayEffect(effect, EffectPriority.Item_Effect, null, Vector3.zero);
+                        p.PlayEffect(effect, EffectPriority.Item_Effect, null, this.Target.transform.position);
                     }
 
                     AssetBoundleLoader.RemoveObject(gameObject);
