@@ -5,7 +5,7 @@ using System;
 /// <summary>
 /// Cleared first so that reloading replaces the table rather than merging into it.
 /// </summary>
-public class GateData
+public class GateDataFromCsvText
 {
     [SLua.CustomLuaClassAttribute]
 	public class SectionInfo
@@ -76,20 +76,20 @@ public class GateData
 
     #region Instance
 
-    public static GateData Instance
+    public static GateDataFromCsvText Instance
     {
         get
         {
             if (s_Instance == null)
             {
-                s_Instance = new GateData();
+                s_Instance = new GateDataFromCsvText();
             }
 
             return s_Instance;
         }
     }
 
-    private static GateData s_Instance = null;
+    private static GateDataFromCsvText s_Instance = null;
 
 	private Dictionary<int, ChapterInfo> m_tbChapterMap = new Dictionary<int, ChapterInfo>();
 	#endregion
