@@ -193,6 +193,10 @@ namespace Game.Tests.Battle
             EngineLoop.Step(0.1f);
             Assert.NotNull(GameObject.Find("MapNode"));
             Assert.True(run.Client.BattleLoader.loadFinish);
+            BattleLoader loader = new BattleLoader(220108); // given only the scene id, it finds the same map
+            loader.updateInitMap();
+            Assert.True(loader.loadFinish);
+            loader.Dispose();
             Leave();
         }
 
