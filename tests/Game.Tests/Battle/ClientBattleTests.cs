@@ -145,6 +145,29 @@ namespace Game.Tests.Battle
             Leave();
         }
 
+        // A model's hit flash lasts its half second; of two tints shown in turn, BianBai takes the red one off.
+        [Fact]
+        public void AHitFlashLastsItsTimeAndBianBaiTakesTheRedTintOff()
+        {
+            Enter(BattleClientType.Local);
+            UIUnit unit = null;
+            UIUnitMgr.Instance.LoadActor("/res/unit/orc.assetbundles", (root, u) => unit = (UIUnit)u);
+            EngineLoop.Run(2, 0.1f);
+            FresnelControlManager fresnel = unit.RUnit.Model.GetComponent<FresnelControlManager>();
+            unit.RUnit.hurtEffect();
+            EngineLoop.Run(4, 0.1f);
+            Assert.Single(fresnel.mfresnelList);
+            EngineLoop.Run(2, 0.1f);
+            unit.RUnit.BreakDefNoEffect(2);
+            unit.RUnit.BianHong(5);
+            EngineLoop.Run(11, 0.1f);
+            unit.RUnit.BianBai();
+            EngineLoop.Run(15, 0.1f);
+            Assert.Empty(fresnel.mfresnelList);
+            UIUnitMgr.Instance.ClearAvatar("/res/unit/orc.assetbundles");
+            Leave();
+        }
+
         // After a login (the hero fights by itself) a skill key after its earlier target has died and left the zone picks anew.
         [Fact]
         public void ASkillKeyAfterTheTargetHasLeftPicksAnew()
