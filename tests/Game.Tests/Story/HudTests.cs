@@ -71,5 +71,25 @@ namespace Game.Tests.Story
             Assert.Equal("mpHint(Clone)", layer.transform.GetChild(0).name);
             Assert.Equal("yellow4 yellow0", Shown(layer));
         }
+
+        // A downward swipe on the skill bar's Attack button asks for the next target.
+        [Fact]
+        public void ADownwardSwipeOnAttackAsksForTheNextTarget()
+        {
+            SkillBarHud bar = new GameObject("SkillBar").AddComponent<SkillBarHud>();
+            GameObject attack = new GameObject("Attack");
+            attack.transform.SetParent(bar.transform, false);
+            bool? next = null;
+            bar.OnTargetBtnClick += n => next = n;
+            Input.mousePosition = new Vector3(100, 100, 0);
+            bar.OnDragBegin(attack);
+            bar.OnDrag(attack, new Vector2(0, -15));
+            bar.OnDrag(attack, new Vector2(0, -25));
+            Input.mousePosition = new Vector3(100, 60, 0);
+            bar.OnDragEnd(attack);
+            Input.mousePosition = Vector3.zero;
+            Object.DestroyImmediate(bar.gameObject);
+            Assert.True(next);
+        }
     }
 }
