@@ -112,6 +112,22 @@ namespace Game.Tests.Battle
             Leave();
         }
 
+        // A picked-up item that reaches its target plays its pickup effect there.
+        [Fact]
+        public void APickedUpItemPlaysItsPickupEffectAtItsTarget()
+        {
+            Enter(BattleClientType.Local);
+            GameObject target = new GameObject("PickupTarget");
+            target.transform.position = new Vector3(4.5f, 1, 6.5f);
+            GameObject item = new GameObject("PickupItem");
+            item.transform.position = new Vector3(4.7f, 1, 6.5f);
+            item.AddComponent<ComAIItemEffect>().AddTarget(target, "/res/effect/skill/ef_skill_1002.assetbundles", "/res/effect/buff/ef_buff_reload.assetbundles");
+            EngineLoop.Run(10, 0.1f);
+            Assert.Contains(UnityEngine.Object.FindObjectsOfType<UnitEffectMono>(), e => e.transform.position == target.transform.position);
+            UnityEngine.Object.DestroyImmediate(target);
+            Leave();
+        }
+
         // The battle plays each zone effect at its sender, more than EffectMgr.MaxEffect of them, as each that
         // ends by itself makes room for the next.
         [Fact]
