@@ -112,6 +112,22 @@ namespace Game.Tests.Battle
             Leave();
         }
 
+        // A picked-up item that reaches its target plays its pickup effect there.
+        [Fact]
+        public void APickedUpItemPlaysItsPickupEffectAtItsTarget()
+        {
+            Enter(BattleClientType.Local);
+            GameObject target = new GameObject("PickupTarget");
+            target.transform.position = new Vector3(4.5f, 1, 6.5f);
+            GameObject item = new GameObject("PickupItem");
+            item.transform.position = new Vector3(4.7f, 1, 6.5f);
+            item.AddComponent<ComAIItemEffect>().AddTarget(target, "/res/effect/skill/ef_skill_1002.assetbundles", "/res/effect/buff/ef_buff_reload.assetbundles");
+            EngineLoop.Run(10, 0.1f);
+            Assert.Contains(UnityEngine.Object.FindObjectsOfType<UnitEffectMono>(), e => e.transform.position == target.transform.position);
+            UnityEngine.Object.DestroyImmediate(target);
+            Leave();
+        }
+
         // The battle plays each zone effect at its sender, more than EffectMgr.MaxEffect of them, as each that
         // ends by itself makes room for the next.
         [Fact]
@@ -142,6 +158,29 @@ namespace Game.Tests.Battle
             EngineLoop.Step(0.1f);
             Assert.Contains(UnityEngine.Object.FindObjectsOfType<UnitEffectMono>(), e => e.transform.position.x == 3);
             player.Dispose();
+            Leave();
+        }
+
+        // A model's hit flash lasts its half second; of two tints shown in turn, BianBai takes the red one off.
+        [Fact]
+        public void AHitFlashLastsItsTimeAndBianBaiTakesTheRedTintOff()
+        {
+            Enter(BattleClientType.Local);
+            UIUnit unit = null;
+            UIUnitMgr.Instance.LoadActor("/res/unit/orc.assetbundles", (root, u) => unit = (UIUnit)u);
+            EngineLoop.Run(2, 0.1f);
+            FresnelControlManager fresnel = unit.RUnit.Model.GetComponent<FresnelControlManager>();
+            unit.RUnit.hurtEffect();
+            EngineLoop.Run(4, 0.1f);
+            Assert.Single(fresnel.mfresnelList);
+            EngineLoop.Run(2, 0.1f);
+            unit.RUnit.BreakDefNoEffect(2);
+            unit.RUnit.BianHong(5);
+            EngineLoop.Run(11, 0.1f);
+            unit.RUnit.BianBai();
+            EngineLoop.Run(15, 0.1f);
+            Assert.Empty(fresnel.mfresnelList);
+            UIUnitMgr.Instance.ClearAvatar("/res/unit/orc.assetbundles");
             Leave();
         }
 
