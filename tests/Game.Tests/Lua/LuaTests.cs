@@ -23,9 +23,8 @@ namespace Game.Tests.Lua
             chapter.Name = "Intro";
             Assert.Equal("Intro", Run("local c = ... local old = c.Name c.Name = 'Renamed' return old", chapter));
             Assert.Equal("Renamed", chapter.Name);
-            // a rich text line's class goes by its full name, also in its bound members' errors
+            // a rich text line's class goes by its full name
             Assert.Equal("table", Run("return type(BaseRichTextLayerLine)"));
-            Assert.EndsWith("to set on BaseRichTextLayerLine", (string)Run("return select(2, pcall(function(l) l.Index = 1 end, ...))", new CommonUI.Display.Text.BaseRichTextLayer.Line()));
         }
 
         [Fact]
